@@ -1,0 +1,12 @@
+using System.Data.Common;
+
+namespace FieldView.Data
+{
+    public class DbQueryBuilderFactory : IDbQueryBuilderFactory
+    {
+        public IDbQueryBuilder New(DbConnection connection, string sql, params object[] paramList)
+        {
+            return new DbQueryBuilder(connection, sql, paramList);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace BRANELOR.Sync
+{
+    /// <summary>
+    /// Tells if table column must have some value or not
+    /// </summary>
+    public enum ColumnNull
+    {
+        /// <summary>
+        /// Table column may be undefined (use it when unsure)
+        /// </summary>
+        AllowNull = 0,
+
+        /// <summary>
+        /// Table column must have value
+        /// </summary>
+        NotNull = 1
+    };
+}

@@ -1,0 +1,56 @@
+using BRANELOR.Framework;
+using BRANELOR.Sync.FileTransfer;
+using System;
+using System.Net;
+using FieldView.Sync;
+using BRANELOR.Sync;
+using BRANELOR.Sync.Definitions;
+using Britetec.FieldView.Sync.Exceptions;
+using FieldViewSync.Client;
+using FieldViewSync.Net;
+
+namespace FiledViewSync.Client
+{
+    public abstract class FileTransferHttp
+    {
+        //64K is ideal buffer size for TCP transfers.
+        public const int BufferSize = 65536;
+
+        public IFieldViewSettings Settings
+        {
+            get { return _cachedSettings; }
+        }
+
+        protected ProgressPercentDelegate _progressDisplayDelegate;
+        private readonly IFieldViewSettings _cachedSettings;
+        protected IHttpClient _httpClient;
+
+        public FileTransferHttp()
+        {
+            _cachedSettings = FieldView.Sync.DiContainer.Resolve<IFieldViewSettings>();
+            _httpClient = FieldView.Sync.DiContainer.Resolve<IHttpClient>();
+            _httpClient.AppendDeviceAuthorizationHeader();
+        }
+
+        protected Uri GetUrl()
+        {
+            var url = new UriBuilder();
+            url.Scheme = Settings.Protocol;
+            url.Host = Settings.SyncServer;
+            url.Path = @"/Obretia.Sync/Transfer.p1s";
+
+            return url.Uri;
+        }
+
+        public static TransferStatus GetTransferStatus(IHttpResponseMessage httpResponseMessage)
+        {
+            return (TransferStatus)Enum.Parse(typeof(TransferStatus),
+                httpResponseMessage.GetHeader(HTTPHeaders.TransferStatus.ToString()), true);
+        }
+
+        public static string GetHeader(WebHeaderCollection headers, HTTPHeaders header)
+        {
+            return headers[header.ToString().ToLowerInvariant()];
+        }
+    }
+}

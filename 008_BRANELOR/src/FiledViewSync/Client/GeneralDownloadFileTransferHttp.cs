@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using FieldView.Sync;
+using BRANELOR.Sync.FileTransfer;
+using BRANELOR.Sync.Definitions;
+using BRANELOR.Framework;
+using FieldViewSync.Client;
+
+namespace FiledViewSync.Client
+{
+    public class GeneralDownloadFileTransferHttp : DownloadFileTransferHttp,
+        IGeneralDownloadFileTransferHttp
+    {
+        public bool Download(string folder, ProgressPercentDelegate progressDisplayDelegate)
+        {
+            return Download(string.Empty, folder, progressDisplayDelegate);
+        }
+
+        public override void RemoveOrphanFiles(List<string> downloadRecords)
+        {
+            // nothing here for now...
+        }
+    }
+}

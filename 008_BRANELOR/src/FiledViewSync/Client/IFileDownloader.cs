@@ -1,0 +1,10 @@
+namespace FiledViewSync.Client
+{
+    public interface IFileDownloader
+    {
+        /// <summary>
+        /// Returns whether the file was downloaded.
+        /// </summary>
+        bool DownloadFile();
+    }
+}

@@ -1,0 +1,12 @@
+#pragma warning disable 1591
+
+namespace rallabex {
+	
+	
+	public class Resource : global::_Microsoft.Android.Resource.Designer.Resource {
+		static Resource() {
+			global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+		}
+	}
+}
+#pragma warning restore 1591
