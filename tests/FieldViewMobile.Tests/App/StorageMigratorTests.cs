@@ -1,0 +1,67 @@
+using System.IO;
+using FieldViewMobile.Droid.Utils;
+using Xunit;
+
+namespace FieldViewMobile.Tests.App
+{
+    public class StorageMigratorTests : IDisposable
+    {
+        private readonly string root = Directory.CreateTempSubdirectory("migrator").FullName;
+        private string Source => Path.Combine(root, "external");
+        private string Target => Path.Combine(root, "files");
+
+        public void Dispose() => Directory.Delete(root, true);
+
+        private byte[] MakeProject()
+        {
+            var data = new byte[10_500];
+            new Random(7).NextBytes(data);
+            Directory.CreateDirectory(Path.Combine(Source, "BRANELOR_1", "Media"));
+            File.WriteAllBytes(Path.Combine(Source, "BRANELOR_1", "Obretia.sdf"), data);
+            Directory.CreateDirectory(Path.Combine(Source, "Other"));
+            return data;
+        }
+
+        private void AssertMigrated(byte[] data)
+        {
+            var project = Path.Combine(Target, "BRANELOR_1");
+            Assert.Equal(data, File.ReadAllBytes(Path.Combine(project, "Obretia.sdf")));
+            Assert.True(Directory.Exists(Path.Combine(project, "Media")));
+            Assert.True(File.Exists(Path.Combine(project, ".migrated")));
+            Assert.Empty(Directory.GetFiles(project, "*.hunk"));
+            Assert.False(Directory.Exists(Path.Combine(Source, "BRANELOR_1")));
+            Assert.True(Directory.Exists(Path.Combine(Source, "Other")));
+        }
+
+        [Fact]
+        public void MovesAProjectFolderInChunks()
+        {
+            var data = MakeProject();
+            var migrator = new StorageMigrator(Source, Target, buffersize: 256, chunksize: 1000);
+            var chunks = 0;
+            migrator.MigrationUpdateEvent += (s, e) => chunks = Math.Max(chunks, e.ChunksCreated);
+
+            migrator.MigrateStorage();
+
+            Assert.Equal(11, chunks);
+            AssertMigrated(data);
+        }
+
+        [Fact]
+        public void ResumesAfterAnInterruptedRun()
+        {
+            var data = MakeProject();
+            var interrupted = new StorageMigrator(Source, Target, buffersize: 256, chunksize: 1000);
+            interrupted.MigrationUpdateEvent += (s, e) =>
+            {
+                if (e.ChunksCreated == 4) throw new IOException("power lost");
+            };
+            Assert.Throws<IOException>(() => interrupted.MigrateStorage());
+            Assert.True(File.Exists(Path.Combine(Source, "BRANELOR_1", "Obretia.sdf.trunc")));
+
+            new StorageMigrator(Source, Target, buffersize: 256, chunksize: 1000).MigrateStorage();
+
+            AssertMigrated(data);
+        }
+    }
+}
