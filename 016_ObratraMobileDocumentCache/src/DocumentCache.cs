@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Obratra.Mobile.DocumentCache.Components;
 using Obratra.Mobile.DocumentCache.Helper;
+using Plugin.Files;
 
 namespace Obratra.Mobile.DocumentCache
 {
