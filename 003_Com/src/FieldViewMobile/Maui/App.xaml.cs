@@ -1,3 +1,4 @@
+using Microsoft.Maui.Controls;
 using Microsoft.Maui.Animations;
 
 namespace FieldViewMobile.Maui;
