@@ -19,7 +19,7 @@ using MvvmCross;
 using MvvmCross.Plugin.Messenger;
 using BRANELOR.Sync;
 using BRANELOR.Sync.Client;
-using Xamarin.Essentials;
+using Microsoft.Maui.Devices.Sensors;
 using ZXing.Mobile;
 using p2d2 = Com.Obratra.Fieldview.P2D2;
 using Com.Obratra.Fieldview;
@@ -59,7 +59,7 @@ namespace FieldViewMobile.Droid.Bootstraps
             // container throws.
             _container
                 .Register<IPasswordHashAlgorithm>(new ScryptHashAlgorithm())
-                .Register<FieldViewEvaluatorFactory>(new FieldViewFormEvaluator.Factory())
+                .Register<IFieldViewEvaluator.Factory>(new FieldViewFormEvaluator.Factory())
                 .Register<BaseFileUtils>(FileUtils.Instance)
                 .Register<BaseFileStructure>(FieldViewMobile.Droid.Utils.FileStructure.Instance)
                 .Register<BaseProjectFolderUtil>(ProjectFolderUtil.Instance)
@@ -174,7 +174,7 @@ namespace FieldViewMobile.Droid.Bootstraps
 
         public override bool IsSupportToolsRunning(Context context)
         {
-            return SupportToolsUploader.IsUploadSessionActive();
+            return SupportToolsUtil.IsUploadSessionActive();
         }
 
         public override void ForceCrash()
@@ -203,7 +203,7 @@ namespace FieldViewMobile.Droid.Bootstraps
                 var metadata = PhotoMetadataPreserver.GetMetadata(inputStream);
                 if (extraMetadata != null)
                 {
-                    metadata.AddGPSIfNeeded(ConvertJavaDouble(extraMetadata.Latitude), ConvertJavaDouble(extraMetadata.Longitude));
+                    metadata.AddGPSIfNeeded(ConvertJavaDouble(extraMetadata.GpsLatitude), ConvertJavaDouble(extraMetadata.GpsLongitude));
                 }
 
                 var adjustedBytes = PhotoMetadataPreserver.ApplyMetadata(metadata, watermarkedBytes);
@@ -227,8 +227,8 @@ namespace FieldViewMobile.Droid.Bootstraps
                 var location = await Geolocation.GetLocationAsync(new GeolocationRequest(GeolocationAccuracy.Default, System.TimeSpan.FromMilliseconds(100)));
                 if (location != null)
                 {
-                    mediaMetadata.Latitude = new Java.Lang.Double(location.Latitude);
-                    mediaMetadata.Longitude = new Java.Lang.Double(location.Longitude);
+                    mediaMetadata.GpsLatitude = new Java.Lang.Double(location.Latitude);
+                    mediaMetadata.GpsLongitude = new Java.Lang.Double(location.Longitude);
                 }
             }
             catch (System.Exception ex)
@@ -247,15 +247,15 @@ namespace FieldViewMobile.Droid.Bootstraps
 
         public override void InitXamarin(Activity activity, Bundle bundle)
         {
-            // Xamarin.Essentials needs the activity before APIs such as Geolocation are used.
-            Xamarin.Essentials.Platform.Init(activity, bundle);
+            // MAUI Essentials needs the activity before APIs such as Geolocation are used.
+            Microsoft.Maui.ApplicationModel.Platform.Init(activity, bundle);
         }
 
         public override void OnRequestPermissionsResult(int requestCode, string[] permissions, int[] grantResults)
         {
-            // Forwards results so pending Xamarin.Essentials permission requests complete; the
+            // Forwards results so pending MAUI Essentials permission requests complete; the
             // Android grant ints are cast to the Permission enum.
-            Xamarin.Essentials.Platform.OnRequestPermissionsResult(requestCode, permissions, grantResults.Select(x => (global::Android.Content.PM.Permission)x).ToArray());
+            Microsoft.Maui.ApplicationModel.Platform.OnRequestPermissionsResult(requestCode, permissions, grantResults.Select(x => (global::Android.Content.PM.Permission)x).ToArray());
         }
     }
 }

@@ -167,7 +167,7 @@ namespace FieldViewMobile.Droid.Fragments
 				// Once connected, the dialog can no longer be dismissed. Back then asks for
 				// confirmation, and OnComplete is the only exit that brings the database back
 				// online.
-				case SupportToolsUtil.SupportResultType.Success:
+				case SupportToolsUtil.SupportResultType.Upload:
 					Cancelable = false;
 					Dialog.Window.SetSoftInputMode(SoftInput.StateHidden);
 					// Taking the database offline runs off the UI thread. On failure, OnComplete
@@ -183,24 +183,24 @@ namespace FieldViewMobile.Droid.Fragments
 						OnComplete();
 					}
 					break;
-				// With NoActivity the dialog just closes, with no preference clearing or
+				// With Impersonate the dialog just closes, with no preference clearing or
 				// navigation.
-				case SupportToolsUtil.SupportResultType.NoActivity:
+				case SupportToolsUtil.SupportResultType.Impersonate:
 					Dismiss();
 					break;
 				// Any other result unlocks the inputs so the user can retry. Results other than
-				// InvalidCode and Error show no message.
+				// Invalid and Failed show no message.
 				default:
 					// Problem connecting, reenable fields and show error
 					swirly.Visibility = ViewStates.Gone;
 					code.Enabled = true;
 					server.Enabled = true;
 					connectButton.Enabled = true;
-					if (res == SupportToolsUtil.SupportResultType.InvalidCode)
+					if (res == SupportToolsUtil.SupportResultType.Invalid)
 					{
 						await ShowMessage(Strings.invalid_code, Strings.invalid_code_note);
 					}
-					else if (res == SupportToolsUtil.SupportResultType.Error)
+					else if (res == SupportToolsUtil.SupportResultType.Failed)
 					{
 						await ShowMessage(Strings.problem_connecting_to_server, Strings.problem_connecting_to_server_note);
 					}

@@ -2,7 +2,7 @@ using Android.Content;
 using Android.Content.PM;
 using Android.Database;
 using Android.Net;
-using Com.Obratra.Fieldview.P2D2Sync;
+using Com.Obratra.Fieldview;
 using Com.Obratra.Fieldview.Provider.Uri;
 using static Com.Obratra.Fieldview.Provider.DataProvider;
 

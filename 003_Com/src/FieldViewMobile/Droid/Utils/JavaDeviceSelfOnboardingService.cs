@@ -56,6 +56,19 @@ namespace FieldViewMobile.Droid.Utils
             }).ToList();
         }
 
+        /// <summary>
+        /// The projects this device may enroll in, blocking the Java caller as
+        /// GetEnrollmentForProject does.
+        /// </summary>
+        public IList<Com.Obratra.Fieldview.Util.IJavaDeviceSelfOnboardingService.DeviceSelfOnboardingProject> Projects
+        {
+            get
+            {
+                var projects = Task.Run(async () => await DeviceSelfOnboardingService.GetProjects()).GetAwaiter().GetResult();
+                return ConvertToJava(projects);
+            }
+        }
+
         public Com.Obratra.Fieldview.Util.IJavaDeviceSelfOnboardingService.DeviceSelfOnboardingEnrollment GetEnrollmentForProject(long projectID)
         {
             // Blocks the Java caller until the lookup finishes. The thread pool keeps the awaited

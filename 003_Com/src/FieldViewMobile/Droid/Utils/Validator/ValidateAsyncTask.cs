@@ -2,7 +2,6 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 using Com.Obratra.Fieldview.Model;
-using Com.Obratra.Fieldview.P2D2Sync;
 using Java.Lang;
 using System;
 using Exception = System.Exception;

@@ -1,4 +1,3 @@
-using Com.Obratra.Fieldview.P2D2Sync;
 using Com.Obratra.Fieldview.Util;
 using System;
 using System.Collections.Generic;
