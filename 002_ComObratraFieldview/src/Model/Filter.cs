@@ -2815,6 +2815,10 @@ namespace Com.Obratra.Fieldview.Model
 			/// Wraps a Java object that implements Unit. It checks the handle's class before the
 			/// base constructor takes it.
 			/// </summary>
+			[Register ("com/obratra/fieldview/model/Filter$IssuedDate$Unit", "", "Com.Obratra.Fieldview.Model.Filter+IssuedDate+IUnitInvoker")]
+			public partial interface IUnit : IJavaObject, IJavaPeerable {
+			}
+
 			[global::Android.Runtime.Register ("com/obratra/fieldview/model/Filter$IssuedDate$Unit", DoNotGenerateAcw=true)]
 			internal class IUnitInvoker : global::Java.Lang.Object, IUnit {
 

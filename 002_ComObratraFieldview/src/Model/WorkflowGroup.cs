@@ -59,7 +59,7 @@ namespace Com.Obratra.Fieldview.Model {
 		protected WorkflowGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[Register (".ctor", "()V", "")]
-		public WorkflowGroup ()
+		public unsafe WorkflowGroup ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass or the runtime may already have attached a Java peer, and creating a

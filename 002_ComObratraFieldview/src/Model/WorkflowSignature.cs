@@ -58,7 +58,7 @@ namespace Com.Obratra.Fieldview.Model {
 		protected WorkflowSignature (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[Register (".ctor", "()V", "")]
-		public WorkflowSignature ()
+		public unsafe WorkflowSignature ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle set earlier by a subclass or the runtime means a Java peer exists already,

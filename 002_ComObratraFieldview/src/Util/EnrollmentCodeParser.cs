@@ -42,7 +42,7 @@ namespace Com.Obratra.Fieldview.Util {
         }
 
         [Register (".ctor", "()V", "")]
-        public EnrollmentCodeParser () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe EnrollmentCodeParser () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A nonzero handle here means the object is being created from the Java side and is
             // already bound, so creating a second Java instance is skipped.

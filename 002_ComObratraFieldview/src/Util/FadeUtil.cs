@@ -41,7 +41,7 @@ namespace Com.Obratra.Fieldview.Util {
         }
 
         [Register (".ctor", "()V", "")]
-        public FadeUtil () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe FadeUtil () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
                 return;

@@ -40,7 +40,7 @@ namespace Com.Obratra.Fieldview.Util {
         }
 
         [Register (".ctor", "()V", "")]
-        public FragmentUtil () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe FragmentUtil () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
                 return;

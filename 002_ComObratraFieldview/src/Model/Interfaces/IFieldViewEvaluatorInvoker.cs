@@ -96,7 +96,7 @@ namespace Com.Obratra.Fieldview.Model.Interfaces {
 		/// Cached per instance because the ID is looked up on this instance's class_ref.
 		/// </summary>
 		IntPtr id_evaluate_Ljava_lang_String_;
-		public unsafe global::Com.Obratra.Fieldview.Model.Interfaces.IFieldViewEvaluatorResult Evaluate (string p0)
+		public unsafe global::Com.Obratra.Fieldview.Model.Interfaces.IFieldViewEvaluator.IResult Evaluate (string p0)
 		{
 			if (id_evaluate_Ljava_lang_String_ == IntPtr.Zero)
 				id_evaluate_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "evaluate", "(Ljava/lang/String;)Lcom/obratra/fieldview/model/interfaces/FieldViewEvaluator$Result;");
@@ -105,7 +105,7 @@ namespace Com.Obratra.Fieldview.Model.Interfaces {
 			__args [0] = new JValue (native_p0);
 			// The wrapper takes ownership of the returned local reference. The argument string's
 			// local reference is freed only after the call returns.
-			global::Com.Obratra.Fieldview.Model.Interfaces.IFieldViewEvaluatorResult __ret = global::Java.Lang.Object.GetObject<global::Com.Obratra.Fieldview.Model.Interfaces.IFieldViewEvaluatorResult> (JNIEnv.CallObjectMethod (Handle, id_evaluate_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Com.Obratra.Fieldview.Model.Interfaces.IFieldViewEvaluator.IResult __ret = global::Java.Lang.Object.GetObject<global::Com.Obratra.Fieldview.Model.Interfaces.IFieldViewEvaluator.IResult> (JNIEnv.CallObjectMethod (Handle, id_evaluate_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}

@@ -211,7 +211,7 @@ public partial class TelemetryDimensions : global::Java.Lang.Object {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null Throwable is sent as a zero handle, meaning Java null; what Java returns for
 			// null is decided on the Java side.
-			__args [0] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+			__args [0] = new JniArgumentValue (exception == null ? IntPtr.Zero : exception.Handle);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 			// A zero return handle becomes a null dictionary, which is why the return type is
 			// nullable.

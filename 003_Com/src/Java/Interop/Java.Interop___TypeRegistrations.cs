@@ -13,14 +13,15 @@ namespace Java.Interop {
 
 		static  string[] package_com_obratra_fieldview_model_interfaces_mappings;
 		static  string[] package_com_obratra_fieldview_util_mappings;
+		static  string[] package_sdk_alsato_io_mappings;
 
 		public static void RegisterPackages ()
 		{
 			// The package array and the converter array are matched by index, so both must stay in
 			// the same order and have the same length.
 			TypeManager.RegisterPackages (
-					new string[]{ "com/obratra/fieldview/model/interfaces", "com/obratra/fieldview/util" },
-					new Converter <string, Type>[]{ lookup_com_obratra_fieldview_model_interfaces_package, lookup_com_obratra_fieldview_util_package }
+					new string[]{ "com/obratra/fieldview/model/interfaces", "com/obratra/fieldview/util", "sdk/alsato/io" },
+					new Converter <string, Type>[]{ lookup_com_obratra_fieldview_model_interfaces_package, lookup_com_obratra_fieldview_util_package, lookup_sdk_alsato_io_package }
 			);
 		}
 
@@ -62,6 +63,19 @@ namespace Java.Interop {
 				};
 			}
 			return Lookup (package_com_obratra_fieldview_util_mappings, klass);
+		}
+
+		static Type? lookup_sdk_alsato_io_package (string klass)
+		{
+			if (package_sdk_alsato_io_mappings == null) {
+				package_sdk_alsato_io_mappings = new string[]{
+						"sdk/alsato/io/Alsato:Sdk.Alsato.IO.NativeAlsato",
+						"sdk/alsato/io/Alsato$AlsatoInitParams:Sdk.Alsato.IO.NativeAlsato/AlsatoInitParams",
+						"sdk/alsato/io/Alsato$AlsatoOptions:Sdk.Alsato.IO.NativeAlsato/AlsatoOptions",
+						"sdk/alsato/io/Alsato$AlsatoOptions$Builder:Sdk.Alsato.IO.NativeAlsato/AlsatoOptions/Builder"
+				};
+			}
+			return Lookup (package_sdk_alsato_io_mappings, klass);
 		}
 	}
 }

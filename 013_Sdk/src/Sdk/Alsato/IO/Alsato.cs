@@ -1500,6 +1500,22 @@ namespace Sdk.Alsato.IO {
 				/// </summary>
 				protected Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+				[Register (".ctor", "()V", "")]
+				public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+				{
+					const string __id = "()V";
+
+					if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+						return;
+
+					try {
+						var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+						SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+						_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+					} finally {
+					}
+				}
+
 				[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("CodeQuality", "IDE0051:Remove unused private members", Justification = "This method is needed to prevent trimming in cases where it won't be statically " +
 				            "referenced.")]
 				static Delegate cb_build;

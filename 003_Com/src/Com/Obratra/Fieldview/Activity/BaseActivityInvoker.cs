@@ -29,7 +29,7 @@ internal class BaseActivityInvoker : BaseActivity {
 	/// </summary>
 	public BaseActivityInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
-	protected override bool IsLoginRequired {
+	protected override unsafe bool IsLoginRequired {
 		[Register ("isLoginRequired", "()Z", "GetIsLoginRequiredHandler")]
 		get {
 			const string __id = "isLoginRequired.()Z";

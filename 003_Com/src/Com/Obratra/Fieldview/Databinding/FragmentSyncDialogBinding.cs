@@ -339,7 +339,7 @@ namespace Com.Obratra.Fieldview.Databinding {
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/obratra/fieldview/databinding/FragmentSyncDialogBinding", typeof (FragmentSyncDialogBindingInvoker));
 
-		public override global::System.Boolean HasPendingBindings {
+		public override unsafe global::System.Boolean HasPendingBindings {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.obratra.fieldview.databinding']/class[@name='FragmentSyncDialogBinding']/method[@name='hasPendingBindings' and count(parameter)=0]"
 			[Register ("hasPendingBindings", "()Z", "GetGetHasPendingBindingsHandler")]
 			get {

@@ -45,7 +45,7 @@ namespace Com.Obratra.Fieldview.Provider.Sql {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.obratra.fieldview.provider.sql']/class[@name='DocumentCacheSql']/constructor[@name='DocumentCacheSql' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DocumentCacheSql () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DocumentCacheSql () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero Handle here means the instance is being built for a Java-side subclass or
 			// activation, so no second Java object is created.

@@ -67,7 +67,7 @@ namespace Com.Obratra.Fieldview.Provider.Sql
 		}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public FormSql () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe FormSql () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// Do not create a Java object when the handle is already set. This happens when a
 			// subclass constructor or the runtime has already attached this managed object to a

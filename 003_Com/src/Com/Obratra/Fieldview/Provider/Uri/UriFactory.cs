@@ -774,7 +774,7 @@ namespace Com.Obratra.Fieldview.Provider.Uri
 		}
 
 		[Register(".ctor", "()V", "")]
-		public UriFactory() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe UriFactory() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means the object was created from the Java side and the peer is
 			// already bound; creating it again would make a second Java object.

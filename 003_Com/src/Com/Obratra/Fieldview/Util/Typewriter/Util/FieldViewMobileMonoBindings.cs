@@ -103,7 +103,7 @@ namespace Com.Obratra.Fieldview.Util.Typewriter.Logger
     /// com/obratra/fieldview/util/typewriter/logger/BaseTypeWriterLogger
     /// </java-name>
     [global::Android.Runtime.Register("com/obratra/fieldview/util/typewriter/logger/BaseTypeWriterLogger", DoNotGenerateAcw = true)]
-    public abstract class BaseTypeWriterLogger : global::Java.Lang.Object, global::Com.Obratra.Fieldview.Util.Typewriter.ITypeWriterLogger
+    public abstract class BaseTypeWriterLogger : global::Java.Lang.Object, global::Com.Obratra.Fieldview.Util.Typewriter.Logger.ITypeWriterLogger
     {
         internal static new IntPtr class_ref
         {

@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Obratra.Fieldview.Util {
+
+	[global::Android.Runtime.Register ("com/obratra/fieldview/util/JavaMvxSubscriptionToken", DoNotGenerateAcw=true)]
+	internal partial class IJavaMvxSubscriptionTokenInvoker : global::Java.Lang.Object, global::Com.Obratra.Fieldview.Util.IJavaMvxSubscriptionToken {
+		static readonly JniPeerMembers _members_com_obratra_fieldview_util_JavaMvxSubscriptionToken = new XAPeerMembers ("com/obratra/fieldview/util/JavaMvxSubscriptionToken", typeof (IJavaMvxSubscriptionTokenInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members_com_obratra_fieldview_util_JavaMvxSubscriptionToken.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members_com_obratra_fieldview_util_JavaMvxSubscriptionToken; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members_com_obratra_fieldview_util_JavaMvxSubscriptionToken.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static global::Com.Obratra.Fieldview.Util.IJavaMvxSubscriptionToken? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Obratra.Fieldview.Util.IJavaMvxSubscriptionToken> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (handle)}' to type 'com.obratra.fieldview.util.JavaMvxSubscriptionToken'.");
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IJavaMvxSubscriptionTokenInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate? cb_unsubscribe;
+#pragma warning disable 0169
+		static Delegate GetUnsubscribeHandler ()
+		{
+			if (cb_unsubscribe == null)
+				cb_unsubscribe = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_Unsubscribe);
+			return cb_unsubscribe;
+		}
+
+		static void n_Unsubscribe (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Obratra.Fieldview.Util.IJavaMvxSubscriptionToken> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.Unsubscribe ();
+		}
+#pragma warning restore 0169
+
+		public unsafe void Unsubscribe ()
+		{
+			const string __id = "unsubscribe.()V";
+			try {
+				_members_com_obratra_fieldview_util_JavaMvxSubscriptionToken.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+			} finally {
+			}
+		}
+
+	}
+}

@@ -1,0 +1,119 @@
+// Stand-in for the java.lang classes that Mono.Android binds and the code uses (part of the Android host stand-in).
+// Boxes (String, Integer, ...) are Java objects whose value is the managed string or primitive.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Lang
+{
+	[Register ("java/lang/Comparable", DoNotGenerateAcw = true)]
+	public partial interface IComparable : IJavaObject, IJavaPeerable
+	{
+		int CompareTo (Object o);
+	}
+
+	[Register ("java/lang/Runnable", DoNotGenerateAcw = true)]
+	public partial interface IRunnable : IJavaObject, IJavaPeerable
+	{
+		void Run ();
+	}
+
+	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
+	public sealed partial class Class : Object
+	{
+		internal Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public string Name => ((string) JavaHost.Deref (Handle).Value).Replace ('/', '.');
+		public string SimpleName => Name.Substring (Name.LastIndexOfAny (new [] { '.', '$' }) + 1);
+
+		public static Class FromType (Type type) => (Class) GetObject (JNIEnv.FindClass (type), JniHandleOwnership.TransferLocalRef, typeof (Class));
+		public static Class ForName (string className) => (Class) GetObject (JNIEnv.FindClass (className), JniHandleOwnership.TransferLocalRef, typeof (Class));
+	}
+
+	[Register ("java/lang/String", DoNotGenerateAcw = true)]
+	public sealed partial class String : Object, ICharSequence
+	{
+		internal String (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public String (string value) : base (JavaHost.NewRef (value ?? ""), JniHandleOwnership.TransferLocalRef) { }
+		public int Length () => ToString ().Length;
+	}
+
+	[Register ("java/lang/CharSequence", DoNotGenerateAcw = true)]
+	public partial interface ICharSequence : IJavaObject, IJavaPeerable { }
+
+	[Register ("java/lang/Number", DoNotGenerateAcw = true)]
+	public abstract partial class Number : Object
+	{
+		protected Number (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public int IntValue () => Convert.ToInt32 (JavaHost.Deref (Handle).Value);
+		public long LongValue () => Convert.ToInt64 (JavaHost.Deref (Handle).Value);
+		public double DoubleValue () => Convert.ToDouble (JavaHost.Deref (Handle).Value);
+		public float FloatValue () => Convert.ToSingle (JavaHost.Deref (Handle).Value);
+	}
+
+	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
+	public sealed partial class Integer : Number
+	{
+		internal Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public Integer (int value) : base (JavaHost.NewRef (value), JniHandleOwnership.TransferLocalRef) { }
+		public static Integer ValueOf (int value) => new Integer (value);
+		public static int ParseInt (string text) => int.Parse (text, System.Globalization.CultureInfo.InvariantCulture);
+	}
+
+	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
+	public sealed partial class Long : Number
+	{
+		internal Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public Long (long value) : base (JavaHost.NewRef (value), JniHandleOwnership.TransferLocalRef) { }
+		public static Long ValueOf (long value) => new Long (value);
+	}
+
+	[Register ("java/lang/Double", DoNotGenerateAcw = true)]
+	public sealed partial class Double : Number
+	{
+		internal Double (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public Double (double value) : base (JavaHost.NewRef (value), JniHandleOwnership.TransferLocalRef) { }
+		public static Double ValueOf (double value) => new Double (value);
+	}
+
+	[Register ("java/lang/Float", DoNotGenerateAcw = true)]
+	public sealed partial class Float : Number
+	{
+		internal Float (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public Float (float value) : base (JavaHost.NewRef (value), JniHandleOwnership.TransferLocalRef) { }
+	}
+
+	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
+	public sealed partial class Boolean : Object
+	{
+		internal Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public Boolean (bool value) : base (JavaHost.NewRef (value), JniHandleOwnership.TransferLocalRef) { }
+		public static Boolean True => new Boolean (true);
+		public static Boolean False => new Boolean (false);
+		public bool BooleanValue () => (bool) JavaHost.Deref (Handle).Value;
+	}
+}
+
+namespace Java.Lang.Annotation
+{
+	[Register ("java/lang/annotation/Annotation", DoNotGenerateAcw = true)]
+	public partial interface IAnnotation : IJavaObject, IJavaPeerable { }
+}
+
+namespace Java.Lang.Ref
+{
+	[Register ("java/lang/ref/WeakReference", DoNotGenerateAcw = true)]
+	public partial class WeakReference : Object
+	{
+		protected WeakReference (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Java.Lang.Reflect
+{
+	[Register ("java/lang/reflect/Method", DoNotGenerateAcw = true)]
+	public sealed partial class Method : Object
+	{
+		internal Method (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
