@@ -28,6 +28,7 @@ using Com.Obratra.Fieldview.Model.Interfaces;
 using Com.Obratra.Fieldview.Util;
 using Scrypt;
 using Math = System.Math;
+using Task = System.Threading.Tasks.Task;
 using static Com.Obratra.Fieldview.Model.BarcodeResult;
 using Com.Obratra.Fieldview.Util.File;
 using Context = global::Android.Content.Context;

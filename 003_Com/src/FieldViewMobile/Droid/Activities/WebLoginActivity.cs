@@ -16,7 +16,6 @@ using FieldViewMobile.Shared.Models;
 using FieldViewMobile.Shared.Services.Implementations;
 using FieldViewMobile.Shared.Services.Interfaces;
 using FieldViewMobile.Shared;
-using FieldViewMobile.Shared.Utilities;
 
 namespace FieldViewMobile.Droid.Activities;
 

@@ -50,6 +50,14 @@ namespace FieldViewMobile.Droid.Utils
         { get { return Android.App.Application.Context.NoBackupFilesDir; } }
 
         /// <summary>
+        /// Old storage root, read only to detect data that still has to be moved to
+        /// PostMigrationBaseDir by the storage migration.
+        /// </summary>
+        public override Java.IO.File PreMigrationBaseDir => Android.OS.Environment.ExternalStorageDirectory!;
+
+        public override Java.IO.File PostMigrationBaseDir => Android.App.Application.Context.FilesDir!;
+
+        /// <summary>
         /// Every path is rebuilt from BaseDir on each read, and nothing here creates folders. With
         /// BaseDir "&lt;base&gt;", DatabaseFilePath is "&lt;base&gt;/BRANELOR/Database/Obretia.sdf"
         /// and SyncUploadFolderPath is "&lt;base&gt;/BRANELOR/Sync/Upload".
