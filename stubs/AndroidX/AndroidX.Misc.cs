@@ -30,7 +30,7 @@ namespace AndroidX.RecyclerView.Widget
 	[Register ("androidx/recyclerview/widget/RecyclerView", DoNotGenerateAcw = true)]
 	public partial class RecyclerView : Android.Views.ViewGroup
 	{
-		public RecyclerView () { }
+		public RecyclerView (Android.Content.Context context) : base (context) { }
 		protected RecyclerView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

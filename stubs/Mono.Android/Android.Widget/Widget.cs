@@ -1,84 +1,181 @@
-// Stand-in for the android.widget classes the code uses (part of the Android host stand-in).
+// Stand-in for the android.widget classes the code uses (part of the Android host stand-in): views that keep their
+// text, checked state and progress in their Java object's fields, and toasts, which go to the host log.
 using System;
+using Android.Content;
 using Android.Runtime;
+using Android.Views;
 using Java.Interop;
 
 namespace Android.Widget
 {
-	[Register ("android/widget/FrameLayout", DoNotGenerateAcw = true)]
-	public partial class FrameLayout : Android.Views.ViewGroup
+	[Register ("android/widget/TextView")]
+	public partial class TextView : View
 	{
-		public FrameLayout () { }
-		protected FrameLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
-	[Register ("android/widget/LinearLayout", DoNotGenerateAcw = true)]
-	public partial class LinearLayout : Android.Views.ViewGroup
-	{
-		public LinearLayout () { }
-		protected LinearLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
-	[Register ("android/widget/TableLayout", DoNotGenerateAcw = true)]
-	public partial class TableLayout : LinearLayout
-	{
-		public TableLayout () { }
-		protected TableLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
-	[Register ("android/widget/TableRow", DoNotGenerateAcw = true)]
-	public partial class TableRow : LinearLayout
-	{
-		public TableRow () { }
-		protected TableRow (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
-	[Register ("android/widget/ScrollView", DoNotGenerateAcw = true)]
-	public partial class ScrollView : FrameLayout
-	{
-		public ScrollView () { }
-		protected ScrollView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
-	[Register ("android/widget/HorizontalScrollView", DoNotGenerateAcw = true)]
-	public partial class HorizontalScrollView : FrameLayout
-	{
-		public HorizontalScrollView () { }
-		protected HorizontalScrollView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
-	[Register ("android/widget/TextView", DoNotGenerateAcw = true)]
-	public partial class TextView : Android.Views.View
-	{
-		public TextView () { }
+		public TextView (Context context) : base (context) { }
 		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public virtual string Text { get => Field<string> ("text", ""); set => Fields ["text"] = value ?? ""; }
+		public virtual string Hint { get => Field<string> ("hint", null); set => Fields ["hint"] = value; }
+		public void SetText (string text) => Text = text;
+		public void SetText (int resId) => Text = Context.Resources.GetString (resId);
 	}
 
-	[Register ("android/widget/ImageView", DoNotGenerateAcw = true)]
-	public partial class ImageView : Android.Views.View
+	[Register ("android/widget/EditText")]
+	public partial class EditText : TextView
 	{
-		public ImageView () { }
+		public EditText (Context context) : base (context) { }
+		protected EditText (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/widget/Button")]
+	public partial class Button : TextView
+	{
+		public Button (Context context) : base (context) { }
+		protected Button (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/widget/CompoundButton")]
+	public abstract partial class CompoundButton : Button
+	{
+		protected CompoundButton (Context context) : base (context) { }
+		protected CompoundButton (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public virtual bool Checked { get => Field ("checked", false); set => Fields ["checked"] = value; }
+
+		public override bool PerformClick ()
+		{
+			Checked = !Checked;
+			return base.PerformClick ();
+		}
+	}
+
+	[Register ("android/widget/CheckBox")]
+	public partial class CheckBox : CompoundButton
+	{
+		public CheckBox (Context context) : base (context) { }
+		protected CheckBox (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/widget/ImageView")]
+	public partial class ImageView : View
+	{
+		public ImageView (Context context) : base (context) { }
 		protected ImageView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
-	[Register ("android/widget/ImageButton", DoNotGenerateAcw = true)]
+	[Register ("android/widget/ImageButton")]
 	public partial class ImageButton : ImageView
 	{
-		public ImageButton () { }
+		public ImageButton (Context context) : base (context) { }
 		protected ImageButton (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
-	[Register ("android/widget/ProgressBar", DoNotGenerateAcw = true)]
-	public partial class ProgressBar : Android.Views.View
+	[Register ("android/widget/ProgressBar")]
+	public partial class ProgressBar : View
 	{
-		public ProgressBar () { }
+		public ProgressBar (Context context) : base (context) { }
 		protected ProgressBar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public virtual int Progress { get => Field ("progress", 0); set => Fields ["progress"] = value; }
+		public virtual int Max { get => Field ("max", 100); set => Fields ["max"] = value; }
+		public virtual bool Indeterminate { get => Field ("indeterminate", false); set => Fields ["indeterminate"] = value; }
 	}
 
-	[Register ("android/widget/Spinner", DoNotGenerateAcw = true)]
-	public partial class Spinner : Android.Views.ViewGroup
+	[Register ("android/widget/FrameLayout")]
+	public partial class FrameLayout : ViewGroup
 	{
-		public Spinner () { }
+		public FrameLayout (Context context) : base (context) { }
+		protected FrameLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/widget/LinearLayout")]
+	public partial class LinearLayout : ViewGroup
+	{
+		public LinearLayout (Context context) : base (context) { }
+		protected LinearLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/widget/RelativeLayout")]
+	public partial class RelativeLayout : ViewGroup
+	{
+		public RelativeLayout (Context context) : base (context) { }
+		protected RelativeLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/widget/TableLayout")]
+	public partial class TableLayout : LinearLayout
+	{
+		public TableLayout (Context context) : base (context) { }
+		protected TableLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/widget/TableRow")]
+	public partial class TableRow : LinearLayout
+	{
+		public TableRow (Context context) : base (context) { }
+		protected TableRow (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/widget/ScrollView")]
+	public partial class ScrollView : FrameLayout
+	{
+		public ScrollView (Context context) : base (context) { }
+		protected ScrollView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/widget/HorizontalScrollView")]
+	public partial class HorizontalScrollView : FrameLayout
+	{
+		public HorizontalScrollView (Context context) : base (context) { }
+		protected HorizontalScrollView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/widget/Spinner")]
+	public partial class Spinner : ViewGroup
+	{
+		public Spinner (Context context) : base (context) { }
 		protected Spinner (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public virtual int SelectedItemPosition { get => Field ("selection", -1); set => Fields ["selection"] = value; }
+		public void SetSelection (int position) => SelectedItemPosition = position;
+	}
+
+	[Register ("android/widget/ListView")]
+	public partial class ListView : ViewGroup
+	{
+		public ListView (Context context) : base (context) { }
+		protected ListView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/widget/TimePicker")]
+	public partial class TimePicker : FrameLayout
+	{
+		public TimePicker (Context context) : base (context) { }
+		protected TimePicker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public virtual int Hour { get => Field ("hour", 0); set => Fields ["hour"] = value; }
+		public virtual int Minute { get => Field ("minute", 0); set => Fields ["minute"] = value; }
+	}
+
+	public enum ToastLength { Short = 0, Long = 1 }
+
+	/// <summary>A toast: showing it writes its text to the host log.</summary>
+	[Register ("android/widget/Toast")]
+	public partial class Toast : Java.Lang.Object
+	{
+		string text;
+
+		Toast (string text, ToastLength duration) { this.text = text; Duration = duration; }
+		protected Toast (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public ToastLength Duration { get; set; }
+
+		public static Toast MakeText (Context context, string text, ToastLength duration) => new Toast (text, duration);
+		public static Toast MakeText (Context context, int resId, ToastLength duration) => new Toast (context.Resources.GetString (resId), duration);
+		public static Toast MakeText (Context context, Java.Lang.ICharSequence text, ToastLength duration) => new Toast (text?.ToString (), duration);
+
+		public void SetText (string s) => text = s;
+		public virtual void Show () => HostLog.Write ($"toast: {text}");
+		public virtual void Cancel () { }
 	}
 }

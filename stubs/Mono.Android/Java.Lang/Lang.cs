@@ -18,6 +18,15 @@ namespace Java.Lang
 		void Run ();
 	}
 
+	/// <summary>A java.lang.Runnable that runs a managed action.</summary>
+	[Register ("java/lang/Runnable")]
+	public sealed partial class Runnable : Object, IRunnable
+	{
+		readonly Action action;
+		public Runnable (Action handler) => action = handler;
+		public void Run () => action ();
+	}
+
 	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
 	public sealed partial class Class : Object
 	{
@@ -115,5 +124,46 @@ namespace Java.Lang.Reflect
 	public sealed partial class Method : Object
 	{
 		internal Method (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Java.Lang
+{
+	[Register ("java/lang/Void", DoNotGenerateAcw = true)]
+	public sealed partial class Void : Object
+	{
+		internal Void (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/IllegalArgumentException", DoNotGenerateAcw = true)]
+	public partial class IllegalArgumentException : RuntimeException
+	{
+		public IllegalArgumentException () { }
+		public IllegalArgumentException (string message) : base (message) { }
+		protected IllegalArgumentException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/IllegalStateException", DoNotGenerateAcw = true)]
+	public partial class IllegalStateException : RuntimeException
+	{
+		public IllegalStateException () { }
+		public IllegalStateException (string message) : base (message) { }
+		protected IllegalStateException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/IndexOutOfBoundsException", DoNotGenerateAcw = true)]
+	public partial class IndexOutOfBoundsException : RuntimeException
+	{
+		public IndexOutOfBoundsException () { }
+		public IndexOutOfBoundsException (string message) : base (message) { }
+		protected IndexOutOfBoundsException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/UnsupportedOperationException", DoNotGenerateAcw = true)]
+	public partial class UnsupportedOperationException : RuntimeException
+	{
+		public UnsupportedOperationException () { }
+		public UnsupportedOperationException (string message) : base (message) { }
+		protected UnsupportedOperationException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }

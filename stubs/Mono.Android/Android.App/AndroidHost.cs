@@ -1,0 +1,343 @@
+// The Android host stand-in's system side (in place of Android's activity manager, package manager and content
+// resolver): it finds the app's components by their [Application], [Activity], [Service], [ContentProvider],
+// [BroadcastReceiver] and [IntentFilter] attributes, resolves intents against them and drives their lifecycles.
+// The app's folders live under Root; its resources (layout and values XML) under ResourcesDir.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Xml.Linq;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+
+namespace Android.App
+{
+	public static partial class AndroidHost
+	{
+		static readonly object gate = new object ();
+		static string root, resourcesDir, packageName;
+		static readonly List<(Type type, Attribute attribute, IntentFilter[] filters)> components = new List<(Type, Attribute, IntentFilter[])> ();
+		static readonly Dictionary<string, ContentProvider> providers = new Dictionary<string, ContentProvider> ();
+		static readonly List<Activity> activities = new List<Activity> ();
+		static readonly Dictionary<Type, Service> services = new Dictionary<Type, Service> ();
+		static readonly Dictionary<Type, int> startIds = new Dictionary<Type, int> ();
+		static readonly List<(IServiceConnection conn, Type service, Intent intent)> bindings = new List<(IServiceConnection, Type, Intent)> ();
+		static readonly List<(BroadcastReceiver receiver, IntentFilter filter)> receivers = new List<(BroadcastReceiver, IntentFilter)> ();
+		static readonly List<Dialog> dialogs = new List<Dialog> ();
+
+		/// <summary>The folder that holds the app's data (files/, no_backup/, cache/, ...): the setting
+		/// ANDROID_HOST_ROOT, else android-host under the temporary folder.</summary>
+		public static string Root {
+			get => root ??= System.Environment.GetEnvironmentVariable ("ANDROID_HOST_ROOT") ?? Path.Combine (Path.GetTempPath (), "android-host");
+			set => root = value;
+		}
+
+		/// <summary>The app's Resources folder (layout/, values/): the setting ANDROID_HOST_RESOURCES, else
+		/// 001_FieldViewMobileDroid/Resources in a folder above the running program.</summary>
+		public static string ResourcesDir {
+			get => resourcesDir ??= System.Environment.GetEnvironmentVariable ("ANDROID_HOST_RESOURCES") ?? FindUp (Path.Combine ("001_FieldViewMobileDroid", "Resources")) ?? "Resources";
+			set => resourcesDir = value;
+		}
+
+		/// <summary>The package name in the app's manifest (Properties/AndroidManifest.xml beside Resources).</summary>
+		public static string PackageName {
+			get => packageName ??= ManifestPackage () ?? AppAssembly?.GetName ().Name;
+			set => packageName = value;
+		}
+
+		public static Assembly AppAssembly { get; set; }
+		public static Application Application { get; private set; }
+		public static ContentResolver ContentResolver { get; } = new HostContentResolver ();
+
+		public static IReadOnlyList<Activity> Activities { get { lock (gate) return activities.ToList (); } }
+		public static IReadOnlyList<Dialog> Dialogs { get { lock (gate) return dialogs.ToList (); } }
+		public static IReadOnlyCollection<Service> Services { get { lock (gate) return services.Values.ToList (); } }
+
+		static string FindUp (string relative)
+		{
+			for (var dir = new DirectoryInfo (AppContext.BaseDirectory); dir != null; dir = dir.Parent)
+				if (Directory.Exists (Path.Combine (dir.FullName, relative)))
+					return Path.Combine (dir.FullName, relative);
+			return null;
+		}
+
+		static string ManifestPackage ()
+		{
+			var manifest = Path.Combine (ResourcesDir, "..", "Properties", "AndroidManifest.xml");
+			return File.Exists (manifest) ? (string) XDocument.Load (manifest).Root.Attribute ("package") : null;
+		}
+
+		/// <summary>A folder under Root, made if missing.</summary>
+		public static Java.IO.File Folder (string name)
+		{
+			var path = Path.Combine (Root, name);
+			Directory.CreateDirectory (path);
+			return new Java.IO.File (path);
+		}
+
+		// ---- start ----
+
+		/// <summary>Starts the app as Android does: the components of its assembly are registered, the [Application]
+		/// class (or Application) is made, its content providers are made and created, then Application.OnCreate.</summary>
+		public static Application Start (Assembly app)
+		{
+			AppAssembly = app;
+			Type appType = null;
+			lock (gate) {
+				components.Clear ();
+				foreach (var t in app.GetTypes ().Where (t => !t.IsAbstract)) {
+					var filters = t.GetCustomAttributes<IntentFilterAttribute> (false).Select (f => f.ToFilter ()).ToArray ();
+					foreach (var a in t.GetCustomAttributes (false).OfType<Attribute> ()) {
+						if (a is ApplicationAttribute)
+							appType = t;
+						else if (a is ActivityAttribute || a is ServiceAttribute || a is BroadcastReceiverAttribute || a is ContentProviderAttribute)
+							components.Add ((t, a, filters));
+					}
+				}
+			}
+			Application = appType == null ? new Application () : (Application) Activator.CreateInstance (appType, true);
+			Application.Context = Application;
+			foreach (var (type, a, _) in components.Where (c => c.attribute is ContentProviderAttribute).ToList ()) {
+				var provider = (ContentProvider) Activator.CreateInstance (type, true);
+				provider.Context = Application;
+				lock (gate)
+					foreach (var authority in ((ContentProviderAttribute) a).Authorities)
+						providers [authority] = provider;
+				provider.OnCreate ();
+			}
+			HostLog.Write ($"host: {PackageName} started ({Application.GetType ().FullName})");
+			Application.OnCreate ();
+			return Application;
+		}
+
+		static string ClassNameOf (Type t) => Java.Lang.Object.JniName (t).Replace ('/', '.');
+
+		/// <summary>The component an intent names (its class), else the first one of the kind whose intent filters
+		/// match it (an activity's implicit intent carries the DEFAULT category, as on Android).</summary>
+		public static Type Resolve<TAttribute> (Intent intent) where TAttribute : Attribute
+		{
+			lock (gate) {
+				var kind = components.Where (c => c.attribute is TAttribute).ToList ();
+				if (intent.Component is ComponentName cn)
+					return kind.FirstOrDefault (c => ClassNameOf (c.type) == cn.ClassName || c.type.FullName == cn.ClassName).type
+						?? Java.Interop.JavaHost.ManagedType (cn.ClassName.Replace ('.', '/'));
+				bool activity = typeof (TAttribute) == typeof (ActivityAttribute);
+				if (activity && !intent.HasCategory (Intent.CategoryDefault))
+					intent = new Intent (intent).AddCategory (Intent.CategoryDefault);
+				return kind.FirstOrDefault (c => c.filters.Any (f => f.Matches (intent))).type;
+			}
+		}
+
+		// ---- activities ----
+
+		/// <summary>Starts an activity: the one on top pauses, the new one is created, started and resumed, then the
+		/// one below stops. A requestCode of 0 or more returns its result to the caller when it finishes.</summary>
+		public static Activity StartActivity (Intent intent, Context caller, int requestCode)
+		{
+			var type = Resolve<ActivityAttribute> (intent);
+			if (type == null || !typeof (Activity).IsAssignableFrom (type)) {
+				HostLog.Write ($"activity: no activity handles {intent}");
+				throw new ActivityNotFoundException ($"No Activity found to handle {intent}");
+			}
+			Activity below;
+			lock (gate)
+				below = activities.LastOrDefault ();
+			if (below != null && below.GetType () == type && type.GetCustomAttribute<ActivityAttribute> ()?.LaunchMode == Android.Content.PM.LaunchMode.SingleTop) {
+				below.Intent = intent;
+				below.NewIntent (intent);
+				return below;
+			}
+			var activity = (Activity) Activator.CreateInstance (type, true);
+			activity.Intent = intent;
+			activity.Caller = caller as Activity;
+			activity.RequestCode = requestCode;
+			HostLog.Write ($"activity: start {type.FullName}");
+			below?.Pause ();
+			lock (gate)
+				activities.Add (activity);
+			activity.Create (null);
+			if (!activity.IsFinishing) {
+				activity.Start ();
+				activity.Resume ();
+			}
+			below?.Stop ();
+			return activity;
+		}
+
+		/// <summary>Finishes an activity: it pauses, stops and is destroyed, the one below it resumes, and a caller
+		/// that asked for its result gets it.</summary>
+		public static void Finish (Activity activity)
+		{
+			if (activity.IsFinishing)
+				return;
+			activity.IsFinishing = true;
+			bool top;
+			lock (gate) {
+				if (!activities.Contains (activity))
+					return;
+				top = activities.Last () == activity;
+			}
+			HostLog.Write ($"activity: finish {activity.GetType ().FullName} ({activity.ResultCode})");
+			activity.Pause ();
+			activity.Stop ();
+			activity.Destroy ();
+			activity.IsDestroyed = true;
+			Activity below;
+			lock (gate) {
+				activities.Remove (activity);
+				below = top ? activities.LastOrDefault () : null;
+			}
+			if (activity.RequestCode >= 0 && activity.Caller != null)
+				activity.Caller.ActivityResult (activity.RequestCode, activity.ResultCode, activity.ResultData);
+			if (below != null && !below.IsFinishing) {
+				below.Restart ();
+				below.Start ();
+				below.Resume ();
+			}
+		}
+
+		// ---- services ----
+
+		static Service Running (Type type, bool create)
+		{
+			Service service;
+			lock (gate)
+				if (services.TryGetValue (type, out service) || !create)
+					return service;
+			service = (Service) Activator.CreateInstance (type, true);
+			lock (gate)
+				services [type] = service;
+			HostLog.Write ($"service: create {type.FullName}");
+			service.OnCreate ();
+			return service;
+		}
+
+		public static ComponentName StartService (Intent intent)
+		{
+			var type = Resolve<ServiceAttribute> (intent);
+			if (type == null) {
+				HostLog.Write ($"service: no service handles {intent}");
+				return null;
+			}
+			var service = Running (type, true);
+			int id;
+			lock (gate)
+				startIds [type] = id = startIds.GetValueOrDefault (type) + 1;
+			service.OnStartCommand (intent, StartCommandFlags.None, id);
+			return new ComponentName (PackageName, ClassNameOf (type));
+		}
+
+		public static bool StopService (Intent intent) => Resolve<ServiceAttribute> (intent) is Type t && StopService (t);
+
+		/// <summary>Stops a started service; it is destroyed once nothing is bound to it.</summary>
+		public static bool StopService (Type type)
+		{
+			Service service;
+			lock (gate) {
+				if (!services.TryGetValue (type, out service))
+					return false;
+				startIds.Remove (type);
+				if (bindings.Any (b => b.service == type))
+					return true;
+				services.Remove (type);
+			}
+			HostLog.Write ($"service: destroy {type.FullName}");
+			service.OnDestroy ();
+			return true;
+		}
+
+		public static bool BindService (Intent intent, IServiceConnection conn, Bind flags)
+		{
+			var type = Resolve<ServiceAttribute> (intent);
+			var service = type == null ? null : Running (type, flags.HasFlag (Bind.AutoCreate));
+			if (service == null)
+				return false;
+			lock (gate)
+				bindings.Add ((conn, type, intent));
+			conn.OnServiceConnected (new ComponentName (PackageName, ClassNameOf (type)), service.OnBind (intent));
+			return true;
+		}
+
+		public static void UnbindService (IServiceConnection conn)
+		{
+			(IServiceConnection conn, Type service, Intent intent) b;
+			lock (gate) {
+				b = bindings.FirstOrDefault (x => x.conn == conn);
+				if (b.conn == null)
+					return;
+				bindings.Remove (b);
+			}
+			var service = Running (b.service, false);
+			service?.OnUnbind (b.intent);
+			bool idle;
+			lock (gate)
+				idle = !startIds.ContainsKey (b.service) && !bindings.Any (x => x.service == b.service);
+			if (idle)
+				StopService (b.service);
+		}
+
+		// ---- content providers, broadcasts, system services ----
+
+		public static ContentProvider Provider (string authority)
+		{
+			lock (gate)
+				return authority != null && providers.TryGetValue (authority, out var p) ? p : null;
+		}
+
+		public static Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter)
+		{
+			lock (gate)
+				receivers.Add ((receiver, filter));
+			return null;
+		}
+
+		public static void UnregisterReceiver (BroadcastReceiver receiver)
+		{
+			lock (gate)
+				receivers.RemoveAll (r => r.receiver == receiver);
+		}
+
+		/// <summary>Delivers a broadcast to the registered receivers whose filter matches it and to the manifest's
+		/// receivers that it names or whose intent filters match it.</summary>
+		public static void SendBroadcast (Intent intent, Context sender)
+		{
+			List<BroadcastReceiver> targets;
+			lock (gate) {
+				targets = receivers.Where (r => intent.Component == null && r.filter.Matches (intent)).Select (r => r.receiver).ToList ();
+				foreach (var (type, a, filters) in components.Where (c => c.attribute is BroadcastReceiverAttribute))
+					if (intent.Component is ComponentName cn ? cn.ClassName == ClassNameOf (type) : filters.Any (f => f.Matches (intent)))
+						targets.Add ((BroadcastReceiver) Activator.CreateInstance (type, true));
+			}
+			HostLog.Write ($"broadcast: {intent.Action} to {targets.Count} receiver(s)");
+			foreach (var r in targets)
+				r.OnReceive (Application ?? sender, intent);
+		}
+
+		public static Java.Lang.Object SystemService (string name, Context context)
+		{
+			switch (name) {
+			case Context.PowerService: return new PowerManager ();
+			case Context.LayoutInflaterService: return Android.Views.LayoutInflater.From (context);
+			}
+			HostLog.Write ($"host: no system service {name}");
+			return null;
+		}
+
+		// ---- dialogs ----
+
+		internal static void ShowDialog (Dialog dialog)
+		{
+			lock (gate)
+				dialogs.Add (dialog);
+			HostLog.Write ($"dialog: {dialog.Describe ()}");
+		}
+
+		internal static void DismissDialog (Dialog dialog)
+		{
+			lock (gate)
+				dialogs.Remove (dialog);
+		}
+	}
+}
