@@ -3,12 +3,12 @@ using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Obratra.Fieldview.Util {
+namespace Com.Obratra.Fieldview.Util.File {
 
-	[global::Android.Runtime.Register ("com/obratra/fieldview/util/BaseFileUtils", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/obratra/fieldview/util/file/BaseFileUtils", DoNotGenerateAcw=true)]
 	public abstract partial class BaseFileUtils : global::Java.Lang.Object {
 
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/obratra/fieldview/util/BaseFileUtils", typeof (BaseFileUtils));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/obratra/fieldview/util/file/BaseFileUtils", typeof (BaseFileUtils));
 
 		internal static new IntPtr class_ref {
 			get {
@@ -215,11 +215,11 @@ namespace Com.Obratra.Fieldview.Util {
 
 	}
 
-	[global::Android.Runtime.Register ("com/obratra/fieldview/util/BaseFileUtils", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/obratra/fieldview/util/file/BaseFileUtils", DoNotGenerateAcw=true)]
 	internal partial class BaseFileUtilsInvoker : BaseFileUtils {
 		public BaseFileUtilsInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/obratra/fieldview/util/BaseFileUtils", typeof (BaseFileUtilsInvoker));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/obratra/fieldview/util/file/BaseFileUtils", typeof (BaseFileUtilsInvoker));
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
