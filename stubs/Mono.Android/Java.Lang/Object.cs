@@ -124,7 +124,7 @@ namespace Java.Lang
 				}
 			if (type == typeof (string))
 				return "java/lang/String";
-			var acw = (type.Namespace ?? "").ToLowerInvariant ().Replace ('.', '/') + "/" + type.Name.Replace ('`', '_');
+			var acw = (type.Namespace == null ? "" : type.Namespace.ToLowerInvariant ().Replace ('.', '/') + "/") + type.Name.Replace ('`', '_');
 			for (var outer = type.DeclaringType; outer != null; outer = outer.DeclaringType)
 				acw = acw.Insert (acw.LastIndexOf ('/') + 1, outer.Name + "_");
 			JavaHost.Map (acw, type);
