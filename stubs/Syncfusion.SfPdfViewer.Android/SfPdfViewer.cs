@@ -1,17 +1,14 @@
 // Stand-in for Syncfusion.SfPdfViewer.Android.SfPdfViewer (Syncfusion's Xamarin.Android PDF viewer, not served):
 // a plain view. LoadDocument reads the document it is shown into memory, Unload lets it go; nothing is drawn.
 using Android.Content;
-using Android.Util;
+using Android.Runtime;
 
 namespace Syncfusion.SfPdfViewer.Android
 {
+    [Register("syncfusion/sfpdfviewer/android/SfPdfViewer", DoNotGenerateAcw = true)]
     public class SfPdfViewer : global::Android.Views.View
     {
         public SfPdfViewer(Context context) : base(context)
-        {
-        }
-
-        public SfPdfViewer(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
 

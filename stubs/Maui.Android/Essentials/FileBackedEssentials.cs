@@ -1,0 +1,146 @@
+// Stand-in for MAUI Essentials' Android platform implementations, which the net10.0 assembly lacks (its members
+// throw there). Platform.Init(Application) installs these through Essentials' own SetDefault/SetCurrent: secure
+// storage and preferences kept in JSON files under the app's NoBackupFilesDir, app package files read from the
+// app's Assets folder (beside Resources), and a web authenticator that opens the sign-in page in the browser and completes when the
+// browser's redirect reaches WebAuthenticatorCallbackActivity.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Text.Json;
+using System.Threading;
+using System.Threading.Tasks;
+using Android.Content;
+using Microsoft.Maui.Authentication;
+using Microsoft.Maui.Storage;
+
+namespace Microsoft.Maui.Essentials
+{
+	public static class FileBackedEssentials
+	{
+		static WebAuthenticatorStandIn webAuthenticator;
+
+		public static void Install (Android.App.Application application)
+		{
+			var root = Path.Combine (application.NoBackupFilesDir.AbsolutePath, ".essentials");
+			Directory.CreateDirectory (root);
+			webAuthenticator = new WebAuthenticatorStandIn (application);
+			Set (typeof (SecureStorage), "SetDefault", new JsonSecureStorage (new JsonStore (Path.Combine (root, "securestorage.json"))));
+			Set (typeof (Preferences), "SetDefault", new JsonPreferences (root));
+			Set (typeof (FileSystem), "SetCurrent", new AndroidFileSystem (application));
+			Set (typeof (WebAuthenticator), "SetDefault", webAuthenticator);
+		}
+
+		/// <summary>The browser's redirect to the app's callback scheme.</summary>
+		public static void OnWebAuthenticatorRedirect (string uri) => webAuthenticator?.Complete (uri);
+
+		static void Set (Type essentials, string method, object implementation)
+		{
+			essentials.GetMethod (method, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)!.Invoke (null, new[] { implementation });
+		}
+
+		sealed class JsonStore
+		{
+			readonly string path;
+
+			public JsonStore (string path) => this.path = path;
+
+			public T Use<T> (Func<Dictionary<string, string>, T> action)
+			{
+				lock (this) {
+					var values = File.Exists (path)
+						? JsonSerializer.Deserialize<Dictionary<string, string>> (File.ReadAllText (path))
+						: new Dictionary<string, string> ();
+					var result = action (values);
+					File.WriteAllText (path, JsonSerializer.Serialize (values));
+					return result;
+				}
+			}
+		}
+
+		sealed class JsonSecureStorage : ISecureStorage
+		{
+			readonly JsonStore store;
+
+			public JsonSecureStorage (JsonStore store) => this.store = store;
+
+			public Task<string> GetAsync (string key) => Task.FromResult (store.Use (v => v.TryGetValue (key, out var value) ? value : null));
+
+			public Task SetAsync (string key, string value) => Task.FromResult (store.Use (v => v [key] = value));
+
+			public bool Remove (string key) => store.Use (v => v.Remove (key));
+
+			public void RemoveAll () => store.Use (v => { v.Clear (); return true; });
+		}
+
+		sealed class JsonPreferences : IPreferences
+		{
+			readonly string root;
+
+			public JsonPreferences (string root) => this.root = root;
+
+			JsonStore Store (string sharedName) => new JsonStore (Path.Combine (root, "preferences." + (sharedName ?? "default") + ".json"));
+
+			public bool ContainsKey (string key, string sharedName = null) => Store (sharedName).Use (v => v.ContainsKey (key));
+
+			public void Remove (string key, string sharedName = null) => Store (sharedName).Use (v => v.Remove (key));
+
+			public void Clear (string sharedName = null) => Store (sharedName).Use (v => { v.Clear (); return true; });
+
+			public void Set<T> (string key, T value, string sharedName = null) =>
+				Store (sharedName).Use (v => v [key] = JsonSerializer.Serialize (value));
+
+			public T Get<T> (string key, T defaultValue, string sharedName = null) =>
+				Store (sharedName).Use (v => v.TryGetValue (key, out var json) ? JsonSerializer.Deserialize<T> (json) : defaultValue);
+		}
+
+		sealed class AndroidFileSystem : IFileSystem
+		{
+			readonly Context context;
+
+			public AndroidFileSystem (Context context) => this.context = context;
+
+			public string CacheDirectory => context.CacheDir.AbsolutePath;
+
+			public string AppDataDirectory => context.FilesDir.AbsolutePath;
+
+			/// <summary>The app's package files are its Android assets: Assets/ beside the Resources folder.</summary>
+			static string PackageFile (string filename) => Path.Combine (Android.App.AndroidHost.ResourcesDir, "..", "Assets", filename);
+
+			public Task<Stream> OpenAppPackageFileAsync (string filename) => Task.FromResult<Stream> (File.OpenRead (PackageFile (filename)));
+
+			public Task<bool> AppPackageFileExistsAsync (string filename) => Task.FromResult (File.Exists (PackageFile (filename)));
+		}
+
+		sealed class WebAuthenticatorStandIn : IWebAuthenticator
+		{
+			readonly Context context;
+			TaskCompletionSource<WebAuthenticatorResult> pending;
+			Uri callback;
+
+			public WebAuthenticatorStandIn (Context context) => this.context = context;
+
+			public Task<WebAuthenticatorResult> AuthenticateAsync (WebAuthenticatorOptions webAuthenticatorOptions) =>
+				AuthenticateAsync (webAuthenticatorOptions, CancellationToken.None);
+
+			public Task<WebAuthenticatorResult> AuthenticateAsync (WebAuthenticatorOptions webAuthenticatorOptions, CancellationToken cancellationToken)
+			{
+				pending?.TrySetCanceled ();
+				pending = new TaskCompletionSource<WebAuthenticatorResult> ();
+				callback = webAuthenticatorOptions.CallbackUrl;
+				cancellationToken.Register (() => pending.TrySetCanceled ());
+				var browser = new Intent (Intent.ActionView, Android.Net.Uri.Parse (webAuthenticatorOptions.Url.ToString ()));
+				browser.AddFlags (ActivityFlags.NewTask);
+				context.StartActivity (browser);
+				return pending.Task;
+			}
+
+			public void Complete (string uri)
+			{
+				if (pending == null || uri == null || callback == null || !uri.StartsWith (callback.Scheme + ":", StringComparison.OrdinalIgnoreCase))
+					return;
+				pending.TrySetResult (new WebAuthenticatorResult (new Uri (uri)));
+			}
+		}
+	}
+}
