@@ -70,7 +70,7 @@ namespace FieldViewMobile.Droid.Bootstraps
                 .Register<BaseBlobUtil>(BlobUtil.Instance)
                 .Register<IJavaMvxMessenger>(JavaMvxMessenger.Instance)
                 .Register<IJavaLoginService>(JavaLoginService.Instance)
-                .Register<IJavaDeviceSelfOnboardingService>(JavaDeviceSelfOnboardingService.Instance)
+                .Register<IJavaDeviceSelfOnboardingService>(Utils.JavaDeviceSelfOnboardingService.Instance)
                 .Seal();
         }
 

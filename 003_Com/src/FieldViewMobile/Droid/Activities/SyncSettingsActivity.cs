@@ -130,7 +130,7 @@ namespace FieldViewMobile.Droid.Activities
 
         private void HandleOnboardingForProjectId(long projectId)
         {
-            DeviceSelfOnboardingEnrollment enrollment = JavaDeviceSelfOnboardingService.Instance.GetEnrollmentForProject(projectId);
+            DeviceSelfOnboardingEnrollment enrollment = Utils.JavaDeviceSelfOnboardingService.Instance.GetEnrollmentForProject(projectId);
             if (enrollment is not null)
             {
                 Enroll(enrollment);

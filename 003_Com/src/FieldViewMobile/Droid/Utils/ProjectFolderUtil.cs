@@ -50,12 +50,12 @@ namespace FieldViewMobile.Droid.Utils
 
 		public override string GetDatabasePath(File projectFolder)
 		{
-			return projectFolder.Path + base.ProjectDatabaseRelativePath;
+			return projectFolder.Path + ProjectDatabaseRelativePath;
 		}
 
 		public override string GetSyncSettingsFilePath(File projectFolder)
 		{
-			return projectFolder.Path + base.ProjectSyncSettingsFileRelativePath;
+			return projectFolder.Path + ProjectSyncSettingsFileRelativePath;
 		}
 
 		/// <summary>
@@ -132,7 +132,7 @@ namespace FieldViewMobile.Droid.Utils
 
 		public override File[] GetProjectFolders()
 		{
-			return GetMatchingProjectFolders(base.ProjectFolderPattern);
+			return GetMatchingProjectFolders(ProjectFolderPattern);
 		}
 
 		/// <summary>
@@ -173,7 +173,7 @@ namespace FieldViewMobile.Droid.Utils
 
 			try
 			{
-				string path = projectFolder.Path + base.ProjectSyncStatusFileRelativePath;
+				string path = projectFolder.Path + ProjectSyncStatusFileRelativePath;
 				File syncStatusFile = new File(path);
 				if (syncStatusFile.Exists())
 				{
@@ -208,7 +208,7 @@ namespace FieldViewMobile.Droid.Utils
 		public override string GetDeviceName(File projectFolder)
 		{
 			string deviceName = "";
-			string syncSettingsPath = projectFolder.Path + base.ProjectSyncSettingsFileRelativePath;
+			string syncSettingsPath = projectFolder.Path + ProjectSyncSettingsFileRelativePath;
 			File projectSyncSettingsFile = new File(syncSettingsPath);
 			if (projectSyncSettingsFile.Exists())
 			{
