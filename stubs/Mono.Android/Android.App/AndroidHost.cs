@@ -26,6 +26,7 @@ namespace Android.App
 		static readonly List<(IServiceConnection conn, Type service, Intent intent)> bindings = new List<(IServiceConnection, Type, Intent)> ();
 		static readonly List<(BroadcastReceiver receiver, IntentFilter filter)> receivers = new List<(BroadcastReceiver, IntentFilter)> ();
 		static readonly List<Dialog> dialogs = new List<Dialog> ();
+		static readonly NotificationManager notifications = new NotificationManager ();
 
 		/// <summary>The folder that holds the app's data (files/, no_backup/, cache/, ...): the setting
 		/// ANDROID_HOST_ROOT, else android-host under the temporary folder.</summary>
@@ -69,6 +70,28 @@ namespace Android.App
 			return File.Exists (manifest) ? (string) XDocument.Load (manifest).Root.Attribute ("package") : null;
 		}
 
+		/// <summary>The providers that the manifest's &lt;provider&gt; entries name by a bound Java class (such as
+		/// androidx.core.content.FileProvider), with their authorities and meta-data.</summary>
+		static IEnumerable<(Type, Android.Content.PM.ProviderInfo)> ManifestProviders ()
+		{
+			var manifest = Path.Combine (ResourcesDir, "..", "Properties", "AndroidManifest.xml");
+			if (!File.Exists (manifest))
+				yield break;
+			XNamespace android = "http://schemas.android.com/apk/res/android";
+			foreach (var p in XDocument.Load (manifest).Descendants ("provider")) {
+				var name = (string) p.Attribute (android + "name");
+				var type = name == null ? null : Java.Interop.JavaHost.ManagedType (name.Replace ('.', '/'));
+				if (type == null || !typeof (ContentProvider).IsAssignableFrom (type)) {
+					HostLog.Write ($"host: no provider class {name}");
+					continue;
+				}
+				var info = new Android.Content.PM.ProviderInfo { Name = name, Authority = ((string) p.Attribute (android + "authorities")).Replace ("${applicationId}", PackageName) };
+				foreach (var m in p.Elements ("meta-data"))
+					info.MetaData.PutString ((string) m.Attribute (android + "name"), (string) (m.Attribute (android + "resource") ?? m.Attribute (android + "value")));
+				yield return (type, info);
+			}
+		}
+
 		/// <summary>A folder under Root, made if missing.</summary>
 		public static Java.IO.File Folder (string name)
 		{
@@ -99,11 +122,14 @@ namespace Android.App
 			}
 			Application = appType == null ? new Application () : (Application) Activator.CreateInstance (appType, true);
 			Application.Context = Application;
-			foreach (var (type, a, _) in components.Where (c => c.attribute is ContentProviderAttribute).ToList ()) {
+			var declared = components.Where (c => c.attribute is ContentProviderAttribute)
+				.Select (c => (c.type, info: new Android.Content.PM.ProviderInfo { Name = c.type.FullName, Authority = string.Join (";", ((ContentProviderAttribute) c.attribute).Authorities) }))
+				.Concat (ManifestProviders ().Where (m => !components.Any (c => c.type == m.Item1))).ToList ();
+			foreach (var (type, info) in declared) {
 				var provider = (ContentProvider) Activator.CreateInstance (type, true);
-				provider.Context = Application;
+				provider.AttachInfo (Application, info);
 				lock (gate)
-					foreach (var authority in ((ContentProviderAttribute) a).Authorities)
+					foreach (var authority in info.Authority.Split (';'))
 						providers [authority] = provider;
 				provider.OnCreate ();
 			}
@@ -161,6 +187,7 @@ namespace Android.App
 			if (!activity.IsFinishing) {
 				activity.Start ();
 				activity.Resume ();
+				activity.CreateOptionsMenu ();
 			}
 			below?.Stop ();
 			return activity;
@@ -319,6 +346,7 @@ namespace Android.App
 		{
 			switch (name) {
 			case Context.PowerService: return new PowerManager ();
+			case Context.NotificationService: return notifications;
 			case Context.LayoutInflaterService: return Android.Views.LayoutInflater.From (context);
 			}
 			HostLog.Write ($"host: no system service {name}");

@@ -320,6 +320,9 @@ namespace Android.Content
 		/// <summary>The context the host attached the provider to (the application).</summary>
 		public Context Context { get; internal set; }
 
+		/// <summary>The host attaches the provider to the app, with its manifest entry, before OnCreate.</summary>
+		public virtual void AttachInfo (Context context, Android.Content.PM.ProviderInfo info) => Context = context;
+
 		public abstract bool OnCreate ();
 		public abstract Android.Database.ICursor Query (Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder);
 		public abstract string GetType (Android.Net.Uri uri);
@@ -422,4 +425,12 @@ namespace Android.Content.PM
 	public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1, User = 2, Behind = 3, Sensor = 4, Nosensor = 5, SensorLandscape = 6, SensorPortrait = 7, FullSensor = 10, Locked = 14 }
 
 	public enum Permission { Denied = -1, Granted = 0 }
+
+	/// <summary>A content provider's manifest entry: its authorities and meta-data.</summary>
+	public partial class ProviderInfo : Java.Lang.Object
+	{
+		public string Authority { get; set; }
+		public string Name { get; set; }
+		public Android.OS.Bundle MetaData { get; set; } = new Android.OS.Bundle ();
+	}
 }

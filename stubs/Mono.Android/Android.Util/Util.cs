@@ -12,6 +12,22 @@ namespace Android.Util
 		protected LongSparseArray (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
+	/// <summary>Positions mapped to booleans, in key order.</summary>
+	[Register ("android/util/SparseBooleanArray")]
+	public partial class SparseBooleanArray : Java.Lang.Object
+	{
+		readonly System.Collections.Generic.SortedList<int, bool> items = new System.Collections.Generic.SortedList<int, bool> ();
+		public SparseBooleanArray () { }
+		protected SparseBooleanArray (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public int Size () => items.Count;
+		public int KeyAt (int index) => items.Keys [index];
+		public bool ValueAt (int index) => items.Values [index];
+		public bool Get (int key) => items.TryGetValue (key, out var v) && v;
+		public void Put (int key, bool value) => items [key] = value;
+		public void Clear () => items.Clear ();
+	}
+
 	/// <summary>android.util.Log writes to the host log.</summary>
 	public static partial class Log
 	{

@@ -66,7 +66,7 @@ namespace Java.Lang
 		internal Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public Integer (int value) : base (JavaHost.NewRef (value), JniHandleOwnership.TransferLocalRef) { }
 		public static Integer ValueOf (int value) => new Integer (value);
-		public static int ParseInt (string text) => int.Parse (text, System.Globalization.CultureInfo.InvariantCulture);
+		public static int ParseInt (string text) => int.TryParse (text, System.Globalization.NumberStyles.AllowLeadingSign, System.Globalization.CultureInfo.InvariantCulture, out var i) ? i : throw new NumberFormatException ($"For input string: \"{text}\"");
 	}
 
 	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
@@ -157,6 +157,14 @@ namespace Java.Lang
 		public IndexOutOfBoundsException () { }
 		public IndexOutOfBoundsException (string message) : base (message) { }
 		protected IndexOutOfBoundsException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/NumberFormatException", DoNotGenerateAcw = true)]
+	public partial class NumberFormatException : IllegalArgumentException
+	{
+		public NumberFormatException () { }
+		public NumberFormatException (string message) : base (message) { }
+		protected NumberFormatException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("java/lang/UnsupportedOperationException", DoNotGenerateAcw = true)]

@@ -186,6 +186,8 @@ namespace Java.Lang
 		}
 
 		public static Throwable FromException (System.Exception e) => e as Throwable ?? new Throwable (e.Message);
+
+		public void PrintStackTrace () => HostLog.Write ($"{GetType ().FullName}: {Message}");
 	}
 
 	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]

@@ -1,0 +1,110 @@
+// Stand-in for android.app notifications (part of the Android host stand-in): posting one writes it to the host log.
+using System;
+using System.Collections.Generic;
+using Android.Content;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.App
+{
+	public enum NotificationImportance { None = 0, Min = 1, Low = 2, Default = 3, High = 4, Max = 5 }
+
+	[Flags]
+	public enum PendingIntentFlags { OneShot = 0x40000000, NoCreate = 0x20000000, CancelCurrent = 0x10000000, UpdateCurrent = 0x08000000, Immutable = 0x04000000, Mutable = 0x02000000 }
+
+	[Register ("android/app/Notification")]
+	public partial class Notification : Java.Lang.Object
+	{
+		Notification () { }
+		protected Notification (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public string ChannelId { get; private set; }
+		public string Title { get; private set; }
+		public string Text { get; private set; }
+		public string Ticker { get; private set; }
+		public PendingIntent ContentIntent { get; private set; }
+
+		public override string ToString () => $"{Title}: {Text}";
+
+		public partial class Builder : Java.Lang.Object
+		{
+			readonly Notification n = new Notification ();
+			public Builder (Context context) { }
+			public Builder (Context context, string channelId) => n.ChannelId = channelId;
+
+			public Builder SetContentTitle (string title) { n.Title = title; return this; }
+			public Builder SetContentText (string text) { n.Text = text; return this; }
+			public Builder SetTicker (string tickerText) { n.Ticker = tickerText; return this; }
+			public Builder SetSmallIcon (int icon) => this;
+			public Builder SetContentIntent (PendingIntent intent) { n.ContentIntent = intent; return this; }
+			public Builder SetProgress (int max, int progress, bool indeterminate) => this;
+			public Builder SetStyle (Style style) => this;
+			public Builder SetChannelId (string channelId) { n.ChannelId = channelId; return this; }
+			public Builder SetOngoing (bool ongoing) => this;
+			public Builder SetAutoCancel (bool autoCancel) => this;
+			public Notification Build () => n;
+			public Notification Notification => n;
+		}
+
+		public abstract partial class Style : Java.Lang.Object { }
+
+		public partial class BigTextStyle : Style
+		{
+			public BigTextStyle BigText (string cs) => this;
+		}
+	}
+
+	[Register ("android/app/NotificationChannel")]
+	public sealed partial class NotificationChannel : Java.Lang.Object
+	{
+		public NotificationChannel (string id, string name, NotificationImportance importance) { Id = id; Name = name; Importance = importance; }
+
+		public string Id { get; }
+		public string Name { get; }
+		public NotificationImportance Importance { get; }
+		public void EnableLights (bool lights) { }
+		public void EnableVibration (bool vibration) { }
+	}
+
+	[Register ("android/app/NotificationManager")]
+	public partial class NotificationManager : Java.Lang.Object
+	{
+		readonly Dictionary<string, NotificationChannel> channels = new Dictionary<string, NotificationChannel> ();
+		internal NotificationManager () { }
+		protected NotificationManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public void CreateNotificationChannel (NotificationChannel channel) => channels [channel.Id] = channel;
+		public void Notify (int id, Notification notification) => HostLog.Write ($"notification {id}: {notification}");
+		public void Cancel (int id) { }
+		public void CancelAll () { }
+	}
+
+	[Register ("android/app/PendingIntent")]
+	public sealed partial class PendingIntent : Java.Lang.Object
+	{
+		PendingIntent (Context context, Intent intent, string kind) { Context = context; Intent = intent; Kind = kind; }
+
+		internal Context Context { get; }
+		internal Intent Intent { get; }
+		internal string Kind { get; }
+
+		public static PendingIntent GetActivity (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent (context, intent, "activity");
+		public static PendingIntent GetService (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent (context, intent, "service");
+		public static PendingIntent GetBroadcast (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent (context, intent, "broadcast");
+
+		/// <summary>Sends the intent as its kind says (what tapping a notification does).</summary>
+		public void Send ()
+		{
+			if (Kind == "activity") Context.StartActivity (Intent);
+			else if (Kind == "service") Context.StartService (Intent);
+			else Context.SendBroadcast (Intent);
+		}
+	}
+
+	public abstract partial class Service
+	{
+		/// <summary>A foreground service's notification, posted to the host log.</summary>
+		public void StartForeground (int id, Notification notification) => HostLog.Write ($"service {GetType ().Name} in foreground: notification {id}: {notification}");
+		public void StopForeground (bool removeNotification) { }
+	}
+}
