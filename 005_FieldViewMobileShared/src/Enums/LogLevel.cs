@@ -23,5 +23,26 @@ namespace FieldViewMobile.Shared.Enums
         SQL = 70,
         Data = 80,
         Hex = 90,
+
+        // The sync engine's names for the same scale (007/008). Status is the best outcome a sync
+        // records, Success the best that still asks for a retry; Notice and worse go to the sync
+        // log file, Reporting and worse to the sync screen.
+        NONE = None,
+        Fatal = Temporary, FATAL = Fatal, BadDevice = Fatal,
+        SEVERE = DesignError,
+        MAJOR = CriticalError,
+        Critical = Exception, CRITICAL = Critical,
+        ERROR = Error, Err = Error, Failure = Error,
+        MINOR = InterventionError,
+        Alert = RetriableError, ALERT = Alert, WarningHigh = Alert,
+        Warn = Warning, WARN = Warn, Success = Warning,
+        Status = DeveloperNote, Reporting = Status, UserDisplay = Status, Step = Status,
+        Notice = Suggestion, NOTICE = Notice, Normal = Notice, UiMessages = Notice,
+        INFO = Info, Information = Info, UiInfoMessages = Info,
+        VERBOSE = Verbose, Trace = Verbose, Uri = Verbose, Performance = Verbose, Method = Verbose,
+        DIAGNOSTIC = Diagnostic, HighDiagnostic = Diagnostic,
+        DBQuery = SQL, WriteToDatabase = SQL, SQLStatementWithTiming = SQL, RawSQL = SQL, RawSQLError = SQL,
+        MESSAGE = Data, Dev = Data, Development = Data, Finest = Data,
+        DEBUG = Hex, Debug = DEBUG,
     }
 }

@@ -19,5 +19,6 @@ public interface IHttpRequestMessageFactory
 public enum HttpMethod
 {
 	Get,
-	Post
+	Post,
+	POST = Post,
 }

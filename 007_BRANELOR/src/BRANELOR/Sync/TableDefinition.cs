@@ -3,7 +3,6 @@ using BRANELOR;
 using BRANELOR.Data;
 using System.Data.Common;
 using System.Data;
-using BRANELOR.Creation;
 using System.Globalization;
 using System.Text;
 using System.Diagnostics;
@@ -23,7 +22,7 @@ namespace BRANELOR.Sync
     /// Base class defo a table and its characteristics.
     /// The table defintion classes are used to create the tables, and to migrate data from the server to the device
     /// </summary>
-    public class TableDefinition
+    public partial class TableDefinition
     {
         /// <summary>
         /// Flags layout: bits 0-3 hold data direction, bits 4-7 change selection, bits 8-11 server

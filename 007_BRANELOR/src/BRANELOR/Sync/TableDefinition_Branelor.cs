@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using FieldViewSync.Shared;
-using BRANELOR.Shared;
 
 namespace BRANELOR.Sync
 {
@@ -150,13 +149,13 @@ namespace BRANELOR.Sync
 
         protected override void CreateColumnObjects()
         {
-            AddColumn("ElementID", "int", BRANELOR.Sync.ColumnNull.NotNull, BRANELOR.Sync.ColumnPKDefinition.PrimaryKey);
-            AddColumn("MinX", "int", BRANELOR.Sync.ColumnNull.NotNull);
-            AddColumn("MinY", "int", BRANELOR.Sync.ColumnNull.NotNull);
-            AddColumn("MaxX", "int", BRANELOR.Sync.ColumnNull.NotNull);
-            AddColumn("MaxY", "int", BRANELOR.Sync.ColumnNull.NotNull);
-            AddColumn("ElementImageID", "int", BRANELOR.Sync.ColumnNull.NotNull);
-            AddColumn("CalibrationCount", "int", BRANELOR.Sync.ColumnNull.NotNull);
+            AddColumn("ElementID", "int", ColumnNull.NotNull, ColumnPKDefinition.PrimaryKey);
+            AddColumn("MinX", "int", ColumnNull.NotNull);
+            AddColumn("MinY", "int", ColumnNull.NotNull);
+            AddColumn("MaxX", "int", ColumnNull.NotNull);
+            AddColumn("MaxY", "int", ColumnNull.NotNull);
+            AddColumn("ElementImageID", "int", ColumnNull.NotNull);
+            AddColumn("CalibrationCount", "int", ColumnNull.NotNull);
         }
 
         /// <summary>

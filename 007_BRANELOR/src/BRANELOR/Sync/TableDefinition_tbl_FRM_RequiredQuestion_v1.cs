@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FieldView.Data.Database.Sync;
 using FieldView.Utils;
 
 namespace BRANELOR.Sync

@@ -1,6 +1,4 @@
 using FieldView.Data;
-using FieldView.Utils.Data;
-using FieldviewSync.Io.System;
 using BRANELOR.Data;
 using System;
 using System.Collections.Generic;

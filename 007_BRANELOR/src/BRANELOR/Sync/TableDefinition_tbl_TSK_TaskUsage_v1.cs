@@ -1,5 +1,4 @@
 using FieldView.Utils;
-using FieldView.Utils.Data;
 using BRANELOR.Data;
 using System;
 using System.Data.Common;

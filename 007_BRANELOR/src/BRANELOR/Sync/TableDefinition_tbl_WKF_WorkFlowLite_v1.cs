@@ -1,5 +1,4 @@
 using FieldView.Data;
-using FieldviewSync.Io.System;
 using BRANELOR.Data;
 using System.Collections.Generic;
 using System.Data.Common;

@@ -44,7 +44,7 @@ namespace FieldView.Sync
         {
             Debug.Assert(container == null, "You cannot register after sealing the container");
 
-            builder.Register(c => creator(null)).As<T>();
+            builder.Register(c => (T)creator(null)).As<T>();
             count++;
         }
 

@@ -5,7 +5,7 @@ using System.Globalization;
 using FieldView.Sync;
 using FieldViewSync.Io;
 using BRANELOR.Sync.Client;
-using BRANELOR.Sync.Definitions;
+using static BRANELOR.Sync.Definitions;
 
 namespace FieldViewSync.Client
 {

@@ -1,7 +1,6 @@
 using System;
 using FieldView.Sync;
 using FieldViewSync.Io;
-using FieldViewSync.Client.CoreInterface;
 using BRANELOR.Framework;
 
 namespace FieldViewSync.Client

@@ -1,8 +1,7 @@
 using System;
 using FieldView.Sync;
 using FieldViewSync.Client;
-using FieldViewSync.Client.CoreInterface;
-using FieldViewSync.Contracts;
+using static FieldViewSync.Contracts;
 using FieldViewSync.Core.Enums;
 using FieldViewSync.Io;
 using BRANELOR.Sync;

@@ -3,7 +3,7 @@ using System.Diagnostics;
 using FieldView.Sync;
 using BRANELOR.Framework;
 using BRANELOR.Sync.Client;
-using BRANELOR.Sync.Definitions;
+using static BRANELOR.Sync.Definitions;
 
 namespace FieldViewSync.Client
 {

@@ -1,4 +1,4 @@
-using BRANELOR.Sync.Definitions;
+using static BRANELOR.Sync.Definitions;
 
 namespace FieldViewSync.Client
 {

@@ -1,13 +1,8 @@
 using System;
 using System.Globalization;
-using FieldView.Sync.Syncing;
 using FieldViewSync.Client;
-using BRANELOR.Sync.Definitions;
-using BRANELOR.Sync.Utilities;
-using BRANELOR.Sync.Diagnostics;
+using static BRANELOR.Sync.Definitions;
 using FieldView;
-using FieldViewMobile.SharedLib;
-using FieldViewSync.Client.Core.Comms;
 using FieldView.Sync;
 
 namespace FieldViewSync.Client

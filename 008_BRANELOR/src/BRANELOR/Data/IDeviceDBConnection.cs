@@ -6,7 +6,7 @@ namespace BRANELOR.Data
     /// A device side interface for wrapping DbConnection. 
     /// This class is used for execution of queries on devices/
     /// </summary>
-    public interface IDeviceDBConnection
+    public interface IDeviceDBConnection : System.IDisposable
     {
         /// <summary>
         /// Runs SQL that returns no rows, through the wrapped device connection.

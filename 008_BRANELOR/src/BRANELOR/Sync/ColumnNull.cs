@@ -1,18 +1,22 @@
 namespace BRANELOR.Sync
 {
-    /// <summary>
-    /// Tells if table column must have some value or not
-    /// </summary>
-    public enum ColumnNull
+    // Nested in TableDefinition, where the table definitions name it (TableDefinition.ColumnNull).
+    public partial class TableDefinition
     {
         /// <summary>
-        /// Table column may be undefined (use it when unsure)
+        /// Tells if table column must have some value or not
         /// </summary>
-        AllowNull = 0,
+        public enum ColumnNull
+        {
+            /// <summary>
+            /// Table column may be undefined (use it when unsure)
+            /// </summary>
+            AllowNull = 0,
 
-        /// <summary>
-        /// Table column must have value
-        /// </summary>
-        NotNull = 1
-    };
+            /// <summary>
+            /// Table column must have value
+            /// </summary>
+            NotNull = 1
+        };
+    }
 }

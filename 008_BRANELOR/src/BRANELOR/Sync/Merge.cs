@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FieldViewSync.Client.DAL;
 using BRANELOR.Data;
 
 namespace BRANELOR.Sync

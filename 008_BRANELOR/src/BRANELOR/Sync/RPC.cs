@@ -1,10 +1,10 @@
 using System;
 using FieldViewMobile.Shared.Enums;
 using FieldViewSync;
-using FieldViewSync.Contracts;
-using FieldViewSync.Contracts.Rpc;
+using static FieldViewSync.Contracts;
+using static FieldViewSync.Contracts.Rpc;
 using FieldViewSync.Core.Enums;
-using BRANELOR.Sync.Definitions;
+using static BRANELOR.Sync.Definitions;
 
 namespace BRANELOR.Sync
 {

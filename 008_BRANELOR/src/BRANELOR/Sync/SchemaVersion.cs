@@ -2,7 +2,6 @@ using FieldView.Sync;
 using FieldViewMobile.Shared.Enums;
 using FieldViewSync.Client;
 using FieldViewSync.Core;
-using FieldViewSync.Shared.Enums;
 using FieldViewSync.Utils;
 using System;
 using System.Collections.Generic;
@@ -18,7 +17,7 @@ namespace BRANELOR.Sync
     /// looked up by release number. Every GetTableClassesV method returns a new list of new Table
     /// instances. Callers may therefore sort or change a result without affecting any other caller.
     /// </summary>
-    public class SchemaVersion
+    public partial class SchemaVersion
     {
         /// <summary>
         /// One entry in a release's table list: the table definition class plus its three

@@ -3,10 +3,8 @@ using System.Diagnostics.CodeAnalysis;
 using System.Net.NetworkInformation;
 using System.Resources;
 using FieldView.Data;
-using FieldView.Data.Cache;
 using FieldViewMobile.Shared.Enums;
 using FieldViewSync.Core.Interfaces;
-using FieldViewSync.Shared.Models;
 using FieldViewSync.Io;
 
 namespace BRANELOR.Sync

@@ -1,5 +1,6 @@
 using System;
 using FieldViewSync.Net;
+using HttpMethod = FieldViewSync.Net.HttpMethod;
 
 namespace FieldViewSync.Dependencies
 {

@@ -2,16 +2,17 @@ using BRANELOR.Framework;
 using FieldView.Sync;
 using System;
 using System.IO;
-using BRANELOR.Sync.FileTransfer;
+using static BRANELOR.Sync.FileTransfer;
 using System.Collections.Generic;
 using System.Text;
 using System.Linq;
 using BRANELOR.Sync;
-using BRANELOR.Sync.Definitions;
+using static BRANELOR.Sync.Definitions;
 using System.Globalization;
 using Britetec.FieldView.Sync.Exceptions;
 using FieldViewSync.Client;
 using FieldViewSync.Net;
+using HttpMethod = FieldViewSync.Net.HttpMethod;
 
 namespace FiledViewSync.Client
 {

@@ -1,10 +1,10 @@
 using BRANELOR.Framework;
-using BRANELOR.Sync.FileTransfer;
+using static BRANELOR.Sync.FileTransfer;
 using System;
 using System.Net;
 using FieldView.Sync;
 using BRANELOR.Sync;
-using BRANELOR.Sync.Definitions;
+using static BRANELOR.Sync.Definitions;
 using Britetec.FieldView.Sync.Exceptions;
 using FieldViewSync.Client;
 using FieldViewSync.Net;

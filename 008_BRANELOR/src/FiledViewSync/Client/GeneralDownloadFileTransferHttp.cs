@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using FieldView.Sync;
-using BRANELOR.Sync.FileTransfer;
-using BRANELOR.Sync.Definitions;
+using static BRANELOR.Sync.FileTransfer;
+using static BRANELOR.Sync.Definitions;
 using BRANELOR.Framework;
 using FieldViewSync.Client;
 

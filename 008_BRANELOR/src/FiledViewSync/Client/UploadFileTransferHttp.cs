@@ -1,5 +1,5 @@
 using BRANELOR.Framework;
-using BRANELOR.Sync.FileTransfer;
+using static BRANELOR.Sync.FileTransfer;
 using System;
 using System.IO;
 using FieldView.Sync;
@@ -10,6 +10,7 @@ using Britetec.FieldView.Sync.Exceptions;
 using FieldViewMobile.Shared.Enums;
 using FieldViewSync.Client;
 using FieldViewSync.Net;
+using HttpMethod = FieldViewSync.Net.HttpMethod;
 
 namespace FiledViewSync.Client
 {

@@ -30,6 +30,7 @@ namespace FieldViewSync.Core.Interfaces
     /// </summary>
     public enum LogEntryType
     {
+        Unknown = 0,
         Device_Merge_Delete_Error = 1,
         Server_Merge_Status = 2,
         Device_Merge_Record_Error = 3,
@@ -44,5 +45,6 @@ namespace FieldViewSync.Core.Interfaces
 
         Generic_Log = 100,
         Device_Info_Storage = 101,
+        Raw = 102,
     }
 }

@@ -468,7 +468,7 @@ namespace BRANELOR.Sync.Client
             string databasePath = Path.Combine(folderStructure.GetDatabaseFolder(), "SyncLog.sdf");
             var connectionString = SqliteConnectionString.ConnectionStringFromFile(databasePath);
             var dbConnection = new DBConnectionSQLite(connectionString);
-            var synclog = new SyncLog(dbConnection);
+            var synclog = new DeviceSyncLog(dbConnection);
             Directory.EnsureDirectoryExists(DiContainer.Resolve<IFolderStructure>().GetDatabaseFolder());
             // The tables are created before the subscriber is added, so the first Notice has
             // somewhere to go.

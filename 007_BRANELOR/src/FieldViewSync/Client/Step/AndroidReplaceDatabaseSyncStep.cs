@@ -4,7 +4,7 @@ using System.IO;
 using BRANELOR.Data;
 using BRANELOR.Framework;
 using BRANELOR.Sync;
-using BRANELOR.Sync.Definitions;
+using static BRANELOR.Sync.Definitions;
 
 namespace FieldViewSync.Client.Step
 {
@@ -32,7 +32,7 @@ namespace FieldViewSync.Client.Step
             bool success = false;
             var sourceFilePath = string.Empty;
             var destinationFilePath = FolderStructure.GetDatabaseFolder() + "/" + destinationFileName;
-            string sessionId = FieldView.Sync.DiContainer.Resolve<BRANELOR.Sync.ISyncSession>().SessionId;
+            string sessionId = FieldView.Sync.DiContainer.Resolve<FieldViewSync.Client.ISyncSession>().SessionId;
             // sourceFilePath is always empty here, so the session specific downloaded file is the
             // only source checked.
             if (sourceFilePath == string.Empty)
@@ -91,7 +91,7 @@ namespace FieldViewSync.Client.Step
             Stopwatch stopWatch = new Stopwatch();
             Logger.Log(FieldViewMobile.Shared.Enums.LogLevel.Verbose, "ReplaceDatabase:OpenDB:Start:" + databaseName);
             stopWatch.Start();
-            using (DBConnection connection = new DBConnectionSQLite(FieldView.Sync.DiContainer.Resolve<FieldViewSync.Core.IPlatform>().GetDeviceDatabaseConnectionString(destinationFilePath)))
+            using (DBConnection connection = new DBConnectionSQLite(FieldView.Sync.DiContainer.Resolve<FieldViewSync.Client.IPlatform>().GetDeviceDatabaseConnectionString(destinationFilePath)))
             {
                 // Runs a trivial query first so an unreadable database fails before patching
                 // begins.

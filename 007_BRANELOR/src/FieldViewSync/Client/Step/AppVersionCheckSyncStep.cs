@@ -1,8 +1,8 @@
 using System;
 using BRANELOR.Framework;
 using BRANELOR.Sync;
-using BRANELOR.Sync.Definitions;
-using FieldViewSync.Contracts;
+using static BRANELOR.Sync.Definitions;
+using static FieldViewSync.Contracts;
 using FieldViewSync.Core;
 using System.Linq;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Data.Common;
 using BRANELOR.Sync;
-using BRANELOR.Sync.Definitions;
+using static BRANELOR.Sync.Definitions;
 using BRANELOR.Framework;
 using BRANELOR.Utils;
 using BRANELOR.Data;
@@ -127,7 +127,7 @@ namespace FieldViewSync.Client.Step
             string deltaPath = GetDeltaPath();
 
             return DBEngine.Create(
-                FieldView.Sync.DiContainer.Resolve<FieldViewSync.Core.IPlatform>()
+                FieldView.Sync.DiContainer.Resolve<FieldViewSync.Client.IPlatform>()
                 .GetDeviceDatabaseConnectionString(deltaPath));
         }
 
@@ -222,7 +222,7 @@ namespace FieldViewSync.Client.Step
         private DBConnectionSQLite CreateSourceConnection()
         {
             var connection = new DBConnectionSQLite(
-                FieldView.Sync.DiContainer.Resolve<FieldViewSync.Core.IPlatform>()
+                FieldView.Sync.DiContainer.Resolve<FieldViewSync.Client.IPlatform>()
                 .GetDeviceDatabaseConnectionString(_folderStructure.GetObretiaDatabasePath()));
             return connection;
         }

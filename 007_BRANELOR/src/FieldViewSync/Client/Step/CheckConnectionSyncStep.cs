@@ -1,11 +1,11 @@
 using System;
 using BRANELOR.Sync;
-using BRANELOR.Sync.Definitions;
+using static BRANELOR.Sync.Definitions;
 using BRANELOR.Sync.Client;
 using BRANELOR.Framework;
 using FieldViewSync.Io;
 using FieldViewSync.Core;
-using FieldViewSync.Contracts.Rpc;
+using static FieldViewSync.Contracts.Rpc;
 using System.Net;
 
 namespace FieldViewSync.Client.Step

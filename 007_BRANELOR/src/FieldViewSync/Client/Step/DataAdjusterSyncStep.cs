@@ -1,5 +1,5 @@
 using BRANELOR.Sync.Client;
-using BRANELOR.Sync.Definitions;
+using static BRANELOR.Sync.Definitions;
 using System;
 using System.Data.Common;
 using System.Diagnostics;
@@ -10,6 +10,7 @@ using BRANELOR.Data;
 using BRANELOR.Framework;
 using FieldViewMobile.Shared.Enums;
 using FieldView.Sync;
+using BRANELOR.Sync;
 
 namespace FieldViewSync.Client.Step
 {

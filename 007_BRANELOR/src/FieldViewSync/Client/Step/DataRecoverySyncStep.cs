@@ -1,8 +1,8 @@
 using System;
 using BRANELOR.Sync;
-using BRANELOR.Sync.Definitions;
+using static BRANELOR.Sync.Definitions;
 using FieldViewSync.Core;
-using FieldViewSync.Contracts.Rpc;
+using static FieldViewSync.Contracts.Rpc;
 using System.Linq;
 
 namespace FieldViewSync.Client.Step
@@ -104,9 +104,9 @@ namespace FieldViewSync.Client.Step
 
         BRANELOR.Data.DBConnectionSQLite CreateSourceConnection()
         {
-            var folderStructure = FieldView.Sync.DiContainer.Resolve<BRANELOR.Sync.IFolderStructure>();
+            var folderStructure = FieldView.Sync.DiContainer.Resolve<FieldViewSync.Client.IFolderStructure>();
             var connection = new BRANELOR.Data.DBConnectionSQLite(
-                FieldView.Sync.DiContainer.Resolve<FieldViewSync.Core.IPlatform>()
+                FieldView.Sync.DiContainer.Resolve<FieldViewSync.Client.IPlatform>()
                 .GetDeviceDatabaseConnectionString(folderStructure.GetObretiaDatabasePath()));
             return connection;
         }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using BRANELOR.Data;
 using BRANELOR.Framework;
-using BRANELOR.Sync.Definitions;
+using static BRANELOR.Sync.Definitions;
 using FieldViewSync;
 using FieldViewSync.Io;
 using System.Globalization;
@@ -50,7 +50,7 @@ namespace FieldViewSync.Client.Step
                 // running a server job.
                 if (requestList.IsNotEmpty)
                 {
-                    var job = FieldView.Sync.DiContainer.Resolve<BRANELOR.Sync.IServerJob>().SetParameters(requestList);
+                    var job = FieldView.Sync.DiContainer.Resolve<FieldViewSync.Client.IServerJob>().SetParameters(requestList);
                     SwitchState(job.Execute());
                 }
                 else
@@ -64,7 +64,7 @@ namespace FieldViewSync.Client.Step
 
         void Initialize()
         {
-            _connection = new DBConnectionSQLite(FieldView.Sync.DiContainer.Resolve<FieldViewSync.Core.IPlatform>()
+            _connection = new DBConnectionSQLite(FieldView.Sync.DiContainer.Resolve<FieldViewSync.Client.IPlatform>()
                 .GetDeviceDatabaseConnectionString(_folderStructure.GetObretiaDatabasePath()));
             // Assumes tbl_DVC_Device holds a row; the first row's ProjectID picks the deep zoom
             // folder.

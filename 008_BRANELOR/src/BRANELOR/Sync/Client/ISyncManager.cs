@@ -1,5 +1,5 @@
 using FieldViewSync.Core.Interfaces;
-using BRANELOR.Sync.Definitions;
+using static BRANELOR.Sync.Definitions;
 using System.Threading.Tasks;
 using FieldViewMobile.Shared.Enums;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Globalization;
 using FieldView.Sync;
 using FieldViewSync.Client;
-using FieldViewSync.Client.LogExport;
 using FieldViewSync.Client.Step;
 
 namespace BRANELOR.Sync.Client

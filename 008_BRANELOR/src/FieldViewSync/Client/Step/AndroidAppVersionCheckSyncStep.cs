@@ -1,7 +1,7 @@
 using Android.App;
 using Android.Content;
 using FieldViewMobile.Shared.Enums;
-using FieldViewSync.Contracts;
+using static FieldViewSync.Contracts;
 
 namespace FieldViewSync.Client.Step
 {

@@ -1,5 +1,7 @@
 using FieldViewSync.Client.Step;
 using Britetec.FieldView.Sync.FormTemplateBlob;
+using BRANELOR.Sync;
+using FieldViewSync.Client;
 
 namespace Britetec.FieldView.Sync.Step
 {

@@ -7,7 +7,7 @@ namespace Britetec.FieldView.Sync.Database
     /// </summary>
     class DBConnectionSQLiteFactory : IDBConnectionSQLiteFactory
     {
-        public BRANELOR.Data.IDBConnection Create(string connectionString)
+        public IDBConnection Create(string connectionString)
         {
             return new BRANELOR.Data.DBConnectionSQLite(connectionString);
         }

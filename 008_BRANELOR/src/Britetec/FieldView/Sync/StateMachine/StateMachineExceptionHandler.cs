@@ -1,7 +1,6 @@
 using FieldView.Sync;
 using FieldViewSync.Client;
 using FieldViewSync.Core;
-using FieldViewSync.Core.Domain;
 using FieldViewMobile.Shared.Enums;
 using BRANELOR.Framework;
 using System;

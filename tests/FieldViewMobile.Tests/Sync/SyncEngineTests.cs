@@ -1,0 +1,99 @@
+using BRANELOR.Data;
+using BRANELOR.Sync;
+using BRANELOR.Sync.Client;
+using FieldView.Sync;
+using FieldViewSync.Client;
+using FieldViewSync.Core;
+using Xunit;
+using static BRANELOR.Sync.Definitions;
+
+namespace FieldViewMobile.Tests.Sync;
+
+[Collection("Sync engine")]
+public class SyncEngineTests
+{
+    [Fact]
+    public void DeviceDatabaseOfTheRelease_HasEveryTableWithItsColumns_AndTheSchemaMarker()
+    {
+        using var host = new SyncTestHost();
+        using var connection = host.CreateDeviceDatabase();
+
+        Assert.Equal("2.31.0.0", new FieldViewSync.Versions().GetSchemaVersion(connection.GetDbConnection()));
+        var tables = SchemaVersion.GetTableClasses("2.31.0.0", null, DbEngineType.SQLite);
+        Assert.Contains(typeof(TableDefinition_tbl_MDA_OmniPhoto_v1), tables);
+        foreach (var type in tables)
+        {
+            var table = (TableDefinition)Activator.CreateInstance(type)!;
+            foreach (var column in table._columns)
+            {
+                Assert.Equal(1L, SyncTestHost.Scalar(connection, "SELECT COUNT(*) FROM pragma_table_info(@0) WHERE name = @1", table.GetTableName(), column._nameOnDevice));
+            }
+        }
+    }
+
+    [Fact]
+    public void BuildingTheUploadDelta_CopiesDirtyRows_AndClearsTheirFlags()
+    {
+        using var host = new SyncTestHost();
+        using (var device = host.CreateDeviceDatabase())
+        {
+            SyncTestHost.Execute(device, "CREATE TABLE tbl_SNC_DatabaseSource ([GUID] nvarchar(250) NOT NULL); INSERT INTO tbl_SNC_DatabaseSource VALUES ('db-1')");
+            SyncTestHost.Execute(device, "INSERT INTO tbl_DVC_LastSync (DeviceID, LastSync) VALUES (7, '2024-01-01 00:00:00')");
+            SyncTestHost.Execute(device, "INSERT INTO tbl_CMT_Comment (CommentID, Comments, DirtyFlag, SyncUTC) VALUES ('C1', 'changed', 1, '2024-01-02 00:00:00'), ('C2', 'synced', 0, '2024-01-01 00:00:00')");
+        }
+
+        Assert.Equal(SyncState.UpdateRefDB, SyncStepFactory.Execute(SyncState.CreateUploadDB));
+
+        var delta = System.IO.Path.Combine(host.Folders.GetUploadFolder(), GetUploadDeltaFileName("Tab01$20240105093000"));
+        using (var upload = host.Open(delta))
+        {
+            Assert.Equal("C1", SyncTestHost.Scalar(upload, "SELECT group_concat(CommentID) FROM tbl_SNU_tbl_CMT_Comment_v2"));
+            Assert.Equal("db-1", SyncTestHost.Scalar(upload, "SELECT GUID FROM tbl_SNC_DatabaseSource"));
+        }
+        using (var device = host.Open(host.Folders.GetObretiaDatabasePath()))
+        {
+            Assert.Equal(0L, SyncTestHost.Scalar(device, "SELECT COUNT(*) FROM tbl_CMT_Comment WHERE DirtyFlag = 1"));
+        }
+    }
+
+    [Fact]
+    public void MergingADownloadedDelta_InsertsUpdatesAndDeletesRows()
+    {
+        using var host = new SyncTestHost();
+        using (var device = host.CreateDeviceDatabase())
+        {
+            SyncTestHost.Execute(device, "INSERT INTO tbl_CMT_Comment (CommentID, Comments, DirtyFlag) VALUES ('C1', 'old', 1), ('C2', 'gone', 0)");
+        }
+        var session = DiContainer.Resolve<ISyncSession>().SessionId;
+        var wip = host.Folders.GetWipFolder(3);
+        System.IO.Directory.CreateDirectory(wip);
+        var deltaPath = System.IO.Path.Combine(wip, GetDownloadDeltaFileName(session));
+        System.IO.File.WriteAllBytes(deltaPath, Array.Empty<byte>());
+        using (var delta = new DBEngineLite(SqliteConnectionString(deltaPath)))
+        {
+            var comments = new TableDefinition_tbl_CMT_Comment_v2();
+            delta.CreateDownloadTable(comments);
+            SyncTestHost.Execute(delta.GetConnection(), "INSERT INTO tbl_SND_tbl_CMT_Comment_v2 (SyncAction, SyncUTC, CommentID, Comments) VALUES ('U', '2024-01-03', 'C1', 'new'), ('D', '2024-01-03', 'C2', NULL), ('I', '2024-01-03', 'C3', 'added')");
+        }
+
+        Assert.Equal(SyncState.DownloadFormTemplateMedia, SyncStepFactory.Execute(SyncState.MergeingOnDevice));
+
+        using var merged = host.Open(host.Folders.GetObretiaDatabasePath());
+        Assert.Equal("C1=new:0,C3=added:0", SyncTestHost.Scalar(merged, "SELECT group_concat(CommentID || '=' || Comments || ':' || DirtyFlag) FROM (SELECT CommentID, Comments, DirtyFlag FROM tbl_CMT_Comment ORDER BY CommentID)"));
+        Assert.True(System.IO.File.Exists(System.IO.Path.Combine(host.Folders.GetArchiveFolder(), GetDownloadDeltaFileName(session))));
+    }
+
+    [Fact]
+    public void VersionNumbers_CompareByPart_AndAnUpgradeCrossesAThresholdOnlyFromBelow()
+    {
+        var threshold = VersionNumber.FromString("2.22.0.0");
+        Assert.True(VersionNumber.FromString("2.9.1.0") < VersionNumber.FromString("2.22"));
+        Assert.True(VersionNumber.FromString("2.22") == threshold);
+        Assert.Equal("2.31", VersionNumber.FromString("2.31.0.0").GetHead(2).ToString());
+        Assert.True(VersionNumber.IsCrossingThreshold(VersionNumber.FromString("2.21.0.0"), VersionNumber.FromString("2.31.0.0"), threshold));
+        Assert.False(VersionNumber.IsCrossingThreshold(threshold, VersionNumber.FromString("2.31.0.0"), threshold));
+        Assert.False(VersionNumber.IsCrossingThreshold(VersionNumber.FromString("2.19.0.0"), VersionNumber.FromString("2.21.9.9"), threshold));
+    }
+
+    private static string SqliteConnectionString(string path) => FieldView.Data.SqliteConnectionString.ConnectionStringFromFile(path);
+}
