@@ -4,7 +4,7 @@ using BRANELOR.Sync;
 using FieldView.Data;
 using FieldView.Sync;
 using FieldViewSync.Client;
-using FieldViewSync.Core.Enums;
+using Platform = FieldViewSync.Core.Enums.Platform;
 using FieldViewSync.Dependencies;
 using FieldViewSync.Io;
 using FieldViewSync.Utils;
