@@ -41,11 +41,12 @@ namespace FieldViewMobile.Shared
 			containerService.ConstructAndRegisterSingleton<IAuditLogService, AuditLogService>();
 			containerService.ConstructAndRegisterSingleton<IBasePoiService, BasePoiService>();
 			containerService.ConstructAndRegisterSingleton<IBaseService, BaseService>();
+			containerService.ConstructAndRegisterSingleton<Data.IClockInconsistencyService, Data.ClockInconsistencyService>();
 			containerService.ConstructAndRegisterSingleton<IClipboardService, ClipboardService>();			
 			containerService.ConstructAndRegisterSingleton<ICommentService, CommentService>();			
 			containerService.ConstructAndRegisterSingleton<IDocumentService, DocumentService>();
 			containerService.ConstructAndRegisterSingleton<ICustomVariableService, CustomVariableService>();
-			containerService.ConstructAndRegisterSingleton<IDatabaseService, DatabaseService>();
+			containerService.ConstructAndRegisterSingleton<Services.Interfaces.IDatabaseService, Services.Implementations.DatabaseService>();
 			containerService.ConstructAndRegisterSingleton<IDeviceService, DeviceService>();
 			containerService.ConstructAndRegisterSingleton<IDistributionService, DistributionService>();
 			containerService.ConstructAndRegisterSingleton<IElementService, ElementService>();			

@@ -11,6 +11,15 @@ namespace FieldViewMobile.Shared.Models
     public class Distribution
     {
         public const string TABLE_NAME = "tbl_RPT_Distribution";
+        public const string DISTRIBTUION_ID_COL_NAME = nameof(DistributionID);
+        public const string PARENT_ID_COL_NAME = nameof(ParentID);
+        public const string PARENT_TYPE_ID_COL_NAME = nameof(ParentTypeID);
+        public const string ORGANISATION_ID_COL_NAME = nameof(OrganisationID);
+        public const string PERSON_ID_COL_NAME = nameof(PersonID);
+        public const string ISSUED_BY_USER_ID_COL_NAME = nameof(IssuedbyUserID);
+        public const string EXTERNAL_EMAIL_COL_NAME = "ExternalEmail";
+        public const string DIRTYFLAG_COL_NAME = "DirtyFlag";
+        public const string SYNCUTC_COL_NAME = "SyncUTC";
 
         public string DistributionID { get; set; }
         public string ParentID { get; set; }
@@ -23,6 +32,13 @@ namespace FieldViewMobile.Shared.Models
 
     public class DistributionOrganisation : Organisation, IDistributable
     {
+        public const string ORGANISATION_ID_COL_NAME = nameof(OrganisationID);
+        public const string ORGANISATION_NAME_COL_NAME = nameof(Name);
+        public const string PROJECT_ORG_ID_COL_NAME = nameof(ProjectOrganisationTreeID);
+        public const string EMAIL_COL_NAME = nameof(Email);
+        public const string IS_SELECTED_COL_NAME = nameof(IsSelected);
+        public const string IS_ACTIVE_COL_NAME = "Active";
+
         public bool IsSelected { get; set; }
         /// <summary>
         /// Always null for an organisation, since it has no parent organisation to show.
@@ -33,6 +49,12 @@ namespace FieldViewMobile.Shared.Models
 
 	public class DistributionPerson : Person, IDistributable
 	{
+		public const string PERSON_ID_COL_NAME = nameof(PersonID);
+		public const string NAME_COL_NAME = nameof(Name);
+		public const string IS_SELECTED_COL_NAME = nameof(IsSelected);
+		public const string ORGANISATION_NAME_COL_NAME = nameof(OrganisationName);
+		public const string IS_ACTIVE_COL_NAME = "Active";
+
 		public bool IsSelected { get; set; }
         public string OrganisationName { get; set; }
 		public bool IsEnabled { get; set; }

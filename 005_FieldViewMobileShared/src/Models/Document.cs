@@ -7,6 +7,17 @@ namespace FieldViewMobile.Shared.Models
     public class Document
     {
         public const string TABLE_NAME = "tbl_DOC_Document";
+        public const string DOCUMENT_ID = nameof(DocumentID);
+        public const string DOCUMENT_NAME = nameof(DocumentName);
+        public const string DOCUMENT_TYPE = nameof(DocumentType);
+        public const string MIMl_TYPE = nameof(MIMEType);
+        public const string USER_ID = nameof(UserID);
+        public const string DATE = nameof(Date);
+        public const string NOTES = nameof(Notes);
+        public const string PARENT_ID = nameof(ParentID);
+        public const string PARENT_TYPE_ID = nameof(ParentTypeID);
+        public const string CREATED_BY_USER_COL_NAME = nameof(CreatedByUser);
+        public const string CREATED_BY_ORG_COL_NAME = nameof(CreatedByOrganisation);
 
         public int DocumentID { get; set; }
         public string DocumentName { get; set; }

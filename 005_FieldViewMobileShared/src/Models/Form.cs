@@ -9,6 +9,24 @@ namespace FieldViewMobile.Shared.Models;
 public class Form : PointOfInterest
 {
     public const string TABLE_NAME = "tbl_FRM_Form";
+    public const string FORM_ID = nameof(FormID);
+    public const string FORM_TEMPLATE_ID = nameof(FormTemplateID);
+    public const string ORGANISATION_ID_COL_NAME = nameof(OrganisationID);
+    public const string ISSUED_TO_ORGANISAITON_ID_COL_NAME = nameof(IssuedToOrganisationID);
+
+    public static class DatabaseColumns
+    {
+        public const string FormID = nameof(Form.FormID);
+        public const string Title = nameof(Form.Title);
+        public const string CurrentWorkFlowID = "CurrentWorkFlowID";
+        public const string FormExpiry = nameof(Form.FormExpiry);
+        public const string HasImage = nameof(Form.HasImage);
+        public const string HasComment = nameof(Form.HasComment);
+        public const string IssuedToOrganisationID = nameof(Form.IssuedToOrganisationID);
+        public const string ElementID = nameof(Form.ElementID);
+        public const string FormParentID = nameof(Form.FormParentID);
+        public const string ParentTypeID = nameof(Form.ParentTypeID);
+    }
 
     public string   FormID                      { get; set; }
     public long     FormTemplateID              { get; set; }

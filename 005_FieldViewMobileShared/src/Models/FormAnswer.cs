@@ -10,6 +10,16 @@ namespace FieldViewMobile.Shared.Models;
 public class FormAnswer
 {
     public const string TABLE_NAME = "tbl_FRM_FormAnswer";
+    public const string FORM_ANSWER_ID_COL_NAME = nameof(FormAnswerID);
+    public const string FORM_TEMPLATE_ID = nameof(FormTemplateID);
+    public const string DELETED_COL_NAME = "Deleted";
+
+    public static class DatabaseColumns
+    {
+        public const string FormAnswerLinkID = nameof(FormAnswer.FormAnswerLinkID);
+        public const string FormAnswerLinkDate = nameof(FormAnswer.FormAnswerLinkDate);
+        public const string FormTemplateStaticColumnID = nameof(FormAnswer.FormTemplateStaticColumnID);
+    }
 
     public string FormAnswerID           { get; set; }
     public string FormID                 { get; set; }

@@ -10,6 +10,15 @@ public class FormGroupCount
 {
     public static readonly string TABLE_NAME = "tbl_FRM_FormGroupCount";
 
+    public static class DatabaseColumns
+    {
+        public const string ID = nameof(FormGroupCount.FormGroupCountID);
+        public const string FormID = nameof(FormGroupCount.FormID);
+        public const string FormTemplateID = nameof(FormGroupCount.FormTemplateID);
+        public const string AnswerCount = nameof(FormGroupCount.AnswerCount);
+        public const string ActionCount = nameof(FormGroupCount.ActionCount);
+    }
+
     public string FormGroupCountID { get; set; }
     public string FormID { get; set; }
     public long FormTemplateID { get; set; }

@@ -8,6 +8,10 @@ namespace FieldViewMobile.Shared.Models;
 /// </summary>
 public class FormTemplate : ITextItem
 {
+    public const string TABLE_NAME = "tbl_FRM_FormTemplate";
+    public const string FORM_TEMPLATE_ID = nameof(FormTemplateID);
+    public const string FORM_TEMPLATE_ID_COL_NAME = nameof(FormTemplateID);
+
     public long     FormTemplateID              { get; set; }
     public long     FormTypeID                  { get; set; }
     public string   ShortQuestion               { get; set; }

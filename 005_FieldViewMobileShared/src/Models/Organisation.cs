@@ -5,6 +5,10 @@ namespace FieldViewMobile.Shared.Models;
 /// </summary>
 public class Organisation
 {
+    public const string TABLE_NAME = "tbl_ORG_Organisation";
+    public const string NAME_COL_NAME = nameof(Name);
+    public const string PROJECTORG_ID_COL_NAME = nameof(ProjectOrganisationTreeID);
+
     public long     OrganisationID                  { get; set; }
     public string   Name                            { get; set; }
     public string   PackageName                     { get; set; }

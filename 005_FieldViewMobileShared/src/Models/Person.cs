@@ -9,6 +9,9 @@ namespace FieldViewMobile.Shared.Models;
 public class Person
 {
     public const string TABLE_NAME = "tbl_ORG_Person";
+    public const string PERSON_ID = nameof(PersonID);
+    public const string FORENAME_COL_NAME = nameof(Forename);
+    public const string SURNAME_COL_NAME = nameof(Surname);
 
     public string   PersonID                        { get; set; }
     public string   Name                            { get; set; }

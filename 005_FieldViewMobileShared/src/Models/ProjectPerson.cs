@@ -10,6 +10,8 @@ namespace FieldViewMobile.Shared.Models
 	public class ProjectPerson
 	{
 		public const string TABLE_NAME = "tbl_PRJ_ProjectPerson";
+		public const string PERSON_ID = nameof(PersonID);
+		public const string PROJECTORG_ID = nameof(ProjectOrganisationTreeID);
 
 		public string DeviceProjectPersonID { get; set; }
 

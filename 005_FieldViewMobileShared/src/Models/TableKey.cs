@@ -5,6 +5,12 @@ namespace FieldViewMobile.Shared.Models
 	/// </summary>
 	public class TableKey
 	{
+		public const string TABLE_NAME = "tbl_DVC_TableKey";
+		public const string TABLENAME_COL_NAME = nameof(TableName);
+		public const string NEXTID_COL_NAME = "NextID";
+		public const string DIRTYFLAG_COL_NAME = "DirtyFlag";
+		public const string SYNCUTC_COL_NAME = "SyncUtc";
+
 		public long TableKeyID { get; set; }
 		
 		public string TableName { get; set; }

@@ -2,6 +2,10 @@ namespace FieldViewMobile.Shared.Models
 {
     public class User
 	{
+		public const string TABLE_NAME = "tbl_SEC_User";
+		public const string USER_ID = nameof(UserID);
+		public const string PERSON_ID = nameof(PersonID);
+
 		public long UserID { get; set; }
 
 		public long UserAccountID { get; set; }

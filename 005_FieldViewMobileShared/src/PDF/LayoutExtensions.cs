@@ -129,8 +129,8 @@ namespace FieldViewMobile.Shared.PDF
                             FieldViewMobile.Shared.PDF.Interfaces.PdfTableStyle.TableGroup,
                             largeColumnIndexes);
 
-                        // Subtables are styled as TableGroup, not Data. This keeps them out of the
-                        // Data-only column-width pass in LayoutAsync.
+                        // Subtables are styled as TableGroup, which is Data, so each gets the
+                        // Data column-width pass in LayoutAsync.
                         splittedTables.Add(subTable);
                     }
                 }
@@ -448,7 +448,7 @@ namespace FieldViewMobile.Shared.PDF
                     {
                         // ColorHex must be a valid HTML color string whenever there are no image
                         // bytes.
-                        Color color = Syncfusion.Drawing.ColorTranslator.FromHtml(sourceCell.ColorHex);
+                        Syncfusion.Drawing.Color color = Syncfusion.Drawing.ColorTranslator.FromHtml(sourceCell.ColorHex);
                         int columnSpan = sourceCell.SpansAllColumns ? grid.Columns.Count : 1;
                         gridCell.Style.BackgroundBrush = new PdfSolidBrush(color);
                         gridCell.Style.Font = sourceCell.IsBold ? Fonts.BoldBodyFont : Fonts.BodyFont;
@@ -576,7 +576,7 @@ namespace FieldViewMobile.Shared.PDF
             return layoutResult;
         }
 
-        public static string GetFormattedDate(string dateTimeString) =>
+        public static string GetFormattedDate(this string dateTimeString) =>
             DateTime.TryParse(dateTimeString, out DateTime parsedDateTime)
                 ? GetDateString(DateTime.SpecifyKind(parsedDateTime, DateTimeKind.Utc).ToLocalTime())
                 : dateTimeString;

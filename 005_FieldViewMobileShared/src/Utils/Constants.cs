@@ -16,6 +16,10 @@ namespace FieldViewMobile.Shared.Utils
         /// </summary>
         public const long InvalidId = -1;
         public const string SyncTransportMethod = "HTTP";
+        /// <summary>
+        /// Description of the empty row at the top of a picker list.
+        /// </summary>
+        public const string EmptyListRow = "";
 
         /// <summary>
         /// Regional and environment server base addresses, with no trailing slash.

@@ -123,6 +123,14 @@ namespace FieldViewMobile.Shared.Utils
             return text;
         }
 
+        /// <summary>
+        /// string.Format with the invariant culture, as the result is SQL text.
+        /// </summary>
+        public static string FormatString(this string format, params object[] args)
+        {
+            return string.Format(System.Globalization.CultureInfo.InvariantCulture, format, args);
+        }
+
         #endregion
 
         #region Lists

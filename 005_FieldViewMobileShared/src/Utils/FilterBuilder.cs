@@ -67,7 +67,7 @@ namespace FieldViewMobile.Shared.Utils
                     case (long)WorkflowGroup.Complete:
                         queryOpts += " tbl_WKF_WorkFlowTemplateDetail.Complete = 1 AND ";
                         break;
-                    case (long)WorkflowGroup.Incomplete:
+                    case (long)WorkflowGroup.NonComplete:
                         queryOpts +=" tbl_WKF_WorkFlowTemplateDetail.Complete = 0 AND ";
                         break;
                 }
@@ -141,7 +141,7 @@ namespace FieldViewMobile.Shared.Utils
                     case (long)WorkflowGroup.Complete:
                         queryOpts += " tbl_WKF_WorkFlowTemplateDetail.Complete = 1 AND ";
                         break;
-                    case (long)WorkflowGroup.Incomplete:
+                    case (long)WorkflowGroup.NonComplete:
                         queryOpts += " tbl_WKF_WorkFlowTemplateDetail.Complete = 0 AND ";
                         break;
                 }
@@ -246,7 +246,7 @@ namespace FieldViewMobile.Shared.Utils
                     case (long)WorkflowGroup.Complete:
                         queryOpts += " tbl_WKF_WorkFlowTemplateDetail.Complete = 1 AND ";
                         break;
-                    case (long)WorkflowGroup.Incomplete:
+                    case (long)WorkflowGroup.NonComplete:
                         queryOpts += " tbl_WKF_WorkFlowTemplateDetail.Complete = 0 AND ";
                         break;
                 }

@@ -448,6 +448,7 @@ namespace FieldViewMobile.Shared.Client.MobileApi
                     return await response.ReadContentAsByteArrayAsync();
                 }
             }
+            catch (DownloadFailedException) { throw; }
             catch (Exception e)
             {
                 throw new DownloadFailedException(e);
@@ -468,6 +469,7 @@ namespace FieldViewMobile.Shared.Client.MobileApi
                     return await response.ReadContentAsStringAsync();
                 }
             }
+            catch (DownloadFailedException) { throw; }
             catch (Exception e)
             {
                 throw new DownloadFailedException(e);

@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using Obratra.Mobile.DocumentCache;
 using FieldViewSync.Client;
 using System.IO;
-using FieldViewSync.Caching;
 
 namespace FieldViewMobile.Shared.Client.MobileApi
 {

@@ -1,5 +1,4 @@
 using FieldViewSync.Client;
-using FieldViewSync.Caching;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,6 +1,7 @@
 using FieldViewMobile.Shared.PDF.Database.Models;
 using FieldViewMobile.Shared.PDF.Implementations;
 using FieldViewMobile.Shared.PDF.Interfaces;
+using System.IO;
 using System.Reflection;
 
 namespace FieldViewMobile.Shared.PDF.Database
@@ -79,7 +80,7 @@ namespace FieldViewMobile.Shared.PDF.Database
                     {
                         await _rowFactory.CreateSpanningRowAsync(question)
                     };
-                    var data_table = new Table(tableRows);
+                    var data_table = new Table(null, null, tableRows, PdfTableStyle.Default);
                     tables.Add(data_table);
                     questions.Remove(question);
                     break;
@@ -99,9 +100,8 @@ namespace FieldViewMobile.Shared.PDF.Database
 
                 case 8:
                     var spanningCells = await _rowFactory.CreateSpanningRowAsync(question);
-                    // Same spanning row as type 3, but built through the three-argument Table
-                    // constructor.
-                    var table_cap = new Table(null, null, new List<Cell[]>() { spanningCells });
+                    // Same spanning row as type 3.
+                    var table_cap = new Table(null, null, new List<Cell[]>() { spanningCells }, PdfTableStyle.Default);
                     tables.Add(table_cap);
                     questions.Remove(question);
                     break;
@@ -267,7 +267,7 @@ namespace FieldViewMobile.Shared.PDF.Database
                 questions.RemoveAll(q => group.Contains(q));
             }
 
-            return new Table(null, null, cellRows);
+            return new Table(null, null, cellRows, PdfTableStyle.Default);
         }
 
         private ITable BuildMetaDataTable(PdfForm form)
@@ -297,7 +297,7 @@ namespace FieldViewMobile.Shared.PDF.Database
                 _rowFactory.CreateTextRow(new[] { "Status", form.WorkFlowDescription }),
             };
 
-            return new Table(null, null, metaDataRows);
+            return new Table(null, null, metaDataRows, PdfTableStyle.Default);
         }
 
         public void Dispose()

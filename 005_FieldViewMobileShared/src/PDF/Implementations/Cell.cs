@@ -1,3 +1,4 @@
+using FieldViewMobile.Shared.PDF.Database.Enums;
 using FieldViewMobile.Shared.PDF.Database.Models;
 using FieldViewMobile.Shared.PDF.Interfaces;
 using System.Globalization;
@@ -56,18 +57,18 @@ public class CellFactory
 		string questionAnsweredFormatted = question.Date.GetFormattedDate();
 		byte[] imageBytes = question.ImageBytes;
 
-		switch (question.QuestionTypeID) {
-			case QuestionType.CalendarDate:
+		switch ((PdfQuestionType)question.QuestionTypeID) {
+			case PdfQuestionType.Date:
 				return new Cell(GetDateQuestionDateString(question.AnswerText));
-			case QuestionType.Time:
+			case PdfQuestionType.Time:
 				return new Cell(GetTimeQuestionTimeString(question.AnswerText));
-			case QuestionType.CalendarDateTime:
+			case PdfQuestionType.DateAndTime:
 				return new Cell(GetDateTimeQuestionDateTimeString(question.AnswerText));
 
-			case QuestionType.Image:
+			case PdfQuestionType.Photo:
 				string imageText = question.ImageBytes != null ? questionAnsweredFormatted : string.Empty;
 				return new ImageCell(imageBytes, imageText);
-			case QuestionType.ESignature:
+			case PdfQuestionType.Signature:
 				try {
 					imageBytes = await generatePdf.ConvertToJpeg(question.ImageBytes);
 				}
@@ -88,8 +89,8 @@ public class CellFactory
 				return new ImageCell(imageBytes, eSignatureText);
 
 			default:
-				switch(question.FormTemplateNodeTypeID) {
-					case FormTemplateNodeType.Header: {
+				switch((PdfFormTemplateNodeType)question.FormTemplateNodeTypeID) {
+					case PdfFormTemplateNodeType.StaticText: {
 							if (question.LongQuestion != null) {
 								return new Cell(WebUtility.HtmlDecode(Regex.Replace(question.LongQuestion, "<[^>]*>", string.Empty))) {
 									SpansAllColumns = true,
@@ -101,12 +102,12 @@ public class CellFactory
 								ColorHex = Gold
 							};
 						}
-					case FormTemplateNodeType.Question:
-					case FormTemplateNodeType.TableRow:
+					case PdfFormTemplateNodeType.Group:
+					case PdfFormTemplateNodeType.TableGroup:
 						return new Cell(question.ShortQuestion) { 
 							SpansAllColumns = true };
 
-					case FormTemplateNodeType.Answer: {
+					case PdfFormTemplateNodeType.StaticColumn: {
 							return new Cell(question.ShortQuestion);
 						}
 					default: {

@@ -1,3 +1,4 @@
+using FieldViewMobile.Shared.PDF.Database.Enums;
 using FieldViewMobile.Shared.PDF.Database.Models;
 using FieldViewMobile.Shared.PDF.Interfaces;
 using System.Linq;
@@ -57,8 +58,8 @@ public class RowFactory
 
             if (group.Any()) {
                 // Handle Image Answers/Answered Date logic
-                if (group.First().QuestionTypeID == QuestionType.Image ||
-                    group.First().QuestionTypeID == QuestionType.ESignature) {
+                if ((PdfQuestionType)group.First().QuestionTypeID == PdfQuestionType.Photo ||
+                    (PdfQuestionType)group.First().QuestionTypeID == PdfQuestionType.Signature) {
 					ITable imageTable = await CreateImageTableAsync(group.ToList());
 
                     answerCell = _cellFactory.Create(imageTable);
@@ -79,8 +80,8 @@ public class RowFactory
         if (questions == null || !questions.Any())
             return null;
 
-        if (questions.First().QuestionTypeID == QuestionType.Image ||
-            questions.First().QuestionTypeID == QuestionType.ESignature) {
+        if ((PdfQuestionType)questions.First().QuestionTypeID == PdfQuestionType.Photo ||
+            (PdfQuestionType)questions.First().QuestionTypeID == PdfQuestionType.Signature) {
             var row = await CreateImageRowAsync(questions);
             return new List<Cell[]>() { row };
         }

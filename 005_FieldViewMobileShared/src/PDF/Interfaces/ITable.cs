@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FieldViewMobile.Shared.PDF.Models;
 
 namespace FieldViewMobile.Shared.PDF.Interfaces
 {
@@ -7,6 +6,8 @@ namespace FieldViewMobile.Shared.PDF.Interfaces
     {
         TableGroup,
         Default,
+        // Table groups are the data tables that are split to fit the page width.
+        Data = TableGroup,
     }
 
     /// <summary>

@@ -257,7 +257,7 @@ namespace FieldViewMobile.Shared.Services.Implementations
             // Both ids are numbers formatted straight into the SQL text, so the clause takes no
             // bound parameters and is copied into each statement that uses it.
             return $"WHERE ({DistributionConfiguration.OWNER_ID_COL_NAME} = {formTemplateLinkId}) " +
-                  $"\nAND ({DistributionConfiguration.OWNER_TYPE_ID_COL_NAME} = {Convert.ToInt32(OwnerType.FormTemplateLink)}) " +
+                  $"\nAND ({DistributionConfiguration.OWNER_TYPE_ID_COL_NAME} = {Convert.ToInt32(ParentType.FormTemplate)}) " +
                   $"\nAND ({DistributionConfiguration.WORKFLOW_TMPDTL_ID_COL_NAME}  = {workFlowTemplateDetailId})";
         }
 
@@ -277,7 +277,7 @@ namespace FieldViewMobile.Shared.Services.Implementations
                 $"\nFROM {DistributionConfiguration.TABLE_NAME}  " +
                 $"\nINNER JOIN {DistributionConfigurationDetail.TABLE_NAME} ON {DistributionConfigurationDetail.CONFIGID_COL_NAME} = {DistributionConfiguration.CONFIGID_COL_NAME} " +
                 $"\nWHERE ({DistributionConfiguration.OWNER_ID_COL_NAME} = {formTemplateLinkId}) " +
-                $"\nAND ({DistributionConfiguration.OWNER_TYPE_ID_COL_NAME} = {Convert.ToInt32(OwnerType.FormTemplateLink)}) " +
+                $"\nAND ({DistributionConfiguration.OWNER_TYPE_ID_COL_NAME} = {Convert.ToInt32(ParentType.FormTemplate)}) " +
                 $"\nAND ({DistributionConfiguration.WORKFLOW_TMPDTL_ID_COL_NAME}  = {workFlowTemplateId}) " +
                 $"\nAND ({Distribution.EXTERNAL_EMAIL_COL_NAME} IS NOT NULL);";
         }

@@ -33,7 +33,7 @@ namespace FieldViewMobile.Shared.Services.Implementations
                 BindableSqlStatement.BuildInsertStatement(TABLE_FILTERTILE, valuesFilterTile, true);
             statements.Add(insertFilterTile);
 
-            OperationResult<bool> result = await ExecuteMultipleStatementsInTransaction(statements);
+            OperationResult<int[]> result = await ExecuteMultipleStatementsInTransaction(statements);
             if (result.Success)
             {
                 List<BindableSqlStatement> filterDetailStatements = new List<BindableSqlStatement>();
@@ -58,7 +58,7 @@ namespace FieldViewMobile.Shared.Services.Implementations
                     filterDetailStatements.Add(insertFilterTileDetail);
                 }
 
-                OperationResult<bool> resultDetail =
+                OperationResult<int[]> resultDetail =
                     await ExecuteMultipleStatementsInTransaction(filterDetailStatements);
 
                 return resultDetail.Success;
@@ -138,7 +138,7 @@ namespace FieldViewMobile.Shared.Services.Implementations
                     new string[] { filterTiles[i].FilterTileID }, true);
                 statements.Add(statement);
             }
-            OperationResult<bool> result = await ExecuteMultipleStatementsInTransaction(statements);
+            OperationResult<int[]> result = await ExecuteMultipleStatementsInTransaction(statements);
 
             return result.Success;
         }

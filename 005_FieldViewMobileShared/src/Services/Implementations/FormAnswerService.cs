@@ -47,7 +47,7 @@ namespace FieldViewMobile.Shared.Services.Implementations
                     await CreateAuditLog(formAnswer).ConfigureAwait(false);
                     if (question.IsAnswerRequired)
                     {
-                        await formService.SetRequiredQuestionAnswered(question.FormID, question.FormTemplateID).ConfigureAwait(false);
+                        await formService.SetRequiredQuestionAnswered(question.FormID, question.FormTemplateID, true).ConfigureAwait(false);
                     }
 
                     saveResult = new OperationResult<FormAnswer>(formAnswer, true);

@@ -7,6 +7,7 @@ using FieldViewMobile.Shared.Services.Interfaces;
 using FieldViewMobile.Shared.Utils;
 using FieldViewMobile.Shared.Utils.Database;
 using static FieldViewMobile.Shared.Data.Database;
+using Column = FieldViewMobile.Shared.Models.FormGroupCount.DatabaseColumns;
 
 namespace FieldViewMobile.Shared.Services.Implementations
 {
@@ -391,7 +392,7 @@ namespace FieldViewMobile.Shared.Services.Implementations
 
                     statements.AddRange(statementsToCreateAnswerFromDefault);
 
-                    if (defaultAnswer.ParentFormTemplateNodeTypeID == FormTemplate.NodeTypeId.TABLE_GROUP)
+                    if (defaultAnswer.ParentFormTemplateNodeTypeID == (int)Enums.FormTemplateNodeType.TableGroup)
                     {
                         if (tableGroupRow == null 
                             || tableGroupRow.TableGroupFormTemplateID != defaultAnswer.ParentFormTemplateID 
@@ -599,27 +600,27 @@ namespace FieldViewMobile.Shared.Services.Implementations
             
             switch(defaultAnswer.QuestionTypeID)
             {
-                case (long)Enums.QuestionType.Text:
-                case (long)Enums.QuestionType.Decimal:
-                case (long)Enums.QuestionType.AuditControl:
-                case (long)Enums.QuestionType.YesNo:
+                case (int)Enums.QuestionType.Text:
+                case (int)Enums.QuestionType.Numeric:
+                case (int)Enums.QuestionType.PredefinedAnswer:
+                case (int)Enums.QuestionType.Logical:
                     defaultAnswerValue = defaultAnswer.DefaultAnswer;
                     defaultAnswerText = defaultAnswer.AnswerText;
                     break;
-                case (long)Enums.QuestionType.Date:
+                case (int)Enums.QuestionType.Date:
                     if (defaultAnswer.ShouldUseCurrentDateAsDefault())
                     {
                         defaultAnswerText = defaultAnswerValue = DateUtil.GetCurrentLocalDateString();
                     }
                     break;
-                case (long)Enums.QuestionType.Time:
+                case (int)Enums.QuestionType.Time:
                     if (defaultAnswer.ShouldUseCurrentDateAsDefault())
                     {
                         defaultAnswerText = defaultAnswerValue = DateUtil.GetCurrentLocalTimeString();
                     }
                     break;
-                case (long)Enums.QuestionType.ScheduledDate:
-                case (long)Enums.QuestionType.LocalDateTime:
+                case (int)Enums.QuestionType.FormExpiry:
+                case (int)Enums.QuestionType.DateAndTime:
                     if (defaultAnswer.ShouldUseCurrentDateAsDefault())
                     {
                         defaultAnswerText = defaultAnswerValue = DateUtil.GetCurrentLocalDateTimeShortString();
@@ -1850,7 +1851,7 @@ namespace FieldViewMobile.Shared.Services.Implementations
             var goodAnswerTemplatesForNonTableGroupQuestions = goodAnswerTemplates
                 .Where(goodAnswer =>
                 {
-                    if (goodAnswer.ParentFormTemplateNodeTypeID == FormTemplate.NodeTypeId.TABLE_GROUP)
+                    if (goodAnswer.ParentFormTemplateNodeTypeID == (int)Enums.FormTemplateNodeType.TableGroup)
                         return false;
 
                     // Only the direct parent is checked against the disabled groups. Table group
@@ -1969,7 +1970,7 @@ namespace FieldViewMobile.Shared.Services.Implementations
             //Get dynamic table group questions
             var dynamicTableFormTemplateIdsWithGoodAnswerTemplates = goodAnswerTemplates
                 .Where(goodAnswer => 
-                    goodAnswer.ParentFormTemplateNodeTypeID == FormTemplate.NodeTypeId.TABLE_GROUP 
+                    goodAnswer.ParentFormTemplateNodeTypeID == (int)Enums.FormTemplateNodeType.TableGroup 
                     && !goodAnswer.ParentIsStaticTableGroup
                 )
                 .Select(goodAnswer => goodAnswer.ParentFormTemplateID)
@@ -2320,14 +2321,10 @@ namespace FieldViewMobile.Shared.Services.Implementations
         private static bool QuestionTypeShouldNotBeCopied(FormTemplateWithAnswer formTemplateWithAnswer)
         {
             return formTemplateWithAnswer.HasAction == 1
-                || formTemplateWithAnswer.QuestionTypeID == (long)Enums.QuestionType.YesNoWithFlag
                 || formTemplateWithAnswer.QuestionTypeID == (long)Enums.QuestionType.Date
-                || formTemplateWithAnswer.QuestionTypeID == (long)Enums.QuestionType.LocalDateTime
-                || formTemplateWithAnswer.QuestionTypeID == (long)Enums.QuestionType.VideoCamera
-                || formTemplateWithAnswer.QuestionTypeID == (long)Enums.QuestionType.ScheduledDate
-                || formTemplateWithAnswer.QuestionTypeID == (long)Enums.QuestionType.Textbox
-                || formTemplateWithAnswer.QuestionTypeID == (long)Enums.QuestionType.FilePicker
-                || formTemplateWithAnswer.QuestionTypeID == (long)Enums.QuestionType.Browser
+                || formTemplateWithAnswer.QuestionTypeID == (long)Enums.QuestionType.DateAndTime
+                || formTemplateWithAnswer.QuestionTypeID == (long)Enums.QuestionType.Photo
+                || formTemplateWithAnswer.QuestionTypeID == (long)Enums.QuestionType.FormExpiry
                 || formTemplateWithAnswer.QuestionTypeID == (long)Enums.QuestionType.Time;
         }
         

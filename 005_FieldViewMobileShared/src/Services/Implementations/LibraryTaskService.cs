@@ -74,7 +74,7 @@ namespace FieldViewMobile.Shared.Services.Implementations
                 .AddValueIfNotEmpty( "PackageID", task.PackageID )
                 .AddValueIfNotEmpty( "IssuedByOrganisationID", task.IssuedByOrganisationID )
                 .AddValueIfNotEmpty( "IssuedToOrganisationID", task.IssuedToOrganisationID )
-                .AddValue( "IssuedToUserPersonID", task.IssuedToUserPersonID )
+                .AddValue( "IssuedToUserPersonID", task.IssuedToUserPersonID, null )
                 .AddValueIfNotEmpty( "PriorityID", task.PriorityID )
                 .AddValueIfNotEmpty( "CauseID", task.CauseID )
                 .AddValueIfNotEmpty( "CausedbyOrganisationID", task.CausedbyOrganisationID )

@@ -224,7 +224,7 @@ namespace FieldViewMobile.Shared.Services.Implementations
                 FROM 
                     tbl_MDA_Media 
         	    WHERE 
-                    OwnerID = ?  AND MediaTypeID = {((int) MediaTypes.CustomLogo).ToString()}";
+                    OwnerID = ?  AND MediaTypeID = {((int) Enums.MediaType.DeviceProjectLogo).ToString()}";
             return await GetItemAsync<Media>( sql, projectId );
         }
 

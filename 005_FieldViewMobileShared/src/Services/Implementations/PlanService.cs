@@ -54,7 +54,7 @@ namespace FieldViewMobile.Shared.Services.Implementations
                         WHERE ";
 			// The filter builder output is placed directly before "Library = 0", so it must end
 			// with AND or be empty.
-			sql += FilterBuilder.GetFormFilters(filter, IsContractsForEngineers: true);
+			sql += FilterBuilder.GetFormFilters(filter, includeWorkflow: true);
 			sql += "      Library = 0 AND ElementImageID = " + elementImageId.ToString() + " ";
 
 			sql += @"  )
@@ -74,7 +74,7 @@ namespace FieldViewMobile.Shared.Services.Implementations
 	        {
 		        sql += "      LEFT JOIN tbl_TSK_Priority ON tbl_TSK_Task.PriorityID = tbl_TSK_Priority.PriorityID ";
 	        }
-                        sql += FilterBuilder.GetTaskFilters(filter, IsContractsForEngineers: true);
+                        sql += FilterBuilder.GetTaskFilters(filter, includeJoin: true);
 			sql += "      Library = 0 AND ElementImageID = " + elementImageId.ToString() + " ";
 
 			sql += @"    )

@@ -53,24 +53,24 @@ public class SqlAnswerService : BaseService, ISqlAnswerService
 
         switch (questionTypeId)
         {
-            case QuestionType.Package:
+            case (long)Enums.QuestionType.ProjectPackages:
                 query = SqlAnswerPackagesQuery;
                 break;
-            case QuestionType.Trade:
+            case (long)Enums.QuestionType.ProjectTrades:
                 query = SqlAnswerTradesQuery;
                 break;
-            case QuestionType.User:
+            case (long)Enums.QuestionType.ProjectPeople:
                 query = SqlAnswerUsersQuery;
                 // Only the user query takes a parameter; the other queries run with an empty
                 // argument array.
                 args = new object[] { selectedAnswerId };
                 break;
-            case QuestionType.Cause:
+            case (long)Enums.QuestionType.ProjectCauses:
                 query = SqlAnswerCausesQuery;
                 break;
-            case QuestionType.Organisation:
-            // Add-public-user questions pick from organisations, sharing the organisation query.
-            case QuestionType.AddPublicUser:
+            case (long)Enums.QuestionType.ProjectOrganisations:
+            // Issued-to questions pick from organisations, sharing the organisation query.
+            case (long)Enums.QuestionType.IssuedTo:
                 query = SqlAnswerOrganisationsQuery;
                 break;
             // Any type without a lookup query is rejected here, before any list is built.
@@ -88,7 +88,7 @@ public class SqlAnswerService : BaseService, ISqlAnswerService
             var emptyRow = new SqlAnswer
             {
                 ID = 0L,
-                Description = Constant.EmptyListRow
+                Description = Utils.Constants.EmptyListRow
             };
             answers.Add(emptyRow);
         }

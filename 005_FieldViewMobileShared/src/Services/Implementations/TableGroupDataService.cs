@@ -4,7 +4,6 @@ using FieldViewMobile.Shared.Models;
 using FieldViewMobile.Shared.Services.Interfaces;
 using FieldViewMobile.Shared.Utils;
 using FieldViewMobile.Shared.Utils.Database;
-using FieldViewMobile.Shared.Utils.Logging;
 
 namespace FieldViewMobile.Shared.Services.Implementations;
 
@@ -46,11 +45,11 @@ public class TableGroupDataService : BaseService, ITableGroupDataService
                 FROM tbl_FRM_FormTemplate
                 WHERE ParentID = ?
                 AND FormTemplateNodeTypeID = 7";
-        // ExecuteScalarAsync returns 0 when no row matches, which gives Normal.
+        // ExecuteScalarAsync returns 0 when no row matches, which gives Dynamic.
         var hasTableGroup = await Database.GetAsyncConnection().ExecuteScalarAsync<int>(query, new object[] { tableGroupFormTemplateId }).ConfigureAwait(false);
         return hasTableGroup > 0
             ? TableGroupType.Static
-            : TableGroupType.Normal;
+            : TableGroupType.Dynamic;
     }
 
     public Task<List<FormTemplate>> GetStaticTableGroupRowTitles(string formId, long tableGroupFormTemplateId)

@@ -1,4 +1,3 @@
-using FieldViewMobile.Shared.Exceptions;
 using FieldViewMobile.Shared.Models;
 using FieldViewMobile.Shared.Services.Interfaces;
 using FieldViewMobile.Shared.Utils.Database;

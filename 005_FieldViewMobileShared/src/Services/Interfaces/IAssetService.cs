@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using FieldViewMobile.Shared.Models;
-using FieldViewMobile.Shared.Models.Custom;
 
 namespace FieldViewMobile.Shared.Services.Interfaces
 {

@@ -1,3 +1,4 @@
+using System.IO;
 using FieldViewMobile.Shared;
 using FieldViewMobile.Shared.Interfaces;
 

@@ -1,4 +1,5 @@
 using FieldViewMobile.Droid.Models;
+using System.IO;
 using System.Text;
 using FieldViewMobile.Resources;
 using FieldViewMobile.Shared;

@@ -9,8 +9,7 @@ using System.Net.Http.Headers;
 using System.Text;
 using System.Threading.Tasks;
 using Britetec.FieldView.Sync.Exceptions;
-using Xamarin.Essentials;
-using IDeviceInfo = FieldViewMobile.Shared.IDeviceInfo;
+using IDeviceInfo = FieldViewSync.Client.IDeviceInfo;
 
 
 namespace FieldViewSync.Client.Core
@@ -104,9 +103,9 @@ namespace FieldViewSync.Client.Core
                     var timestamp = DateTime.Now;
                     timestamp = timestamp.AddHours(1);
                     timestamp = timestamp.ToUniversalTime();
-                    // Formatted with the current culture, so whoever reads Extra must parse it
-                    // with the same culture.
-                    response.Extra = timestamp.ToString();
+                    // Formatted with the invariant culture, which is how OvernightSyncService
+                    // parses Extra.
+                    response.Extra = timestamp.ToString(System.Globalization.CultureInfo.InvariantCulture);
                     return response;
                 }
                 return null;

@@ -1,0 +1,55 @@
+using System.Threading.Tasks;
+using FieldViewMobile.Shared.Services.Interfaces;
+
+namespace FieldViewMobile.Shared.Data
+{
+    /// <summary>
+    /// Finds a device clock set back behind the times already stamped on tbl_DVC_TableKey, so that
+    /// no record id is generated twice. Showing the user the way back to the login is the
+    /// platform's part (PlatformReturnToLoginAndShowToast).
+    /// </summary>
+    public class ClockInconsistencyService : IClockInconsistencyService
+    {
+        public bool ClockInconsistencyDetected { get; private set; }
+
+        public void Reset()
+        {
+            ClockInconsistencyDetected = false;
+        }
+
+        /// <summary>
+        /// Consistent while no table key carries a sync time later than now (with the base
+        /// service's margin).
+        /// </summary>
+        public async Task<bool> IsClockConsistent()
+        {
+            var baseService = SharedContainer.Container.Resolve<IBaseService>();
+            return await baseService.GetClockInconsistencies().ConfigureAwait(false) == 0;
+        }
+
+        public async Task<bool> IfClockInconsistentThenQuitting()
+        {
+            if (await IsClockConsistent().ConfigureAwait(false))
+            {
+                return false;
+            }
+
+            ReturnToLoginAndShowToast();
+            return true;
+        }
+
+        public void ReturnToLoginAndShowToast()
+        {
+            ClockInconsistencyDetected = true;
+            PlatformReturnToLoginAndShowToast();
+        }
+
+        /// <summary>
+        /// Platform code overrides this to take the user back to the login; here the inconsistency
+        /// is only recorded (ClockInconsistencyDetected).
+        /// </summary>
+        public virtual void PlatformReturnToLoginAndShowToast()
+        {
+        }
+    }
+}
