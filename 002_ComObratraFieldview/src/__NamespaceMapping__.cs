@@ -3,6 +3,9 @@
 using System;
 using System.Runtime.InteropServices;
 
+// The Java library this binding binds (here its stand-in, loaded by the host at start).
+[assembly: Java.Interop.JavaLibraryReference ("FieldViewJava.jar")]
+
 [UnmanagedFunctionPointer (CallingConvention.Winapi)]
 delegate void _JniMarshal_PPD_V (IntPtr p0, IntPtr p1, double p2);
 [UnmanagedFunctionPointer (CallingConvention.Winapi)]

@@ -107,6 +107,7 @@ namespace Android.App
 		public static Application Start (Assembly app)
 		{
 			AppAssembly = app;
+			LoadJavaLibraries (app);
 			Type appType = null;
 			lock (gate) {
 				components.Clear ();
@@ -136,6 +137,16 @@ namespace Android.App
 			HostLog.Write ($"host: {PackageName} started ({Application.GetType ().FullName})");
 			Application.OnCreate ();
 			return Application;
+		}
+
+		/// <summary>Loads the Java libraries that the app's bindings reference (their stand-in assemblies, named as the
+		/// jar without its extension) and runs their module initializers, as Android loads the app's classes.</summary>
+		static void LoadJavaLibraries (Assembly app)
+		{
+			foreach (var reference in app.GetCustomAttributes<Java.Interop.JavaLibraryReferenceAttribute> ()) {
+				var library = Assembly.Load (Path.GetFileNameWithoutExtension (reference.Filename));
+				System.Runtime.CompilerServices.RuntimeHelpers.RunModuleConstructor (library.ManifestModule.ModuleHandle);
+			}
 		}
 
 		static string ClassNameOf (Type t) => Java.Lang.Object.JniName (t).Replace ('/', '.');
