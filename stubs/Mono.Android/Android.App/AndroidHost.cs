@@ -319,6 +319,9 @@ namespace Android.App
 		{
 			switch (name) {
 			case Context.PowerService: return new PowerManager ();
+			case Context.NotificationService: return new NotificationManager ();
+			case Context.ConnectivityService: return new Android.Net.ConnectivityManager ();
+			case Context.WifiService: return new Android.Net.Wifi.WifiManager ();
 			case Context.LayoutInflaterService: return Android.Views.LayoutInflater.From (context);
 			}
 			HostLog.Write ($"host: no system service {name}");

@@ -1,6 +1,5 @@
 using Android.App;
 using FieldViewSync.Client;
-using FieldViewSync.Client.ViewModel;
 
 
 namespace BRANELOR.Sync.Client

@@ -20,6 +20,7 @@ namespace com.obratra.fieldview
 
     using static Android.Provider.Settings.Global;
     using File = Java.IO.File;
+    using MobileApiService = FieldViewMobile.Shared.Client.MobileApi.MobileApiService;
 
     public class MediaDownloadResult
     {

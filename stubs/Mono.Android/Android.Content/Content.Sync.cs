@@ -1,0 +1,53 @@
+// Stand-in for the android.content members the sync engine's service, content providers and
+// activities call (part of the Android host stand-in). The host grants every permission.
+using System.IO;
+using System.Xml.Linq;
+using Android.App;
+using Android.Content.PM;
+using Android.Runtime;
+
+namespace Android.Content
+{
+	public abstract partial class Context
+	{
+		/// <summary>Receivers are not checked for the permission; every app on the host holds it.</summary>
+		public virtual void SendBroadcast (Intent intent, string receiverPermission) => SendBroadcast (intent);
+
+		public virtual Permission CheckSelfPermission (string permission) => Permission.Granted;
+
+		public virtual void GrantUriPermission (string toPackage, Android.Net.Uri uri, ActivityFlags modeFlags) =>
+			HostLog.Write ($"host: {toPackage} may open {uri}");
+
+		public virtual PackageManager PackageManager => new PackageManager ();
+	}
+}
+
+namespace Android.Content.PM
+{
+	public partial class PackageInfo : Java.Lang.Object
+	{
+		public string PackageName { get; internal set; }
+		public string VersionName { get; internal set; }
+	}
+
+	/// <summary>The app's package as its manifest gives it; the version defaults to the app assembly's.</summary>
+	public partial class PackageManager : Java.Lang.Object
+	{
+		public PackageInfo GetPackageInfo (string packageName, int flags)
+		{
+			var manifest = Path.Combine (AndroidHost.ResourcesDir, "..", "Properties", "AndroidManifest.xml");
+			var versionName = File.Exists (manifest)
+				? (string) XDocument.Load (manifest).Root.Attribute (XNamespace.Get ("http://schemas.android.com/apk/res/android") + "versionName")
+				: null;
+			return new PackageInfo { PackageName = packageName, VersionName = versionName ?? AndroidHost.AppAssembly?.GetName ().Version?.ToString () };
+		}
+	}
+}
+
+namespace Android.App
+{
+	public partial class Activity
+	{
+		public void FinishAndRemoveTask () => Finish ();
+	}
+}
