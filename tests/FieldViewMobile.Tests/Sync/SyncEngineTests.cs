@@ -84,6 +84,20 @@ public class SyncEngineTests
     }
 
     [Fact]
+    public void EachStateIsNumberedByItsStepInTheSync_WhateverNameSyncManagerTheFactoryOrAStepGivesIt()
+    {
+        Assert.Equal(SyncState.Fact_Analysis, SyncState.CheckConnection);
+        Assert.Equal(SyncState.CheckPendingFiles_20, SyncState.Processing_Pending_Files);
+        Assert.Equal(SyncState.Connecting_1, SyncState.Set_Sync_Status);
+        Assert.Equal(SyncState.UploadingChanges_4, SyncState.Uploading_Changes);
+        Assert.Equal(SyncState.SyncError, SyncState.Error);
+        foreach (var state in new[] { SyncState.Starting, SyncState.DataAdjuster, SyncState.UpgradingDatabase, SyncState.Recalculate, SyncState.DownloadingDrawings_23, SyncState.Uploading_Logs, SyncState.Completing })
+        {
+            Assert.Equal((int)state, SyncStepFactory.GetStepNumber(state));
+        }
+    }
+
+    [Fact]
     public void VersionNumbers_CompareByPart_AndAnUpgradeCrossesAThresholdOnlyFromBelow()
     {
         var threshold = VersionNumber.FromString("2.22.0.0");
