@@ -84,6 +84,44 @@ public class SyncEngineTests
     }
 
     [Fact]
+    public async Task AManualSyncWithTheServer_RunsThroughItsStates_AndTheServersDeltaCleansTheUploadedRows()
+    {
+        var port = FreePort();
+        var serverRoot = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "fvm-server-" + Guid.NewGuid().ToString("N"));
+        using var server = new SyncServer.SyncServerHost(serverRoot, port);
+        using var host = new SyncTestHost(server.Address);
+        using (var device = host.CreateDeviceDatabase())
+        {
+            SyncTestHost.Execute(device, "CREATE TABLE tbl_SNC_DatabaseSource ([GUID] nvarchar(250) NOT NULL); INSERT INTO tbl_SNC_DatabaseSource VALUES ('db-1')");
+            SyncTestHost.Execute(device, "INSERT INTO tbl_DVC_LastSync (DeviceID, LastSync) VALUES (7, '2024-01-01 00:00:00')");
+            SyncTestHost.Execute(device, "INSERT INTO tbl_DVC_Device (DeviceID, ProjectID, Name, SyncTechnologyID) VALUES (7, 3, 'Tab01', 1)");
+            SyncTestHost.Execute(device, "INSERT INTO tbl_CMT_Comment (CommentID, Comments, DirtyFlag, SyncUTC) VALUES ('C1', 'on site', 1, '2024-01-02 00:00:00')");
+        }
+        var frontEnd = new SyncTestHost.FrontEnd();
+
+        await DiContainer.Resolve<ISyncManager>().SetupAndSync(frontEnd);
+
+        var status = SyncStatus.FromFile();
+        Assert.True(status._success, string.Join("\n", frontEnd.Messages));
+        Assert.Equal(FieldViewMobile.Shared.Enums.LogLevel.Status, status._logLevel);
+        using var merged = host.Open(host.Folders.GetObretiaDatabasePath());
+        Assert.Equal("on site:0", SyncTestHost.Scalar(merged, "SELECT Comments || ':' || DirtyFlag FROM tbl_CMT_Comment"));
+        var inbox = System.IO.Directory.GetFiles(server.DeviceFolder("Tab01", "inbox")).Select(System.IO.Path.GetFileName).ToList();
+        Assert.Contains(inbox, name => name.EndsWith(".delta.sdf"));
+        Assert.Contains(inbox, name => name.EndsWith(".SyncLog.sdf"));
+        System.IO.Directory.Delete(serverRoot, true);
+    }
+
+    private static int FreePort()
+    {
+        var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+        listener.Start();
+        var port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+        listener.Stop();
+        return port;
+    }
+
+    [Fact]
     public void EachStateIsNumberedByItsStepInTheSync_WhateverNameSyncManagerTheFactoryOrAStepGivesIt()
     {
         Assert.Equal(SyncState.Fact_Analysis, SyncState.CheckConnection);

@@ -1,9 +1,20 @@
 using BRANELOR.Data;
 using BRANELOR.Framework;
 using BRANELOR.Sync;
+using BRANELOR.Sync.Client;
 using FieldView.Data;
 using FieldView.Sync;
+using FieldViewMobile.Shared.Enums;
+using FieldViewMobile.Shared.Models;
+using FieldViewMobile.Shared.Services.Interfaces;
 using FieldViewSync.Client;
+using FieldViewSync.Client.Core;
+using FieldViewSync.Client.Core.Interfaces;
+using FieldViewSync.Client.Step;
+using FieldViewSync.Core.Interfaces;
+using FieldViewSync.Net;
+using FieldViewSync.Security;
+using FiledViewSync.Client;
 using Platform = FieldViewSync.Core.Enums.Platform;
 using FieldViewSync.Dependencies;
 using FieldViewSync.Io;
@@ -12,9 +23,10 @@ using FieldViewSync.Utils;
 namespace FieldViewMobile.Tests.Sync;
 
 /// <summary>
-/// The sync engine's container as a client fills it (ClientInjectDependencies), with the device's
-/// folders under a temporary root, and a device database of the build's schema release made
-/// from the table definitions.
+/// The sync engine's container as the Android client fills it (ClientInjectDependencies and the
+/// platform's services), with the device's folders under a temporary root, settings pointing at a
+/// sync server on loopback, and a device database of the build's schema release made from the
+/// table definitions.
 /// </summary>
 public sealed class SyncTestHost : ClientInjectDependencies, IDisposable
 {
@@ -22,9 +34,14 @@ public sealed class SyncTestHost : ClientInjectDependencies, IDisposable
     public readonly IFolderStructure Folders;
     private readonly Logger _logger = new Logger();
 
-    public SyncTestHost()
+    private readonly FieldViewSettingsContainer _settings;
+
+    public SyncTestHost(string serverAddress = "http://127.0.0.1")
     {
+        _settings = new FieldViewSettingsContainer { FieldViewSettings = new PclSettings(serverAddress, "Tab01", "secret") };
         Folders = new TempFolderStructure(Root);
+        Android.App.Application.Context ??= new Android.App.Application();
+        Android.App.AndroidHost.AppAssembly ??= typeof(SyncManager).Assembly;
         Inject().Seal();
         DiContainer.Resolve<ISyncSession>().SessionId = "Tab01$20240105093000";
         System.IO.Directory.CreateDirectory(Folders.GetDatabaseFolder());
@@ -39,12 +56,35 @@ public sealed class SyncTestHost : ClientInjectDependencies, IDisposable
         DiContainer.Register<IReflectionUtils>(new CommonReflectionUtils());
         DiContainer.Register<IExceptionHandler>(new Win32ExceptionHandler());
         DiContainer.Register<IFolderStructure>(Folders);
-        DiContainer.Register<IPlatform>(new TestPlatform());
-        DiContainer.Register<IFieldViewSettings>(new PclSettings("http://127.0.0.1", "Tab01", "secret"));
+        DiContainer.Register<IPlatform>(new FieldViewSync.Dependencies.AndroidPlatform());
+        DiContainer.Register<IFieldViewSettingsContainer>(_settings);
+        DiContainer.Register<IFieldViewSettings>(o => _settings.FieldViewSettings);
+        DiContainer.Register<ISyncSettingsParser>(new SettingsParser(_settings));
+        DiContainer.Register<ISharedTelemetryService>(new NoTelemetry());
+        DiContainer.Register<IMobileApiService>(new NoMobileApiCache());
         DiContainer.Register<ISyncSession>(new SyncSession());
         DiContainer.Register<IProgressCallback>(new ProgressCallback { ProgressPercentDelegate = (progress, a, b) => { } });
         DiContainer.Register<IFileFlow>(new FileFlow());
+        DiContainer.Register<ISyncManager>(new SyncManager());
+        DiContainer.Register<RPCClient>(o => new RpcClientWebApi());
+        DiContainer.Register<IHttpClient>(o => new AndroidHttpClient());
+        DiContainer.Register<IHttpRequestMessageFactory>(new XamarinHttpRequestMessageFactory());
+        DiContainer.Register<IUploadFileTransferHttp>(o => new UploadFileTransferHttp());
+        DiContainer.Register<IGeneralDownloadFileTransferHttp>(o => new GeneralDownloadFileTransferHttp());
+        DiContainer.Register<IRefDbDownloadFileTransferHttp>(o => new RefDbDownloadFileTransferHttp());
+        DiContainer.Register<IFileDownloaderFactory>(new FileDownloaderFactory());
+        DiContainer.Register<ILargeFileOutputStream>(o => new FieldViewSync.Dependencies.JavaIoLargeFileOutputStream());
+        DiContainer.Register<FieldViewSync.Client.IDeviceInfo>(o => new FieldViewSync.Dependencies.AndroidDeviceInfo());
+        DiContainer.Register<IDeviceDBConnection>(o => Open(Folders.GetObretiaDatabasePath()));
+        DiContainer.Register<IKillSwitchCache>(new KillSwitchCache(Platform.Android));
+        DiContainer.Register<ITlsEnforcement>(new NoTlsProbe());
+        DiContainer.Register<IServerJob>(o => new ServerJob());
         SetupSyncStepDependencyInjection();
+        DiContainer.Register<ICheckConnectionSyncStep>(o => new AndroidCheckConnectionSyncStep());
+        DiContainer.Register<IUpgradeSyncStep>(o => new SkipUpgradeSyncStep());
+        DiContainer.Register<ICheckAppVersionSyncStep>(o => new AppVersionCheckSyncStep());
+        DiContainer.Register<IReplaceDatabaseSyncStep>(o => new AndroidReplaceDatabaseSyncStep());
+        DiContainer.Register<IDownloadProgressAccumulator>(o => new DownloadProgressAccumulator());
         return this;
     }
 
@@ -86,14 +126,39 @@ public sealed class SyncTestHost : ClientInjectDependencies, IDisposable
         public override string GetRootStorageFolder() => root;
     }
 
-    private sealed class TestPlatform : IPlatform
+    private sealed class SettingsParser(IFieldViewSettingsContainer settings) : ISyncSettingsParser
     {
-        public string UiAppVersion => FieldViewSync.VersionHelper.GetVersion();
-        public Platform GetPlatform() => Platform.Android;
-        public string GetDeviceDatabaseConnectionString(string databaseFilePath) => SqliteConnectionString.ConnectionStringFromFile(databaseFilePath);
-        public string GetDeviceTimeIncorrectMessage() => "clock";
-        public void Sleep(int milliseconds) => Thread.Sleep(milliseconds);
-        public string TranslateWMPath(string path) => path;
-        public string GetFileTransferPlatformName() => "Android";
+        public Task<IFieldViewSettings> GetFieldViewSettings(string branelorFolderPath = null) => Task.FromResult(settings.FieldViewSettings);
     }
+
+    private sealed class NoTelemetry : ISharedTelemetryService
+    {
+        public void TrackEvent(TelemetryEvent telemetryEvent) { }
+    }
+
+    private sealed class NoMobileApiCache : IMobileApiService
+    {
+        public void DumpCache() { }
+    }
+
+    private sealed class NoTlsProbe : ITlsEnforcement
+    {
+        public bool IsSupported => false;
+        public void PushState() { }
+        public void PopState() { }
+        public void EnforceTls12() { }
+    }
+
+    /// <summary>The front end of a manual sync: it keeps the sync's messages.</summary>
+    public sealed class FrontEnd : IFrontEndCallbacks
+    {
+        public readonly List<string> Messages = new();
+        public void LogSyncMessage(LogEntryType logEntryType, LogLevel logLevel, string message) { lock (Messages) Messages.Add(logLevel + ":" + message); }
+        public void UpdateProgress(string title, string subTitle) { }
+        public Task OvernightSyncStartingAllProjects() => Task.CompletedTask;
+        public void OvernightSyncCompletedSyncingAllProjects() { }
+        public Task OvernightSyncStartingProject() => Task.CompletedTask;
+        public Task OvernightSyncSelectedProjectCompleted() => Task.CompletedTask;
+    }
+
 }

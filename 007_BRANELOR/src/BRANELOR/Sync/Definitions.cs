@@ -156,10 +156,10 @@ namespace BRANELOR.Sync
             RebuildAfterChangeDetection,
         }
 
+        /// <summary>The outcome of a device merge: OkWithNewDatabase once the delta is merged.</summary>
         public enum Success
         {
             Error,
-            Ok,
             OkWithNewDatabase,
         }
 

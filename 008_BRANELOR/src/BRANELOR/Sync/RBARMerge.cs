@@ -41,11 +41,6 @@ namespace BRANELOR.Sync
         public override Definitions.Success Run(string sourceFileSpec)
         {
             var downloadTableNames = GetDownloadTableNames();
-            if (downloadTableNames.Count == 0)
-            {
-                Logger.Log(LogLevel.Error, "DeviceMerge:No download tables in " + sourceFileSpec);
-                return Definitions.Success.Error;
-            }
 
             var destination = GetDestinationConnection();
             string schemaVersion = DiContainer.Resolve<IVersions>().GetSchemaVersion(destination.GetDbConnection());
@@ -64,7 +59,7 @@ namespace BRANELOR.Sync
                 table.OnDeviceTableMerged(destination, _progressDelegate);
             }
 
-            Logger.Log(LogLevel.Info, "DeviceMerge:Complete:" + _sessionId);
+            Logger.Log(LogLevel.Info, "DeviceMerge:Complete:" + _sessionId + ":" + sourceFileSpec);
             return Definitions.Success.OkWithNewDatabase;
         }
 

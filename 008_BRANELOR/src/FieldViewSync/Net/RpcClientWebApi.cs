@@ -66,7 +66,8 @@ namespace FieldViewSync.Net
                 var settings = DiContainer.Resolve<IFieldViewSettings>();
                 
                 //add main path
-                var uriBuilder = new UriBuilder(settings.Protocol, settings.SyncServer);
+                // The server address may carry a port ("host:5000").
+                var uriBuilder = new UriBuilder(settings.Protocol + "://" + settings.SyncServer);
                 // Path segments are appended in order; each ends with a slash so later relative
                 // commands resolve under it rather than replacing the last segment.
                 uriBuilder.Path += "Obretia.Sync/";

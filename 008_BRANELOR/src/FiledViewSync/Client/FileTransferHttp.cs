@@ -34,9 +34,8 @@ namespace FiledViewSync.Client
 
         protected Uri GetUrl()
         {
-            var url = new UriBuilder();
-            url.Scheme = Settings.Protocol;
-            url.Host = Settings.SyncServer;
+            // The server address may carry a port ("host:5000").
+            var url = new UriBuilder(Settings.Protocol + "://" + Settings.SyncServer);
             url.Path = @"/Obretia.Sync/Transfer.p1s";
 
             return url.Uri;
