@@ -26,6 +26,7 @@ namespace Android.App
 		static readonly List<(IServiceConnection conn, Type service, Intent intent)> bindings = new List<(IServiceConnection, Type, Intent)> ();
 		static readonly List<(BroadcastReceiver receiver, IntentFilter filter)> receivers = new List<(BroadcastReceiver, IntentFilter)> ();
 		static readonly List<Dialog> dialogs = new List<Dialog> ();
+		static readonly NotificationManager notifications = new NotificationManager ();
 
 		/// <summary>The folder that holds the app's data (files/, no_backup/, cache/, ...): the setting
 		/// ANDROID_HOST_ROOT, else android-host under the temporary folder.</summary>
@@ -69,6 +70,28 @@ namespace Android.App
 			return File.Exists (manifest) ? (string) XDocument.Load (manifest).Root.Attribute ("package") : null;
 		}
 
+		/// <summary>The providers that the manifest's &lt;provider&gt; entries name by a bound Java class (such as
+		/// androidx.core.content.FileProvider), with their authorities and meta-data.</summary>
+		static IEnumerable<(Type, Android.Content.PM.ProviderInfo)> ManifestProviders ()
+		{
+			var manifest = Path.Combine (ResourcesDir, "..", "Properties", "AndroidManifest.xml");
+			if (!File.Exists (manifest))
+				yield break;
+			XNamespace android = "http://schemas.android.com/apk/res/android";
+			foreach (var p in XDocument.Load (manifest).Descendants ("provider")) {
+				var name = (string) p.Attribute (android + "name");
+				var type = name == null ? null : Java.Interop.JavaHost.ManagedType (name.Replace ('.', '/'));
+				if (type == null || !typeof (ContentProvider).IsAssignableFrom (type)) {
+					HostLog.Write ($"host: no provider class {name}");
+					continue;
+				}
+				var info = new Android.Content.PM.ProviderInfo { Name = name, Authority = ((string) p.Attribute (android + "authorities")).Replace ("${applicationId}", PackageName) };
+				foreach (var m in p.Elements ("meta-data"))
+					info.MetaData.PutString ((string) m.Attribute (android + "name"), (string) (m.Attribute (android + "resource") ?? m.Attribute (android + "value")));
+				yield return (type, info);
+			}
+		}
+
 		/// <summary>A folder under Root, made if missing.</summary>
 		public static Java.IO.File Folder (string name)
 		{
@@ -84,6 +107,7 @@ namespace Android.App
 		public static Application Start (Assembly app)
 		{
 			AppAssembly = app;
+			LoadJavaLibraries (app);
 			Type appType = null;
 			lock (gate) {
 				components.Clear ();
@@ -99,17 +123,30 @@ namespace Android.App
 			}
 			Application = appType == null ? new Application () : (Application) Activator.CreateInstance (appType, true);
 			Application.Context = Application;
-			foreach (var (type, a, _) in components.Where (c => c.attribute is ContentProviderAttribute).ToList ()) {
+			var declared = components.Where (c => c.attribute is ContentProviderAttribute)
+				.Select (c => (c.type, info: new Android.Content.PM.ProviderInfo { Name = c.type.FullName, Authority = string.Join (";", ((ContentProviderAttribute) c.attribute).Authorities) }))
+				.Concat (ManifestProviders ().Where (m => !components.Any (c => c.type == m.Item1))).ToList ();
+			foreach (var (type, info) in declared) {
 				var provider = (ContentProvider) Activator.CreateInstance (type, true);
-				provider.Context = Application;
+				provider.AttachInfo (Application, info);
 				lock (gate)
-					foreach (var authority in ((ContentProviderAttribute) a).Authorities)
+					foreach (var authority in info.Authority.Split (';'))
 						providers [authority] = provider;
 				provider.OnCreate ();
 			}
 			HostLog.Write ($"host: {PackageName} started ({Application.GetType ().FullName})");
 			Application.OnCreate ();
 			return Application;
+		}
+
+		/// <summary>Loads the Java libraries that the app's bindings reference (their stand-in assemblies, named as the
+		/// jar without its extension) and runs their module initializers, as Android loads the app's classes.</summary>
+		static void LoadJavaLibraries (Assembly app)
+		{
+			foreach (var reference in app.GetCustomAttributes<Java.Interop.JavaLibraryReferenceAttribute> ()) {
+				var library = Assembly.Load (Path.GetFileNameWithoutExtension (reference.Filename));
+				System.Runtime.CompilerServices.RuntimeHelpers.RunModuleConstructor (library.ManifestModule.ModuleHandle);
+			}
 		}
 
 		static string ClassNameOf (Type t) => Java.Lang.Object.JniName (t).Replace ('/', '.');
@@ -161,6 +198,7 @@ namespace Android.App
 			if (!activity.IsFinishing) {
 				activity.Start ();
 				activity.Resume ();
+				activity.CreateOptionsMenu ();
 			}
 			below?.Stop ();
 			return activity;
@@ -319,7 +357,7 @@ namespace Android.App
 		{
 			switch (name) {
 			case Context.PowerService: return new PowerManager ();
-			case Context.NotificationService: return new NotificationManager ();
+			case Context.NotificationService: return notifications;
 			case Context.ConnectivityService: return new Android.Net.ConnectivityManager ();
 			case Context.WifiService: return new Android.Net.Wifi.WifiManager ();
 			case Context.LayoutInflaterService: return Android.Views.LayoutInflater.From (context);
