@@ -8,8 +8,6 @@ namespace Android.App
 {
 	public partial class Activity
 	{
-		public virtual PackageManager PackageManager => PackageManager.Instance;
-
 		public virtual ScreenOrientation RequestedOrientation { get; set; } = ScreenOrientation.Unspecified;
 
 		/// <summary>Finishes this activity and every one below it (the host has one task).</summary>
@@ -39,14 +37,8 @@ namespace Android.App
 
 namespace Android.Content.PM
 {
-	/// <summary>What the host knows of the installed app: its activities (by intent) and its icon.</summary>
-	[Register ("android/content/pm/PackageManager", DoNotGenerateAcw = true)]
-	public partial class PackageManager : Java.Lang.Object
+	public partial class PackageManager
 	{
-		internal static readonly PackageManager Instance = new PackageManager ();
-
-		PackageManager () { }
-
 		/// <summary>The app's icon; another package is not installed here.</summary>
 		public Android.Graphics.Drawables.Drawable GetApplicationIcon (string packageName)
 		{
