@@ -15,6 +15,7 @@ namespace FieldViewMobile.Tests.App
     /// The form calculation as a form screen runs it: questions come from the form's reader, custom variables
     /// from the DataProvider's lookups (here the values of custom variable 7).
     /// </summary>
+    [Collection("Android host")]
     public class FormEvaluatorTests
     {
         [ContentProvider(new[] { "com.obratra.fieldview.DataProvider" })]
@@ -56,7 +57,9 @@ namespace FieldViewMobile.Tests.App
 
         public FormEvaluatorTests()
         {
+            // The host runs this test's provider in place of the Java DataProvider; the app stays FieldViewMobile.
             Android.App.AndroidHost.Start(typeof(FormEvaluatorTests).Assembly);
+            Android.App.AndroidHost.AppAssembly = typeof(FieldViewFormEvaluator).Assembly;
             RuntimeHelpers.RunModuleConstructor(Assembly.Load("FieldViewJava").ManifestModule.ModuleHandle);
             evaluator = (FieldViewFormEvaluator)new FieldViewFormEvaluator.Factory().Get(reader);
         }

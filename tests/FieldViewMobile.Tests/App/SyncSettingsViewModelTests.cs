@@ -5,6 +5,7 @@ using Xunit;
 
 namespace FieldViewMobile.Tests.App
 {
+    [Collection("Android host")]
     public class SyncSettingsViewModelTests
     {
         public SyncSettingsViewModelTests()
