@@ -26,6 +26,7 @@ using FieldViewSync.Client;
 using FieldViewSync.Client.Utils;
 using FieldViewSync.Core.Interfaces;
 using P2D2SyncMono;
+using FrontEnd = FieldViewSync.Client.FrontEnd;
 
 namespace BRANELOR.Sync
 {
