@@ -1,4 +1,4 @@
-// The resource ids that the two designers beside this file lack, made from ../Resources/ (layout, menu,
+// The resource ids that the two designers beside this file lack, made from ../Resources/ (layout, menu, raw,
 // drawable, values/strings.xml and the @+id names). Existing values are kept; each type's new ids follow its
 // highest existing one (Id 0x7f0a..., String 0x7f11...), and 2131558591 (0x7F0D00BF) stays the layout
 // _loadingviewer, as the code names it.
@@ -11,6 +11,8 @@ namespace FieldViewMobile.Droid {
 		public partial class Drawable {
 
 			public const int app_icon_nav_home = 2131230720;
+
+			public const int Icon = 2131230721;
 		}
 
 		public partial class Id {
@@ -52,6 +54,10 @@ namespace FieldViewMobile.Droid {
 
 			public const int activity_sync_settings = 2131558592;
 
+			public const int diagnostics = 2131558599;
+
+			public const int dialog_progress = 2131558600;
+
 			public const int PdfViewActivity = 2131558593;
 
 			public const int ProgressDialog = 2131558594;
@@ -70,6 +76,13 @@ namespace FieldViewMobile.Droid {
 			public const int menu_sync_settings = 2131689472;
 
 			public const int pdf_view_menu = 2131689473;
+		}
+
+		public partial class Raw {
+
+			public const int fail = 2131755008;
+
+			public const int success = 2131755009;
 		}
 
 		public partial class String {
