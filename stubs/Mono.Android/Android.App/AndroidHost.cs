@@ -121,7 +121,7 @@ namespace Android.App
 					}
 				}
 			}
-			Application = appType == null ? new Application () : (Application) Activator.CreateInstance (appType, true);
+			Application = appType == null ? new Application () : NewApplication (appType);
 			Application.Context = Application;
 			var declared = components.Where (c => c.attribute is ContentProviderAttribute)
 				.Select (c => (c.type, info: new Android.Content.PM.ProviderInfo { Name = c.type.FullName, Authority = string.Join (";", ((ContentProviderAttribute) c.attribute).Authorities) }))
