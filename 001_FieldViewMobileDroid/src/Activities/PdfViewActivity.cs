@@ -23,7 +23,7 @@ namespace FieldViewMobile.Droid.Activities
     public class PdfViewActivity : Activity
     {
         /// <summary>
-        /// Appended to the app's internal files directory to locate the database.
+        /// Appended to the app's no-backup files directory (BaseDir, where SimpleMigrationUtil moved the data) to locate the database.
         /// </summary>
         const string DatabaseRelativeFilePath = "/BRANELOR/Database/Obretia.sdf";
         const string KeyFormId = "PDFFormId";
@@ -80,7 +80,7 @@ namespace FieldViewMobile.Droid.Activities
 
         async Task GeneratePdf(string formId)
         {
-            var databasePath = $"{Android.App.Application.Context.FilesDir.AbsolutePath}{DatabaseRelativeFilePath}";
+            var databasePath = $"{Android.App.Application.Context.NoBackupFilesDir.AbsolutePath}{DatabaseRelativeFilePath}";
 
             var pdfFilePathUri = await PdfGeneration.GeneratePdfAsync(databasePath, formId);
             var pdfFilePath = pdfFilePathUri.AbsolutePath;
