@@ -184,3 +184,11 @@ namespace FieldViewMobile.Droid {
 	}
 }
 #pragma warning restore 1591
+
+namespace _Microsoft.Android.Resource.Designer {
+
+	// The app's resource designer (in a .NET Android build, the generated _Microsoft.Android.Resource.Designer
+	// assembly): the libraries' Resource classes derive from it and read the app's ids.
+	public partial class Resource : global::FieldViewMobile.Droid.Resource {
+	}
+}

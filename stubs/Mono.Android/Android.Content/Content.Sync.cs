@@ -13,12 +13,24 @@ namespace Android.Content
 		/// <summary>Receivers are not checked for the permission; every app on the host holds it.</summary>
 		public virtual void SendBroadcast (Intent intent, string receiverPermission) => SendBroadcast (intent);
 
+		/// <summary>The receiver runs on the host's broadcast thread whatever the handler; the permission is not checked.</summary>
+		public virtual Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter, string broadcastPermission, Android.OS.Handler scheduler) =>
+			RegisterReceiver (receiver, filter);
+
 		public virtual Permission CheckSelfPermission (string permission) => Permission.Granted;
 
 		public virtual void GrantUriPermission (string toPackage, Android.Net.Uri uri, ActivityFlags modeFlags) =>
 			HostLog.Write ($"host: {toPackage} may open {uri}");
 
 		public virtual PackageManager PackageManager => new PackageManager ();
+	}
+}
+
+namespace Android.Content
+{
+	public partial class Intent
+	{
+		public const string ExtraMimeTypes = "android.intent.extra.MIME_TYPES";
 	}
 }
 
@@ -49,5 +61,13 @@ namespace Android.App
 	public partial class Activity
 	{
 		public void FinishAndRemoveTask () => Finish ();
+	}
+}
+
+namespace Android.OS
+{
+	/// <summary>A thread's message queue; the host runs callbacks on its own threads, so none is kept.</summary>
+	public partial class Handler : Java.Lang.Object
+	{
 	}
 }

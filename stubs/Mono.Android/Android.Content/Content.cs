@@ -195,7 +195,7 @@ namespace Android.Content
 	}
 
 	[Flags]
-	public enum ActivityFlags { NewTask = 0x10000000, ClearTop = 0x04000000, SingleTop = 0x20000000, NoHistory = 0x40000000, ClearTask = 0x00008000, GrantReadUriPermission = 1, GrantWriteUriPermission = 2, NewDocument = 0x00080000 }
+	public enum ActivityFlags { NewTask = 0x10000000, ClearTop = 0x04000000, SingleTop = 0x20000000, NoHistory = 0x40000000, ClearTask = 0x00008000, GrantReadUriPermission = 1, GrantWriteUriPermission = 2, NewDocument = 0x00080000, IncludeStoppedPackages = 0x00000020 }
 
 	[Flags]
 	public enum Bind { None = 0, AutoCreate = 1 }

@@ -196,9 +196,3 @@ namespace Android.Runtime
 		public static void UpdateIdValues () { }
 	}
 }
-
-namespace _Microsoft.Android.Resource.Designer
-{
-	/// <summary>Stand-in for the generated resource designer assembly's base class.</summary>
-	public class Resource { }
-}
