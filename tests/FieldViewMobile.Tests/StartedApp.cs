@@ -1,0 +1,34 @@
+using Android.App;
+using Android.Runtime;
+using FieldView.Sync;
+using Xunit;
+
+namespace FieldViewMobile.Tests;
+
+/// <summary>
+/// The app as Android starts it: the host (the Android host stand-in) makes the app's folders under a fresh root and
+/// starts the app from its [Application] class, which runs the app's own start chain. One start per test run, as one
+/// start per process on a device; the tests that need the started app share it through the "App" collection.
+/// </summary>
+public sealed class StartedApp : IDisposable
+{
+    public readonly string Root = Path.Combine(Path.GetTempPath(), "fvm-app-" + Guid.NewGuid().ToString("N"));
+
+    public StartedApp()
+    {
+        // A new process: the engine tests that ran before may have filled the sync container.
+        DiContainer.Initialize();
+        AndroidHost.Root = Root;
+        AndroidHost.Start(typeof(com.obratra.fieldview.Application).Assembly);
+    }
+
+    public void Dispose()
+    {
+        try { Directory.Delete(Root, true); } catch (IOException) { }
+    }
+}
+
+[CollectionDefinition("App")]
+public sealed class StartedAppCollection : ICollectionFixture<StartedApp>
+{
+}
