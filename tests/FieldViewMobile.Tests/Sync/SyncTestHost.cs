@@ -88,17 +88,21 @@ public sealed class SyncTestHost : ClientInjectDependencies, IDisposable
         return this;
     }
 
-    public DBConnectionSQLite Open(string path) => new DBConnectionSQLite(SqliteConnectionString.ConnectionStringFromFile(path));
+    public DBConnectionSQLite Open(string path) => OpenDatabase(path);
+
+    public static DBConnectionSQLite OpenDatabase(string path) => new DBConnectionSQLite(SqliteConnectionString.ConnectionStringFromFile(path));
+
+    public DBConnectionSQLite CreateDeviceDatabase() => CreateDeviceDatabase(Folders.GetObretiaDatabasePath());
 
     /// <summary>
     /// Obretia.sdf with every table of the release, as the server's reference database has them,
     /// and the columns the device adds to it.
     /// </summary>
-    public DBConnectionSQLite CreateDeviceDatabase()
+    public static DBConnectionSQLite CreateDeviceDatabase(string path)
     {
-        var path = Folders.GetObretiaDatabasePath();
+        System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(path)!);
         System.IO.File.WriteAllBytes(path, Array.Empty<byte>());
-        var connection = Open(path);
+        var connection = OpenDatabase(path);
         foreach (var type in SchemaVersion.GetTableClasses(FieldViewSync.VersionHelper.GetVersion(), null, DbEngineType.SQLite))
         {
             ((TableDefinition)Activator.CreateInstance(type)!).ReCreateTable(connection);
