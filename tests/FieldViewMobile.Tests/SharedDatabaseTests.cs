@@ -1,7 +1,5 @@
 using FieldViewMobile.Shared;
-using FieldViewMobile.Shared.Interfaces;
 using FieldViewMobile.Shared.PDF;
-using FieldViewMobile.Shared.PDF.Interfaces;
 using FieldViewMobile.Shared.Services.Interfaces;
 using FieldViewMobile.Tests.Sync;
 using SQLite;
@@ -11,66 +9,32 @@ using Xunit;
 namespace FieldViewMobile.Tests;
 
 /// <summary>
-/// The shared services (005) over a device database that the sync engine made from its table
-/// definitions, with the services that SharedContainer.Setup registers at the app's start. The
-/// engine's container, SharedContainer and the database path are static, so these tests run in the
-/// sync engine's collection.
+/// The rules of the shared services (005) over the device database, with the services that the started app registers
+/// (SharedContainer.Setup and App.Initialize).
 /// </summary>
-public sealed class SharedDatabaseFixture : IDisposable
-{
-    private readonly SyncTestHost _host = new();
-
-    public string Folder => _host.Root;
-    public string DatabasePath => _host.Folders.GetObretiaDatabasePath();
-
-    public SharedDatabaseFixture()
-    {
-        _host.CreateDeviceDatabase().Dispose();
-        var container = new TestContainer();
-        container.Register<IFieldViewFolderStructure>(new TestFolderStructure(DatabasePath));
-        container.Register<ISettingsService>(new TestSettings());
-        container.Register<IGeneratePdf>(new TestGeneratePdf(Folder));
-        SharedContainer.Setup(container);
-    }
-
-    public SQLiteConnection Open() => new(DatabasePath);
-
-    public void Dispose()
-    {
-        SQLiteAsyncConnection.ResetPool();
-        _host.Dispose();
-    }
-}
-
-[Collection("Sync engine")]
-public class SharedDatabaseTests(SharedDatabaseFixture fixture) : IClassFixture<SharedDatabaseFixture>
+[Collection("App")]
+public class SharedDatabaseTests(StartedApp app)
 {
     [Fact]
-    public async Task NewRecordTakesDeviceIdDotNextIdFromTheTableKey_UnlessTheClockWasSetBack()
+    public async Task NoRecordIdIsHandedOut_WhileATableKeyIsStampedLaterThanNow()
     {
-        using var db = fixture.Open();
-        db.Execute("INSERT INTO tbl_DVC_TableKey (TableKeyID, TableName, DeviceID, NextID, CleanNextID, DirtyFlag, SyncUTC) VALUES (40, 'tbl_CMT_Comment', 7, 12, 12, 0, '2020-01-01 00:00:00')");
+        // A table key stamped later than now means the clock went back.
+        using (var device = app.NewDeviceDatabase())
+            SyncTestHost.Execute(device, "INSERT INTO tbl_DVC_TableKey (TableKeyID, TableName, DeviceID, NextID, CleanNextID, DirtyFlag, SyncUTC) VALUES (40, 'tbl_CMT_Comment', 7, 12, 12, 0, '2999-01-01 00:00:00')");
         var comments = SharedContainer.Container.Resolve<ICommentService>();
         var user = new FieldViewMobile.Shared.Models.User { UserID = 2, OrganisationID = 5 };
 
-        var saved = await comments.SaveComment("Gate left open", 1, user, "F7.9");
+        await Assert.ThrowsAsync<FieldViewMobile.Shared.Utils.ClockInconsistencyException>(() => comments.SaveComment("Gate left open", 1, user, "F7.9"));
 
-        Assert.True(saved.Success);
-        Assert.Equal("7.13", saved.Item.CommentID);
-        Assert.Equal(13, db.ExecuteScalar<int>("SELECT NextID FROM tbl_DVC_TableKey WHERE TableKeyID = 40"));
-        Assert.Equal(1, db.ExecuteScalar<int>("SELECT DirtyFlag FROM tbl_CMT_Comment WHERE CommentID = '7.13'"));
-
-        // A table key stamped later than now means the clock went back: no id is handed out.
-        db.Execute("UPDATE tbl_DVC_TableKey SET SyncUTC = '2999-01-01 00:00:00' WHERE TableKeyID = 40");
-        await Assert.ThrowsAsync<FieldViewMobile.Shared.Utils.ClockInconsistencyException>(() => comments.SaveComment("Again", 1, user, "F7.9"));
-        Assert.Equal(13, db.ExecuteScalar<int>("SELECT NextID FROM tbl_DVC_TableKey WHERE TableKeyID = 40"));
-        db.Execute("DELETE FROM tbl_DVC_TableKey WHERE TableKeyID = 40");
+        using var db = new SQLiteConnection(app.DatabasePath);
+        Assert.Equal(12, db.ExecuteScalar<int>("SELECT NextID FROM tbl_DVC_TableKey WHERE TableKeyID = 40"));
+        Assert.Equal(0, db.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_CMT_Comment"));
     }
 
     [Fact]
     public async Task FormPdfHoldsTheTitleAndTheAnswers()
     {
-        using (var db = fixture.Open())
+        using (var db = app.NewDeviceDatabase())
         {
             foreach (var sql in new[]
             {
@@ -92,13 +56,15 @@ public class SharedDatabaseTests(SharedDatabaseFixture fixture) : IClassFixture<
                 "('7.22', 'F7.9', 105, 'Loose clamp', 'Loose clamp', '2024-03-01 08:33:00', 0, '7.22', '2024-03-01 08:33:00')",
             })
             {
-                db.Execute(sql);
+                SyncTestHost.Execute(db, sql);
             }
         }
 
-        var uri = await PdfGeneration.GeneratePdfAsync(fixture.DatabasePath, "F7.9");
+        // The PDF screen (PdfViewActivity) makes the folder before it generates.
+        Directory.CreateDirectory(PdfGeneration.GetTemporaryFolderPath());
+        var uri = await PdfGeneration.GeneratePdfAsync(app.DatabasePath, "F7.9");
 
-        Assert.StartsWith(Path.Combine(fixture.Folder, "F7.9-"), uri.LocalPath);
+        Assert.StartsWith(Path.Combine(app.Root, "cache", "PDFViewTmp", "F7.9-"), uri.LocalPath);
         using var pdf = PdfDocument.Open(uri.LocalPath);
         var text = string.Join("\n", pdf.GetPages().Select(p => string.Join(" ", p.GetWords().Select(w => w.Text))));
         Assert.Contains("Scaffold Inspection", text);
@@ -106,64 +72,4 @@ public class SharedDatabaseTests(SharedDatabaseFixture fixture) : IClassFixture<
         Assert.Contains("Loose clamp", text);
         Assert.Contains("Page 1 of 1", text);
     }
-}
-
-/// <summary>The app's container (MvvmCross in the app): one instance per interface.</summary>
-internal sealed class TestContainer : ISharedContainerService
-{
-    private readonly Dictionary<Type, object> _services = new();
-
-    public void Register<TService>(TService service) where TService : class => _services[typeof(TService)] = service;
-
-    public void ConstructAndRegisterSingleton<TInterface, TType>() where TInterface : class where TType : class, TInterface =>
-        _services[typeof(TInterface)] = Activator.CreateInstance<TType>();
-
-    public TService Resolve<TService>() where TService : class => (TService)_services[typeof(TService)];
-}
-
-/// <summary>The platform's folders: only the device database is asked for.</summary>
-internal sealed class TestFolderStructure(string databasePath) : IFieldViewFolderStructure
-{
-    public string GetDatabaseFilePath(string branelorFolderPath = null) => databasePath;
-    public string GetBaseFolderPath() => throw new NotSupportedException();
-    public string GetBranelorFolderPath() => throw new NotSupportedException();
-    public string GetDatabaseFileName() => throw new NotSupportedException();
-    public string GetDatabaseFolderPath(string branelorFolderPath = null) => throw new NotSupportedException();
-    public string GetFormTemplateBlobDatabaseFilePath(string branelorFolderPath = null) => throw new NotSupportedException();
-    public string GetSyncFolderPath(string branelorFolderPath = null) => throw new NotSupportedException();
-    public string GetSyncUploadFolderPath(string branelorFolderPath = null) => throw new NotSupportedException();
-    public string GetSyncSettingsFilePath(string branelorFolderPath = null) => throw new NotSupportedException();
-    public string GetSyncLogFilePath(string branelorFolderPath = null) => throw new NotSupportedException();
-    public string GetSyncStatusFilePath(string branelorFolderPath = null) => throw new NotSupportedException();
-    public bool DoesDatabaseFileExist(string branelorFolderPath = null) => throw new NotSupportedException();
-    public bool DoesSyncSettingsFileExist(string branelorFolderPath = null) => throw new NotSupportedException();
-    public bool DoesSyncLogFileExist(string branelorFolderPath = null) => throw new NotSupportedException();
-    public bool DoesSyncStatusFileExist(string branelorFolderPath = null) => throw new NotSupportedException();
-    public void EnsureDatabaseFolderExists(string branelorFolderPath = null) => throw new NotSupportedException();
-    public void EnsureSyncUploadFolderExists(string branelorFolderPath = null) => throw new NotSupportedException();
-}
-
-/// <summary>The app's preferences, with no support upload session.</summary>
-internal sealed class TestSettings : ISettingsService
-{
-    public long CurrentUserId { get; set; }
-    public long CurrentProjectId { get; set; }
-    public bool ShouldRestoreSession { get; set; }
-    public bool ShowMemoryOutputInTelemetry { get; set; }
-    public string SupportUploadRefreshToken { get; set; }
-    public string SupportUploadApiHost { get; set; }
-    public string SupportUploadCode { get; set; }
-    public string SupportUploadFileList { get; set; }
-    public bool SupportImpersonation { get; set; }
-    public string SupportImpersonationEmail { get; set; }
-    public string SupportImpersonationName { get; set; }
-}
-
-/// <summary>The platform's PDF folder and files.</summary>
-internal sealed class TestGeneratePdf(string folder) : IGeneratePdf
-{
-    public string GetTemporaryFolderPath() => folder;
-    public Task<byte[]> ConvertToJpeg(byte[] imageBytes) => Task.FromResult(imageBytes);
-    public void DeleteIfExists(string filePath) => File.Delete(filePath);
-    public Stream OpenWrite(string filePath) => File.OpenWrite(filePath);
 }

@@ -22,6 +22,16 @@ public sealed class StartedApp : IDisposable
         AndroidHost.Start(typeof(com.obratra.fieldview.Application).Assembly);
     }
 
+    /// <summary>Where the app keeps the device database (NoBackupFilesDir/BRANELOR/Database).</summary>
+    public string DatabasePath => Path.Combine(Root, "no_backup", "BRANELOR", "Database", "Obretia.sdf");
+
+    /// <summary>A new device database of the release at the app's path; the app's open connections are let go first.</summary>
+    public BRANELOR.Data.DBConnectionSQLite NewDeviceDatabase()
+    {
+        FieldViewMobile.Shared.Data.Database.ResetConnection();
+        return Sync.SyncTestHost.CreateDeviceDatabase(DatabasePath);
+    }
+
     public void Dispose()
     {
         try { Directory.Delete(Root, true); } catch (IOException) { }

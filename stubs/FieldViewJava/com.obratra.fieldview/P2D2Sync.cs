@@ -20,5 +20,18 @@ namespace FieldViewJava
                     return null;
                 });
         }
+
+        /// <summary>P2D2Sync.getInstance().getContainer().Resolve(cls): the C# service that the app registers for a Java class.</summary>
+        internal static JavaObjectState Resolve(string javaClass)
+        {
+            var instance = (JavaObjectState)JavaHost.Call("com/obratra/fieldview/P2D2Sync", "getInstance.()Lcom/obratra/fieldview/P2D2Sync;", null);
+            var container = JavaHost.CallVirtual(instance, "com/obratra/fieldview/P2D2Sync", "getContainer", "()Lcom/obratra/fieldview/FVResolvableContainer;");
+            return (JavaObjectState)JavaHost.CallVirtual((JavaObjectState)container, "com/obratra/fieldview/FVResolvableContainer", "Resolve",
+                "(Ljava/lang/Class;)Ljava/lang/Object;", JavaHost.ClassObject(javaClass));
+        }
+
+        /// <summary>A path that the app's BaseFileStructure gives (getDatabaseFilePath, ...).</summary>
+        internal static string FileStructurePath(string getter) =>
+            (string)JavaHost.CallVirtual(Resolve("com/obratra/fieldview/util/file/BaseFileStructure"), "com/obratra/fieldview/util/file/BaseFileStructure", getter, "()Ljava/lang/String;");
     }
 }

@@ -17,6 +17,9 @@ namespace Android.App
 	public static partial class AndroidHost
 	{
 		static readonly object gate = new object ();
+		// Android's main thread: services' start commands and broadcast receivers run on it one at a time, so a
+		// broadcast sent from another thread waits until the start command that runs has returned.
+		static readonly object main = new object ();
 		static string root, resourcesDir, packageName;
 		static readonly List<(Type type, Attribute attribute, IntentFilter[] filters)> components = new List<(Type, Attribute, IntentFilter[])> ();
 		static readonly Dictionary<string, ContentProvider> providers = new Dictionary<string, ContentProvider> ();
@@ -120,6 +123,7 @@ namespace Android.App
 							components.Add ((t, a, filters));
 					}
 				}
+				components.AddRange (ManifestReceivers ());
 			}
 			Application = appType == null ? new Application () : NewApplication (appType);
 			Application.Context = Application;
@@ -259,11 +263,13 @@ namespace Android.App
 				HostLog.Write ($"service: no service handles {intent}");
 				return null;
 			}
-			var service = Running (type, true);
-			int id;
-			lock (gate)
-				startIds [type] = id = startIds.GetValueOrDefault (type) + 1;
-			service.OnStartCommand (intent, StartCommandFlags.None, id);
+			lock (main) {
+				var service = Running (type, true);
+				int id;
+				lock (gate)
+					startIds [type] = id = startIds.GetValueOrDefault (type) + 1;
+				service.OnStartCommand (intent, StartCommandFlags.None, id);
+			}
 			return new ComponentName (PackageName, ClassNameOf (type));
 		}
 
@@ -349,8 +355,9 @@ namespace Android.App
 						targets.Add ((BroadcastReceiver) Activator.CreateInstance (type, true));
 			}
 			HostLog.Write ($"broadcast: {intent.Action} to {targets.Count} receiver(s)");
-			foreach (var r in targets)
-				r.OnReceive (Application ?? sender, intent);
+			lock (main)
+				foreach (var r in targets)
+					r.OnReceive (Application ?? sender, intent);
 		}
 
 		public static Java.Lang.Object SystemService (string name, Context context)

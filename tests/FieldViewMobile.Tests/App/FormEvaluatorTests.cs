@@ -1,42 +1,22 @@
 using System.Globalization;
-using System.Reflection;
-using System.Runtime.CompilerServices;
 using Android.Content;
-using Android.Database;
 using Com.Obratra.Fieldview.Model;
 using Com.Obratra.Fieldview.Model.Interfaces;
 using FieldViewMobile.Droid.Utils;
+using FieldViewMobile.Tests.Sync;
 using Java.Interop;
 using Xunit;
 
 namespace FieldViewMobile.Tests.App
 {
     /// <summary>
-    /// The form calculation as a form screen runs it: questions come from the form's reader, custom variables
-    /// from the DataProvider's lookups (here the values of custom variable 7).
+    /// The form calculation as a form screen runs it in the started app: questions come from the form's reader, custom
+    /// variables from the app's DataProvider over the device database (custom variable 8 is one value; 7 is a table whose
+    /// rows are keyed by their first column and whose columns are named).
     /// </summary>
-    [Collection("Android host")]
+    [Collection("App")]
     public class FormEvaluatorTests
     {
-        [ContentProvider(new[] { "com.obratra.fieldview.DataProvider" })]
-        public class CustomVariableValues : ContentProvider
-        {
-            public override bool OnCreate() => true;
-
-            public override ICursor Query(Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder)
-            {
-                var cursor = new MatrixCursor(new[] { "value" });
-                if (uri.LastPathSegment == "custom_variable_simple" && uri.GetQueryParameter("custom_variable_id") == "7")
-                    cursor.AddRow(new object[] { "10" });
-                return cursor;
-            }
-
-            public override string GetType(Android.Net.Uri uri) => null;
-            public override Android.Net.Uri Insert(Android.Net.Uri uri, ContentValues values) => null;
-            public override int Delete(Android.Net.Uri uri, string selection, string[] selectionArgs) => 0;
-            public override int Update(Android.Net.Uri uri, ContentValues values, string selection, string[] selectionArgs) => 0;
-        }
-
         private sealed class FormReader : Java.Lang.Object, IFieldViewEvaluator.IFormQuestionReader
         {
             public readonly Dictionary<long, FormTemplate> Questions = new Dictionary<long, FormTemplate>();
@@ -55,36 +35,42 @@ namespace FieldViewMobile.Tests.App
         private readonly FormReader reader = new FormReader();
         private readonly FieldViewFormEvaluator evaluator;
 
-        public FormEvaluatorTests()
+        public FormEvaluatorTests(StartedApp app)
         {
-            // The host runs this test's provider in place of the Java DataProvider; the app stays FieldViewMobile.
-            Android.App.AndroidHost.Start(typeof(FormEvaluatorTests).Assembly);
-            Android.App.AndroidHost.AppAssembly = typeof(FieldViewFormEvaluator).Assembly;
-            RuntimeHelpers.RunModuleConstructor(Assembly.Load("FieldViewJava").ManifestModule.ModuleHandle);
+            using (var device = app.NewDeviceDatabase())
+            {
+                SyncTestHost.Execute(device, "INSERT INTO tbl_CVA_CustomVariable (CustomVariableID, Column2_Name, Column3_Name) VALUES (7, 'Rate', 'Hours')");
+                SyncTestHost.Execute(device, "INSERT INTO tbl_CVA_CustomVariableDetail (CustomVariableDetailID, CustomVariableID, Column1, Column2, Column3) VALUES (1, 7, 'A', '12.5', '3'), (2, 7, 'B', '20', '4'), (3, 8, '10', NULL, NULL)");
+            }
             evaluator = (FieldViewFormEvaluator)new FieldViewFormEvaluator.Factory().Get(reader);
         }
 
         [Fact]
-        public void ComputesQuestionAnswersAndACustomVariable()
+        public void ComputesQuestionAnswersAndCustomVariables()
         {
             reader.Questions[101] = Question("Width", "2.5");
+            reader.Questions[102] = Question("Grade", "B");
+            reader.Questions[103] = Question("Column", "Rate");
 
-            var result = evaluator.Evaluate("Q(101) * 2 / 3 + CV(7)");
+            var result = evaluator.Evaluate("Q(101) * 2 / 3 + CV(8) + CV(7,0,102,103)");
 
             Assert.False(result.HasError, result.ErrorMessage);
-            Assert.Equal(11.666667m, decimal.Parse(result.Result, CultureInfo.CurrentCulture));
+            Assert.Equal(31.666667m, decimal.Parse(result.Result, CultureInfo.CurrentCulture));
             Assert.Equal(new long[] { 101, 102, 103 }, evaluator.ParseDepdendantQuestionIds("CV(7,0,101,102) + Q(103)"));
         }
 
         [Fact]
-        public void AnUnansweredQuestionIsAnError()
+        public void AnUnansweredQuestionOrAnUnknownCustomVariableRowIsAnError()
         {
             reader.Questions[101] = Question("Width", "");
+            reader.Questions[102] = Question("Grade", "Z");
+            reader.Questions[103] = Question("Column", "Rate");
 
             var result = evaluator.Evaluate("Q(101) + 1");
 
             Assert.True(result.HasError);
             Assert.Equal("An answer is required for 'Width'", result.ErrorMessage);
+            Assert.Equal("The answer provided for 'Grade' does not refer to a valid Custom Variable value.", evaluator.Evaluate("CV(7,0,102,103)").ErrorMessage);
         }
     }
 }

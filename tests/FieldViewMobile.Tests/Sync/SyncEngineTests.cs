@@ -112,7 +112,7 @@ public class SyncEngineTests
         System.IO.Directory.Delete(serverRoot, true);
     }
 
-    private static int FreePort()
+    internal static int FreePort()
     {
         var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
         listener.Start();

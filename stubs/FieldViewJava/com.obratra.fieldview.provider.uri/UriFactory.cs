@@ -1,0 +1,38 @@
+// Stand-in for com.obratra.fieldview.provider.uri.UriFactory (the app's Java library): the DataProvider's URI matcher
+// (URI_MATCHER, which the app's DataProvider matches each query against) with the paths and codes of the URIs that the
+// DataProvider stand-in serves, and FORM_TEMPLATE_BLOB_URI, the root of the form template blob provider.
+using System.Runtime.CompilerServices;
+using Java.Interop;
+
+namespace FieldViewJava
+{
+    internal static class UriFactory
+    {
+        private const string Class = "com/obratra/fieldview/provider/uri/UriFactory";
+        internal const string Authority = "com.obratra.fieldview.DataProvider";
+
+        // URI_CODES
+        internal const int CustomVariableSimple = 191;
+        internal const int CustomVariableComplex = 192;
+        internal const int CustomVariableColumnLookup = 193;
+        internal const int CustomVariableRowLookup = 194;
+        internal const int FormTemplateBlobForOwner = 269;
+
+        [ModuleInitializer]
+        internal static void Register()
+        {
+            var matcher = new Android.Content.UriMatcher(Android.Content.UriMatcher.NoMatch);
+            matcher.AddURI(Authority, "custom_variable_simple", CustomVariableSimple);
+            matcher.AddURI(Authority, "custom_variable_complex", CustomVariableComplex);
+            matcher.AddURI(Authority, "custom_variable_column_lookup", CustomVariableColumnLookup);
+            matcher.AddURI(Authority, "custom_variable_row_lookup", CustomVariableRowLookup);
+            matcher.AddURI(Authority, "blob_for_owner", FormTemplateBlobForOwner);
+            var statics = JavaHost.StaticState(Class).Fields;
+            statics["URI_MATCHER"] = JavaHost.ToJava(matcher);
+            statics["FORM_TEMPLATE_BLOB_URI"] = JavaHost.ToJava(Android.Net.Uri.Parse("content://com.obratra.fieldview.FormTemplateBlobDataProvider"));
+        }
+
+        internal static int Match(Android.Net.Uri uri) =>
+            ((Android.Content.UriMatcher)JavaHost.ToManaged(JavaHost.StaticState(Class).Fields["URI_MATCHER"], typeof(Android.Content.UriMatcher))).Match(uri);
+    }
+}
