@@ -1,8 +1,9 @@
 // Stand-in for MAUI Essentials' Android platform implementations, which the net10.0 assembly lacks (its members
 // throw there). Platform.Init(Application) installs these through Essentials' own SetDefault/SetCurrent: secure
-// storage and preferences kept in JSON files under the app's NoBackupFilesDir, app package files read from the
-// app's Assets folder (beside Resources), and a web authenticator that opens the sign-in page in the browser and completes when the
-// browser's redirect reaches WebAuthenticatorCallbackActivity.
+// storage and preferences kept in JSON files under the app's NoBackupFilesDir, app package files read from beside
+// the app's assembly (its MAUI raw assets), and a web authenticator with a plain stand-in of the identity sign-in: it
+// mints the tokens (no identity provider is asked) and sends the browser's redirect to the app's callback URI, and it
+// completes when that redirect reaches WebAuthenticatorCallbackActivity.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -104,8 +105,8 @@ namespace Microsoft.Maui.Essentials
 
 			public string AppDataDirectory => context.FilesDir.AbsolutePath;
 
-			/// <summary>The app's package files are its Android assets: Assets/ beside the Resources folder.</summary>
-			static string PackageFile (string filename) => Path.Combine (Android.App.AndroidHost.ResourcesDir, "..", "Assets", filename);
+			/// <summary>The app's package files are its MAUI raw assets, which the build puts beside the app's assembly.</summary>
+			static string PackageFile (string filename) => Path.Combine (Path.GetDirectoryName (Android.App.AndroidHost.AppAssembly.Location), filename);
 
 			public Task<Stream> OpenAppPackageFileAsync (string filename) => Task.FromResult<Stream> (File.OpenRead (PackageFile (filename)));
 
@@ -129,10 +130,25 @@ namespace Microsoft.Maui.Essentials
 				pending = new TaskCompletionSource<WebAuthenticatorResult> ();
 				callback = webAuthenticatorOptions.CallbackUrl;
 				cancellationToken.Register (() => pending.TrySetCanceled ());
-				var browser = new Intent (Intent.ActionView, Android.Net.Uri.Parse (webAuthenticatorOptions.Url.ToString ()));
-				browser.AddFlags (ActivityFlags.NewTask);
-				context.StartActivity (browser);
-				return pending.Task;
+				var task = pending.Task;
+				// The sign-in page signs the user in and redirects the browser to the app's callback with its tokens.
+				Android.Runtime.HostLog.Write ($"sign-in: {webAuthenticatorOptions.Url}");
+				var redirect = new Intent (Intent.ActionView, Android.Net.Uri.Parse (callback + "#" + MintTokens ()));
+				redirect.AddFlags (ActivityFlags.NewTask);
+				context.StartActivity (redirect);
+				return task;
+			}
+
+			/// <summary>The sign-in's tokens: an unsigned JWT access token valid for the minutes of the setting
+			/// FIELDVIEW_SIGNIN_TOKEN_MINUTES (60 without it) from now, and a refresh token.</summary>
+			static string MintTokens ()
+			{
+				var minutes = int.TryParse (Environment.GetEnvironmentVariable ("FIELDVIEW_SIGNIN_TOKEN_MINUTES"), out var m) ? m : 60;
+				var now = DateTimeOffset.UtcNow;
+				static string Part (object value) => Convert.ToBase64String (JsonSerializer.SerializeToUtf8Bytes (value)).TrimEnd ('=').Replace ('+', '-').Replace ('/', '_');
+				var accessToken = Part (new { alg = "none", typ = "JWT" }) + "." +
+					Part (new { sub = "fieldview-user", iat = now.ToUnixTimeSeconds (), nbf = now.ToUnixTimeSeconds (), exp = now.AddMinutes (minutes).ToUnixTimeSeconds () }) + ".";
+				return "access_token=" + accessToken + "&refresh_token=" + Guid.NewGuid ().ToString ("N") + "&token_type=Bearer&expires_in=" + minutes * 60;
 			}
 
 			public void Complete (string uri)

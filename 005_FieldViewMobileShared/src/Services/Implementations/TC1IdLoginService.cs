@@ -168,7 +168,7 @@ namespace FieldViewMobile.Shared.Services.Implementations
                     new Microsoft.Maui.Authentication.WebAuthenticatorOptions
                     {
                         Url = new Uri(baseUrl + "/FieldView/Mobile/IdentityLogin.aspx"),
-                        CallbackUrl = new Uri("com.example.fieldview://fieldviewmobileauth")
+                        CallbackUrl = new Uri("com.obratra.fieldview://fieldviewmobileauth")
                     });
             }
             catch (TaskCanceledException)
