@@ -19,10 +19,7 @@ namespace FieldViewJava
                 (self, args) => ScanBarcode("(Lcom/obratra/fieldview/model/BarcodeResult$IBarcodeResultHandler;Landroidx/lifecycle/LifecycleOwner;)V", args));
         }
 
-        private static object ScanBarcode(string signature, object[] args)
-        {
-            var sync = (JavaObjectState)JavaHost.StaticState("com/obratra/fieldview/P2D2Sync").Fields["instance"];
-            return JavaHost.CallVirtual(sync, "com/obratra/fieldview/P2D2Sync", "scanBarcode", signature, args);
-        }
+        private static object ScanBarcode(string signature, object[] args) =>
+            JavaHost.CallVirtual(P2D2.Sync, "com/obratra/fieldview/P2D2Sync", "scanBarcode", signature, args);
     }
 }

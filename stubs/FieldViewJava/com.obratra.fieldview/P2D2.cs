@@ -17,11 +17,13 @@ namespace FieldViewJava
                 (self, args) => SyncSettingsParser.Parse(args[0] is string folder ? folder + "/Database/SyncSettings.xml" : SyncSettingsParser.DefaultPath()));
         }
 
+        /// <summary>The app's P2D2Sync (P2D2Sync.getInstance()).</summary>
+        internal static JavaObjectState Sync => (JavaObjectState)JavaHost.StaticState("com/obratra/fieldview/P2D2Sync").Fields["instance"];
+
         /// <summary>The app's service registered in FVContainer for a Java class.</summary>
         internal static JavaObjectState Resolve(string javaClass)
         {
-            var sync = (JavaObjectState)JavaHost.StaticState("com/obratra/fieldview/P2D2Sync").Fields["instance"];
-            var container = (JavaObjectState)JavaHost.CallVirtual(sync, "com/obratra/fieldview/P2D2Sync", "getContainer", "()Lcom/obratra/fieldview/FVResolvableContainer;");
+            var container = (JavaObjectState)JavaHost.CallVirtual(Sync, "com/obratra/fieldview/P2D2Sync", "getContainer", "()Lcom/obratra/fieldview/FVResolvableContainer;");
             return (JavaObjectState)JavaHost.CallVirtual(container, "com/obratra/fieldview/FVResolvableContainer", "Resolve", "(Ljava/lang/Class;)Ljava/lang/Object;",
                 JavaHost.ClassObject(javaClass));
         }
