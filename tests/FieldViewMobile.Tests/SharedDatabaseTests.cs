@@ -13,8 +13,10 @@ namespace FieldViewMobile.Tests;
 /// (SharedContainer.Setup and App.Initialize).
 /// </summary>
 [Collection("App")]
-public class SharedDatabaseTests(StartedApp app)
+public class SharedDatabaseTests(StartedApp app) : IDisposable
 {
+    public void Dispose() => app.ClearDeviceData();
+
     [Fact]
     public async Task NoRecordIdIsHandedOut_WhileATableKeyIsStampedLaterThanNow()
     {

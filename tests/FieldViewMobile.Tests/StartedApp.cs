@@ -32,6 +32,15 @@ public sealed class StartedApp : IDisposable
         return Sync.SyncTestHost.CreateDeviceDatabase(DatabasePath);
     }
 
+    /// <summary>Takes the device's database folder away (the database, its blobs, the sync settings), as a test found it.</summary>
+    public void ClearDeviceData()
+    {
+        FieldViewMobile.Shared.Data.Database.ResetConnection();
+        var folder = Path.GetDirectoryName(DatabasePath)!;
+        if (Directory.Exists(folder))
+            Directory.Delete(folder, true);
+    }
+
     public void Dispose()
     {
         try { Directory.Delete(Root, true); } catch (IOException) { }

@@ -16,6 +16,7 @@ namespace FieldViewJava
         internal const int CustomVariableComplex = 192;
         internal const int CustomVariableColumnLookup = 193;
         internal const int CustomVariableRowLookup = 194;
+        internal const int OvernightSyncScheduleSettings = 264;
         internal const int FormTemplateBlobForOwner = 269;
 
         [ModuleInitializer]
@@ -26,6 +27,7 @@ namespace FieldViewJava
             matcher.AddURI(Authority, "custom_variable_complex", CustomVariableComplex);
             matcher.AddURI(Authority, "custom_variable_column_lookup", CustomVariableColumnLookup);
             matcher.AddURI(Authority, "custom_variable_row_lookup", CustomVariableRowLookup);
+            matcher.AddURI(Authority, "overnight_sync_schedule_settings", OvernightSyncScheduleSettings);
             matcher.AddURI(Authority, "blob_for_owner", FormTemplateBlobForOwner);
             var statics = JavaHost.StaticState(Class).Fields;
             statics["URI_MATCHER"] = JavaHost.ToJava(matcher);

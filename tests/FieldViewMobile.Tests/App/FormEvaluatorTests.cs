@@ -15,7 +15,7 @@ namespace FieldViewMobile.Tests.App
     /// rows are keyed by their first column and whose columns are named).
     /// </summary>
     [Collection("App")]
-    public class FormEvaluatorTests
+    public class FormEvaluatorTests : IDisposable
     {
         private sealed class FormReader : Java.Lang.Object, IFieldViewEvaluator.IFormQuestionReader
         {
@@ -34,9 +34,11 @@ namespace FieldViewMobile.Tests.App
 
         private readonly FormReader reader = new FormReader();
         private readonly FieldViewFormEvaluator evaluator;
+        private readonly StartedApp app;
 
         public FormEvaluatorTests(StartedApp app)
         {
+            this.app = app;
             using (var device = app.NewDeviceDatabase())
             {
                 SyncTestHost.Execute(device, "INSERT INTO tbl_CVA_CustomVariable (CustomVariableID, Column2_Name, Column3_Name) VALUES (7, 'Rate', 'Hours')");
@@ -44,6 +46,8 @@ namespace FieldViewMobile.Tests.App
             }
             evaluator = (FieldViewFormEvaluator)new FieldViewFormEvaluator.Factory().Get(reader);
         }
+
+        public void Dispose() => app.ClearDeviceData();
 
         [Fact]
         public void ComputesQuestionAnswersAndCustomVariables()

@@ -11,8 +11,10 @@ namespace FieldViewMobile.Tests.Jobs;
 /// <summary>The started app's content providers, queried through the content resolver as the Java UI and other apps do
 /// (the DataProvider's custom variable lookups run in App/FormEvaluatorTests).</summary>
 [Collection("App")]
-public class ContentProviderTests(StartedApp app)
+public class ContentProviderTests(StartedApp app) : IDisposable
 {
+    public void Dispose() => app.ClearDeviceData();
+
     private static Android.Database.ICursor Query(string uri) => Android.App.Application.Context.ContentResolver.Query(Android.Net.Uri.Parse(uri), null, null, null, null);
 
     private static List<string[]> Rows(string uri)

@@ -9,8 +9,10 @@ namespace FieldViewMobile.Tests.Jobs;
 
 /// <summary>The shared services over the device database, as the started app's SharedContainer gives them out.</summary>
 [Collection("App")]
-public class SharedServicesTests(StartedApp app)
+public class SharedServicesTests(StartedApp app) : IDisposable
 {
+    public void Dispose() => app.ClearDeviceData();
+
     [Fact]
     public async Task AFormCreatedAndAnswered_TakesItsIdsFromTheTableKeys_IsMarkedForUpload_AndIsAudited()
     {

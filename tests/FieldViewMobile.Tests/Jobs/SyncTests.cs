@@ -10,8 +10,10 @@ namespace FieldViewMobile.Tests.Jobs;
 
 /// <summary>A manual sync as the Java UI starts it: the sync service by intent, against the sync server on loopback.</summary>
 [Collection("App")]
-public class SyncTests(StartedApp app)
+public class SyncTests(StartedApp app) : IDisposable
 {
+    public void Dispose() => app.ClearDeviceData();
+
     private sealed class Receiver(TaskCompletionSource<Intent> received) : BroadcastReceiver
     {
         public override void OnReceive(Context context, Intent intent) => received.TrySetResult(intent);
