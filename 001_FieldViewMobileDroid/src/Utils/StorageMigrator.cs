@@ -193,7 +193,7 @@ namespace FieldViewMobile.Droid.Utils
         List<string> GetProjectFiles(string directory)
         {
             // Migrate all files recursively, except for subfolders. Explicitly migrate subfolders so that it creates the subfolder.
-            return Directory.GetFiles(directory, "*.*", SearchOption.TopDirectoryOnly).ToList();
+            return Directory.GetFiles(directory, "*.*", SearchOption.AllDirectories).ToList();
         }
 
         List<string> GetProjectDirectories(string directory)

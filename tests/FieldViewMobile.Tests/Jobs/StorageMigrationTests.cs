@@ -1,0 +1,37 @@
+using Android.App;
+using Android.Content;
+using FieldViewMobile.Droid.Activities;
+using FieldViewMobile.Droid.Utils;
+using Xunit;
+
+namespace FieldViewMobile.Tests.Jobs;
+
+/// <summary>The storage migration screen moves the legacy project folder from external storage into the app's files, and
+/// the simple migration of the next start moves it on into NoBackupFilesDir.</summary>
+[Collection("App")]
+public class StorageMigrationTests(StartedApp app)
+{
+    [Fact]
+    public async Task TheLegacyProjectFolderMovesIntoTheAppsFolders()
+    {
+        var legacy = Path.Combine(app.Root, "sdcard", "BRANELOR_7", "Database");
+        Directory.CreateDirectory(legacy);
+        File.WriteAllText(Path.Combine(legacy, "Obretia.sdf"), "device database");
+
+        var intent = new Intent().SetClassName(AndroidHost.PackageName, "com.obratra.fieldview.activity.StorageMigrationActivity");
+        var screen = (StorageMigrationActivity)AndroidHost.StartActivity(intent, AndroidHost.Application, -1);
+        for (var waited = 0; !screen.ViewModel.MigrationComplete && !screen.ViewModel.MigrationFailed && waited < 200; waited++)
+            await Task.Delay(50);
+
+        Assert.Equal("The migration is complete.", screen.ViewModel.ServiceMessage);
+        Assert.Equal("device database", File.ReadAllText(Path.Combine(app.Root, "files", "BRANELOR_7", "Database", "Obretia.sdf")));
+        Assert.False(Directory.Exists(Path.Combine(app.Root, "sdcard", "BRANELOR_7")));
+        screen.OnBackPressed();
+        Assert.True(screen.IsFinishing);
+
+        // What Application.OnCreate runs at the next start.
+        Assert.True(SimpleMigrationUtil.Instance.SimpleMigrationRequired);
+        Assert.True(SimpleMigrationUtil.Instance.DoSimpleMigration());
+        Assert.True(File.Exists(Path.Combine(app.Root, "no_backup", "BRANELOR_7", "Database", "Obretia.sdf")));
+    }
+}
