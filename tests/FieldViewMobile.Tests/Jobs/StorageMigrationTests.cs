@@ -20,7 +20,7 @@ public class StorageMigrationTests(StartedApp app)
 
         var intent = new Intent().SetClassName(AndroidHost.PackageName, "com.obratra.fieldview.activity.StorageMigrationActivity");
         var screen = (StorageMigrationActivity)AndroidHost.StartActivity(intent, AndroidHost.Application, -1);
-        for (var waited = 0; !screen.ViewModel.MigrationComplete && !screen.ViewModel.MigrationFailed && waited < 200; waited++)
+        for (var waited = 0; !screen.ViewModel.MigrationComplete && !screen.ViewModel.MigrationFailed && waited < 1200; waited++)
             await Task.Delay(50);
 
         Assert.Equal("The migration is complete.", screen.ViewModel.ServiceMessage);

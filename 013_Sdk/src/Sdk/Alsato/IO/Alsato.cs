@@ -4,6 +4,9 @@ using System.Runtime.CompilerServices;
 using Android.Runtime;
 using Java.Interop;
 
+// The Java library this binding binds (here its stand-in, loaded by the host at start).
+[assembly: Java.Interop.JavaLibraryReference ("AlsatoSdk.jar")]
+
 namespace Sdk.Alsato.IO {
 
 	/// <summary>
