@@ -111,7 +111,8 @@ namespace Android.App
 			Type appType = null;
 			lock (gate) {
 				components.Clear ();
-				foreach (var t in app.GetTypes ().Where (t => !t.IsAbstract)) {
+				// The app's components, and the system's that the host plays (such as the document picker).
+				foreach (var t in app.GetTypes ().Concat (typeof (AndroidHost).Assembly.GetTypes ()).Where (t => !t.IsAbstract)) {
 					var filters = t.GetCustomAttributes<IntentFilterAttribute> (false).Select (f => f.ToFilter ()).ToArray ();
 					foreach (var a in t.GetCustomAttributes (false).OfType<Attribute> ()) {
 						if (a is ApplicationAttribute)
@@ -143,6 +144,9 @@ namespace Android.App
 		/// jar without its extension) and runs their module initializers, as Android loads the app's classes.</summary>
 		static void LoadJavaLibraries (Assembly app)
 		{
+			// Every class of the app's package can be named (in a layout, an intent): its libraries are loaded too.
+			foreach (var name in app.GetReferencedAssemblies ())
+				Assembly.Load (name);
 			foreach (var reference in app.GetCustomAttributes<Java.Interop.JavaLibraryReferenceAttribute> ()) {
 				var library = Assembly.Load (Path.GetFileNameWithoutExtension (reference.Filename));
 				System.Runtime.CompilerServices.RuntimeHelpers.RunModuleConstructor (library.ManifestModule.ModuleHandle);

@@ -40,6 +40,8 @@ public class PdfView : ContentPage, IQueryAttributable
         Title = string.Format(Strings.pdf_page_title, formTitle);
         try
         {
+            // The temporary folder is made first, as PdfViewActivity does.
+            System.IO.Directory.CreateDirectory(PdfGeneration.GetTemporaryFolderPath());
             var pdf = await PdfGeneration.GeneratePdfAsync(FileStructure.Instance.DatabaseFilePath, formId.ToString());
             Show(pdf.AbsolutePath);
             await SharedContainer.Container.Resolve<IShareService>().ShowShareUi(Strings.open_with, pdf.AbsolutePath, null);
