@@ -20,13 +20,11 @@ public class FormPdfTests(StartedApp app)
                 "INSERT INTO tbl_GEO_Element (ElementID, Description, Active, DrawingOnDevice) VALUES (3, 'Level 2', 1, 0)",
                 "INSERT INTO tbl_WKF_WorkFlowTemplateDetail (WorkFlowTemplateDetailID, Description, ReadOnlyAttachments) VALUES (4, 'Open', 0)",
                 "INSERT INTO tbl_WKF_WorkFlow (WorkFlowID, WorkFlowTemplateDetailID) VALUES ('7.1', 4)",
-                "INSERT INTO tbl_ORG_Organisation (OrganisationID, NAME, ProjectOrganisationTreeID) VALUES (5, 'Acme', 50)",
-                "INSERT INTO tbl_ORG_Person (PersonID, Forename, Surname, OrganisationID) VALUES ('P1', 'Ann', 'Lee', 5)",
                 "INSERT INTO tbl_FRM_FormTemplate (FormTemplateID, ShortQuestion, ParentID, SortOrder, FormTemplateNodeTypeID, QuestionTypeID, Version, FormTitle, AnswerReadOnly, UseThumbnailMediaOnDevice) VALUES " +
                 "(100, 'Site Check', 0, 0, 1, NULL, '3', 0, 0, 0), (101, 'Scaffold tagged?', 100, 1, 4, 9, NULL, 0, 0, 0)",
                 "INSERT INTO tbl_FRM_FormTemplateTree (FormTemplateTreeID, FormTemplateID, ParentID) VALUES (101, 101, 100)",
-                "INSERT INTO tbl_FRM_Form (FormID, FormTemplateID, Description, ElementID, CurrentWorkFlowID, PersonID, Date, TotalQuestionCount, RequiredQuestionCount, RequiredQuestionsAnsweredCount) " +
-                "VALUES ('F7.9', 100, 'Scaffold Inspection', 3, '7.1', 'P1', '2024-03-01 08:30:00', 1, 0, 0)",
+                "INSERT INTO tbl_FRM_Form (FormID, FormTemplateID, Description, ElementID, CurrentWorkFlowID, Date, TotalQuestionCount, RequiredQuestionCount, RequiredQuestionsAnsweredCount) " +
+                "VALUES ('F7.9', 100, 'Scaffold Inspection', 3, '7.1', '2024-03-01 08:30:00', 1, 0, 0)",
                 "INSERT INTO tbl_FRM_FormAnswer (FormAnswerID, FormID, FormTemplateID, AnswerText, AnswerValue, Date, Deleted) VALUES ('7.20', 'F7.9', 101, 'Yes, tag 4411', 'Yes', '2024-03-01 08:31:00', 0)",
             })
                 SyncTestHost.Execute(db, sql);
