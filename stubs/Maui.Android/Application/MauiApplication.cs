@@ -84,6 +84,12 @@ namespace Microsoft.Maui
 			window?.Deactivated ();
 			base.OnPause ();
 		}
+
+		protected override void OnDestroy ()
+		{
+			window?.Destroying ();
+			base.OnDestroy ();
+		}
 	}
 
 	/// <summary>The window's handler as far as the pages need one: it hands out the window's MauiContext (whose services
