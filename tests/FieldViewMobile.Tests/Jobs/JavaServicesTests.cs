@@ -38,6 +38,8 @@ public class JavaServicesTests(StartedApp app)
         foreach (var n in new[] { 0, 1, 3 })
             Directory.CreateDirectory(Path.Combine(noBackup, "BRANELOR_" + n));
         Assert.Equal(2, Resolve<BaseProjectFolderUtil>().NextUnusedProjectFolderIndex);
+        foreach (var n in new[] { 0, 1, 3 })
+            Directory.Delete(Path.Combine(noBackup, "BRANELOR_" + n));
 
         // A sync password goes into secure storage under its server and device, and comes back for the same pair.
         var secure = Resolve<BaseSecureStorageService>();
