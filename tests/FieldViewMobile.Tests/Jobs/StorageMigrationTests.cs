@@ -33,5 +33,6 @@ public class StorageMigrationTests(StartedApp app)
         Assert.True(SimpleMigrationUtil.Instance.SimpleMigrationRequired);
         Assert.True(SimpleMigrationUtil.Instance.DoSimpleMigration());
         Assert.True(File.Exists(Path.Combine(app.Root, "no_backup", "BRANELOR_7", "Database", "Obretia.sdf")));
+        Directory.Delete(Path.Combine(app.Root, "no_backup", "BRANELOR_7"), true);
     }
 }
