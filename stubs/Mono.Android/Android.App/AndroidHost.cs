@@ -17,8 +17,10 @@ namespace Android.App
 	public static partial class AndroidHost
 	{
 		static readonly object gate = new object ();
-		// Android's main thread: services' start commands and broadcast receivers run on it one at a time, so a
-		// broadcast sent from another thread waits until the start command that runs has returned.
+		// Android's main thread: activities' lifecycles, services' start commands and stops, and broadcast receivers
+		// run on it one at a time, so a broadcast sent from another thread waits until the start command that runs has
+		// returned, and a service that stops itself on a worker thread is not destroyed before the activity that
+		// started it has also bound to it.
 		static readonly object main = new object ();
 		static string root, resourcesDir, packageName;
 		static readonly List<(Type type, Attribute attribute, IntentFilter[] filters)> components = new List<(Type, Attribute, IntentFilter[])> ();
@@ -199,16 +201,18 @@ namespace Android.App
 			activity.Caller = caller as Activity;
 			activity.RequestCode = requestCode;
 			HostLog.Write ($"activity: start {type.FullName}");
-			below?.Pause ();
-			lock (gate)
-				activities.Add (activity);
-			activity.Create (null);
-			if (!activity.IsFinishing) {
-				activity.Start ();
-				activity.Resume ();
-				activity.CreateOptionsMenu ();
+			lock (main) {
+				below?.Pause ();
+				lock (gate)
+					activities.Add (activity);
+				activity.Create (null);
+				if (!activity.IsFinishing) {
+					activity.Start ();
+					activity.Resume ();
+					activity.CreateOptionsMenu ();
+				}
+				below?.Stop ();
 			}
-			below?.Stop ();
 			return activity;
 		}
 
@@ -226,21 +230,23 @@ namespace Android.App
 				top = activities.Last () == activity;
 			}
 			HostLog.Write ($"activity: finish {activity.GetType ().FullName} ({activity.ResultCode})");
-			activity.Pause ();
-			activity.Stop ();
-			activity.Destroy ();
-			activity.IsDestroyed = true;
-			Activity below;
-			lock (gate) {
-				activities.Remove (activity);
-				below = top ? activities.LastOrDefault () : null;
-			}
-			if (activity.RequestCode >= 0 && activity.Caller != null)
-				activity.Caller.ActivityResult (activity.RequestCode, activity.ResultCode, activity.ResultData);
-			if (below != null && !below.IsFinishing) {
-				below.Restart ();
-				below.Start ();
-				below.Resume ();
+			lock (main) {
+				activity.Pause ();
+				activity.Stop ();
+				activity.Destroy ();
+				activity.IsDestroyed = true;
+				Activity below;
+				lock (gate) {
+					activities.Remove (activity);
+					below = top ? activities.LastOrDefault () : null;
+				}
+				if (activity.RequestCode >= 0 && activity.Caller != null)
+					activity.Caller.ActivityResult (activity.RequestCode, activity.ResultCode, activity.ResultData);
+				if (below != null && !below.IsFinishing) {
+					below.Restart ();
+					below.Start ();
+					below.Resume ();
+				}
 			}
 		}
 
@@ -283,16 +289,18 @@ namespace Android.App
 		public static bool StopService (Type type)
 		{
 			Service service;
-			lock (gate) {
-				if (!services.TryGetValue (type, out service))
-					return false;
-				startIds.Remove (type);
-				if (bindings.Any (b => b.service == type))
-					return true;
-				services.Remove (type);
+			lock (main) {
+				lock (gate) {
+					if (!services.TryGetValue (type, out service))
+						return false;
+					startIds.Remove (type);
+					if (bindings.Any (b => b.service == type))
+						return true;
+					services.Remove (type);
+				}
+				HostLog.Write ($"service: destroy {type.FullName}");
+				service.OnDestroy ();
 			}
-			HostLog.Write ($"service: destroy {type.FullName}");
-			service.OnDestroy ();
 			return true;
 		}
 

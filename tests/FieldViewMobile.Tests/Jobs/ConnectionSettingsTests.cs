@@ -100,7 +100,7 @@ public class ConnectionSettingsTests
         }
         finally
         {
-            Until(() => AndroidHost.Services.Count == 0);
+            Until(() => !AndroidHost.Services.Any(service => service is BRANELOR.Sync.P1SyncService));
             AndroidHost.UnregisterReceiver(frontEnd);
             File.Delete(SettingsFile);
         }

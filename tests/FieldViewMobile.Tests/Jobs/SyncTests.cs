@@ -40,7 +40,7 @@ public class SyncTests(StartedApp app) : IDisposable
 
         var status = (await complete.Task.WaitAsync(TimeSpan.FromMinutes(2))).GetStringExtra("Status");
         AndroidHost.UnregisterReceiver(receiver);
-        while (AndroidHost.Services.Count > 0)
+        while (AndroidHost.Services.Any(service => service is BRANELOR.Sync.P1SyncService))
             await Task.Delay(100);
         Assert.EndsWith("success.", status);
         Assert.Contains(HostLog.Lines, line => line.StartsWith("notification 0: Sync complete"));
