@@ -33,8 +33,8 @@ namespace Plugin.Files
 
     internal class LocalFileSystem : IFileSystem
     {
-        // On Android this is the app's files folder.
-        public string LocalStorage => Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+        // On Android this lies in the app's files folder (HOME).
+        public string LocalStorage => Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create);
 
         public Task<Stream> CreateFileAsync(string path)
         {

@@ -111,7 +111,8 @@ namespace Android.App
 			Type appType = null;
 			lock (gate) {
 				components.Clear ();
-				foreach (var t in app.GetTypes ().Where (t => !t.IsAbstract)) {
+				// The app's components, and the system's that the host plays (such as the document picker).
+				foreach (var t in app.GetTypes ().Concat (typeof (AndroidHost).Assembly.GetTypes ()).Where (t => !t.IsAbstract)) {
 					var filters = t.GetCustomAttributes<IntentFilterAttribute> (false).Select (f => f.ToFilter ()).ToArray ();
 					foreach (var a in t.GetCustomAttributes (false).OfType<Attribute> ()) {
 						if (a is ApplicationAttribute)
@@ -123,6 +124,9 @@ namespace Android.App
 			}
 			Application = appType == null ? new Application () : NewApplication (appType);
 			Application.Context = Application;
+			// As Android's runtime sets it for the app's process: HOME is the app's files folder, under which .NET's
+			// personal and local application data folders lie.
+			System.Environment.SetEnvironmentVariable ("HOME", Application.FilesDir.AbsolutePath);
 			var declared = components.Where (c => c.attribute is ContentProviderAttribute)
 				.Select (c => (c.type, info: new Android.Content.PM.ProviderInfo { Name = c.type.FullName, Authority = string.Join (";", ((ContentProviderAttribute) c.attribute).Authorities) }))
 				.Concat (ManifestProviders ().Where (m => !components.Any (c => c.type == m.Item1))).ToList ();

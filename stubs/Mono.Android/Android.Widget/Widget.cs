@@ -136,7 +136,8 @@ namespace Android.Widget
 		public Spinner (Context context) : base (context) { }
 		protected Spinner (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public virtual int SelectedItemPosition { get => Field ("selection", -1); set => Fields ["selection"] = value; }
+		// As on Android, a spinner with items has the first selected until another is.
+		public virtual int SelectedItemPosition { get => Field ("selection", Adapter?.Count > 0 ? 0 : -1); set => Fields ["selection"] = value; }
 		public void SetSelection (int position) => SelectedItemPosition = position;
 	}
 

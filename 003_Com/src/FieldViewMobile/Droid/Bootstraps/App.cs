@@ -30,6 +30,7 @@ namespace FieldViewMobile.Droid.Bootstraps
 
             // Register some services to make Overnight Sync (AKA "Background Sync") work
             Mvx.RegisterType<IHttpClient, AndroidHttpClient>();
+            Mvx.RegisterType<FieldViewSync.Client.IDeviceInfo, AndroidDeviceInfo>();
             Mvx.RegisterSingleton<IPlatformOvernightSyncService>(new AndroidPlatformOvernightSyncService());
             Mvx.RegisterSingleton<ISyncSettingsParser>(new AndroidSyncSettingsParser());
             Mvx.RegisterSingleton<ISharedTelemetryService>(new SharedTelemetryService());

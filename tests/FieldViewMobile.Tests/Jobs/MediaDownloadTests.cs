@@ -1,0 +1,37 @@
+using Android.App;
+using Xunit;
+
+namespace FieldViewMobile.Tests.Jobs;
+
+/// <summary>Media download: the MediaContentProvider's query downloads the file from the mobile API once and then serves it from the document cache.</summary>
+[Collection("App")]
+public class MediaDownloadTests
+{
+    [Fact]
+    public void MediaIsDownloadedOnceThenServedFromTheCache()
+    {
+        using var device = new MobileApiDevice();
+        var photo = Enumerable.Range(0, 5000).Select(i => (byte)i).ToArray();
+        Directory.CreateDirectory(device.Server.FilePath("media"));
+        File.WriteAllBytes(device.Server.FilePath("media/42"), photo);
+        var guid = Guid.NewGuid();
+        var query = Android.Net.Uri.Parse($"content://com.obratra.fieldview.MediaContentProvider/media?MediaId=42&MediaType=M&Guid={guid}&FileExtension=jpg&Host={Uri.EscapeDataString(device.Server.Address)}");
+
+        string Download()
+        {
+            using var cursor = AndroidHost.ContentResolver.Query(query, null, null, null, null)!;
+            Assert.True(cursor.MoveToFirst());
+            Assert.Equal("false", cursor.GetString(2)!.ToLowerInvariant());
+            return cursor.GetString(0)!;
+        }
+
+        var first = Download();
+        File.Delete(device.Server.FilePath("media/42"));
+        var second = Download();
+
+        Assert.Equal(first, second);
+        using var served = new MemoryStream();
+        AndroidHost.ContentResolver.OpenInputStream(Android.Net.Uri.Parse(second))!.CopyTo(served);
+        Assert.Equal(photo, served.ToArray());
+    }
+}

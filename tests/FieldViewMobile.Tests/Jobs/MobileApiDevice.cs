@@ -1,0 +1,43 @@
+using Android.App;
+using Com.Obratra.Fieldview.Model;
+using Com.Obratra.Fieldview.Util;
+using FieldViewMobile.Droid.Utils;
+using FieldViewMobile.Tests.Sync;
+using MobileApiServer;
+
+namespace FieldViewMobile.Tests.Jobs;
+
+/// <summary>
+/// The started app's device enrolled as Tab01 with a mobile API server on loopback (stubs/MobileApiServer) that knows
+/// it, and a device database whose tbl_SET_Setting holds MobileApiUrl, the server's address, and the settings given.
+/// </summary>
+internal sealed class MobileApiDevice : IDisposable
+{
+    public readonly MobileApiServerHost Server = new(Path.Combine(AndroidHost.Root, "mobileapi-" + Guid.NewGuid().ToString("N")));
+
+    public MobileApiDevice(params (string Name, string Value)[] settings)
+    {
+        Server.State.Devices.Add(new MobileApiServer.Device { DeviceId = 7, Name = "Tab01", Password = "secret" });
+        Server.Save();
+        SyncSettingsParser.SaveSyncSettingsFile(new SyncSettings { ServerAddress = "localhost", DeviceName = "Tab01", DevicePassword = "secret" });
+        var path = FileStructure.Instance.DatabaseFilePath!;
+        using var database = SyncTestHost.CreateDeviceDatabase(path);
+        var id = 1;
+        foreach (var (name, value) in settings.Prepend(("MobileApiUrl", Server.Address)))
+            SyncTestHost.Execute(database, "INSERT INTO tbl_SET_Setting (SettingID, SettingName, SettingValue) VALUES (@0, @1, @2)", id++, name, value);
+    }
+
+    /// <summary>Waits up to 30 s for a condition that the app meets on another thread.</summary>
+    public static void WaitFor(Func<bool> condition)
+    {
+        for (var until = DateTime.Now.AddSeconds(30); !condition(); Thread.Sleep(50))
+            if (DateTime.Now > until)
+                throw new TimeoutException(string.Join("\n", Android.Runtime.HostLog.Lines.TakeLast(30)));
+    }
+
+    public void Dispose()
+    {
+        Server.Dispose();
+        Microsoft.Data.Sqlite.SqliteConnection.ClearAllPools();
+    }
+}

@@ -1,0 +1,56 @@
+using Android.App;
+using Android.Content;
+using Android.Widget;
+using AndroidX.Fragment.App;
+using Com.Obratra.Fieldview;
+using FieldViewMobile.Droid.Utils;
+using Xunit;
+using Application = Android.App.Application;
+using Button = Android.Widget.Button;
+using ListView = Android.Widget.ListView;
+using Resource = FieldViewMobile.Droid.Resource;
+
+namespace FieldViewMobile.Tests.Jobs;
+
+/// <summary>
+/// Support tools upload: the support dialog connects with a support code, takes the database offline, lists the
+/// device's files and uploads the chosen one in 10 MiB chunks to the storage the mobile API names, then brings the
+/// database back and returns to the login screen.
+/// </summary>
+[Collection("App")]
+public class SupportToolsUploadTests
+{
+    [Fact]
+    public void ChosenFileArrivesWholeInTenMiBChunks()
+    {
+        using var device = new MobileApiDevice();
+        device.Server.State.SupportCodes.Add(new MobileApiServer.SupportCode { Code = "123456", Type = 1, RequestorEmail = "support@example.com" });
+        device.Server.Save();
+        var log = Path.Combine(FileStructure.Instance.LogsFolderPath!, "sync.log");
+        Directory.CreateDirectory(Path.GetDirectoryName(log)!);
+        var content = new byte[10 * 1024 * 1024 + 5000];
+        new Random(1).NextBytes(content);
+        File.WriteAllBytes(log, content);
+        var login = (FragmentActivity)AndroidHost.StartActivity(new Intent().SetClassName(Application.Context, "com.obratra.fieldview.activity.LoginActivity"), null, -1);
+
+        P2D2Sync.Instance.OpenSupportTools(login.SupportFragmentManager);
+        var dialog = (DialogFragment)login.SupportFragmentManager.FindFragmentByTag("support_tools_dialog_fragment")!;
+        dialog.View!.FindViewById<EditText>(Resource.Id.code)!.Text = "123 456";
+        dialog.View.FindViewById<Button>(Resource.Id.connect)!.PerformClick();
+        var list = dialog.View.FindViewById<ListView>(Resource.Id.list)!;
+        MobileApiDevice.WaitFor(() => list.Adapter?.Count > 0);
+        Assert.False(Com.Obratra.Fieldview.Provider.DataProvider.DatabaseOnline);
+        var files = Enumerable.Range(0, list.Adapter!.Count).Select(i => ((ArrayAdapter<FieldViewMobile.Droid.Models.SupportToolsFileInfo>)list.Adapter).GetItem(i)!.DisplayName).ToList();
+        list.SetItemChecked(files.IndexOf("/Logs/sync.log"), true);
+        dialog.View.FindViewById<Button>(Resource.Id.upload)!.PerformClick();
+        MobileApiDevice.WaitFor(() => AndroidHost.Dialogs.OfType<AlertDialog>().Any(d => d.IsShowing));
+        AndroidHost.Dialogs.OfType<AlertDialog>().Single(d => d.IsShowing).Click(DialogButtonType.Neutral);
+
+        Assert.Equal(content, File.ReadAllBytes(device.Server.FilePath("support/123456/files/Logs/sync.log")));
+        Assert.Equal(new[] { "files.csv", "/Logs/sync.log.file.1.2", "/Logs/sync.log.file.2.2" }, device.Server.State.SupportCodes[0].Chunks);
+        Assert.True(Com.Obratra.Fieldview.Provider.DataProvider.DatabaseOnline);
+        Assert.False(SupportToolsUtil.IsUploadSessionActive());
+        Assert.IsAssignableFrom<Com.Obratra.Fieldview.Activity.LoginActivity>(AndroidHost.Activities.Last());
+        AndroidHost.Activities.Last().Finish();
+    }
+}
