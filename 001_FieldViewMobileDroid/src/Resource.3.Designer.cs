@@ -45,6 +45,8 @@ namespace FieldViewMobile.Droid {
 
 			public const int serverRow = 2131362925;
 
+			public const int timePicker = 2131362927;
+
 			public const int upload = 2131362926;
 		}
 
@@ -53,6 +55,8 @@ namespace FieldViewMobile.Droid {
 			public const int _loadingviewer = 2131558591;
 
 			public const int activity_sync_settings = 2131558592;
+
+			public const int DelayedOvernightSyncLayout = 2131558601;
 
 			public const int diagnostics = 2131558599;
 

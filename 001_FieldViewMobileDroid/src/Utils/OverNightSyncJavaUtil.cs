@@ -36,7 +36,7 @@ namespace FieldViewMobile.Droid.Utils
         private void OnNowTapped(Context context, bool uploadOnly)
         {
           // The chosen sync type is forced to run ten seconds from now.
-          PlatformInstance.RescheduleOvernightSync(uploadOnly ? "Upload" : "Download", DateTime.Now.AddSeconds(10), zeroOut: false, forceSchedule: true);
+          PlatformInstance.RescheduleOvernightSync(uploadOnly ? "Upload" : "Download", DateTime.Now.AddSeconds(10), currentlyRunning: false, ignoreIdle: true);
 
           var uri = Android.Net.Uri.Parse("https://www.google.com");
           var intent = new Intent(Intent.ActionView, uri);

@@ -1,8 +1,8 @@
 // Stand-in for MAUI Essentials' Android platform implementations, which the net10.0 assembly lacks (its members
 // throw there). Platform.Init(Application) installs these through Essentials' own SetDefault/SetCurrent: secure
 // storage and preferences kept in JSON files under the app's NoBackupFilesDir, app package files read from the
-// app's Assets folder (beside Resources), and a web authenticator that opens the sign-in page in the browser and completes when the
-// browser's redirect reaches WebAuthenticatorCallbackActivity.
+// app's Assets folder (beside Resources), a web authenticator that opens the sign-in page in the browser and completes when the
+// browser's redirect reaches WebAuthenticatorCallbackActivity, and connectivity (Connectivity.MobileApi.cs).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -29,6 +29,7 @@ namespace Microsoft.Maui.Essentials
 			Set (typeof (Preferences), "SetDefault", new JsonPreferences (root));
 			Set (typeof (FileSystem), "SetCurrent", new AndroidFileSystem (application));
 			Set (typeof (WebAuthenticator), "SetDefault", webAuthenticator);
+			Set (typeof (Microsoft.Maui.Networking.Connectivity), "SetCurrent", new HostConnectivity ());
 		}
 
 		/// <summary>The browser's redirect to the app's callback scheme.</summary>

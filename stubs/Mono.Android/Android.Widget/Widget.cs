@@ -40,7 +40,7 @@ namespace Android.Widget
 		protected CompoundButton (Context context) : base (context) { }
 		protected CompoundButton (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public virtual bool Checked { get => Field ("checked", false); set => Fields ["checked"] = value; }
+		public virtual bool Checked { get => Field ("checked", false); set { Fields ["checked"] = value; OnCheckedChanged (); } }
 
 		public override bool PerformClick ()
 		{
@@ -154,8 +154,8 @@ namespace Android.Widget
 		public TimePicker (Context context) : base (context) { }
 		protected TimePicker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public virtual int Hour { get => Field ("hour", 0); set => Fields ["hour"] = value; }
-		public virtual int Minute { get => Field ("minute", 0); set => Fields ["minute"] = value; }
+		public virtual int Hour { get => Field ("hour", 0); set { Fields ["hour"] = value; OnTimeChanged (); } }
+		public virtual int Minute { get => Field ("minute", 0); set { Fields ["minute"] = value; OnTimeChanged (); } }
 	}
 
 	public enum ToastLength { Short = 0, Long = 1 }

@@ -1,0 +1,68 @@
+using Android.App;
+using Android.Content;
+using AndroidX.Work;
+using Com.Obratra.Fieldview;
+using Com.Obratra.Fieldview.Util;
+using FieldViewMobile.Droid.Bootstraps;
+using FieldViewMobile.Droid.Messages;
+using FieldViewMobile.Droid.Utils;
+using MobileApiServer;
+using MvvmCross;
+using MvvmCross.Plugin.Messenger;
+using Xunit;
+using Application = Android.App.Application;
+
+namespace FieldViewMobile.Tests.Jobs;
+
+/// <summary>
+/// Overnight sync: Java schedules the upload and download runs in the device's windows; the QA screen's Now runs the
+/// WorkManager worker, which asks the mobile API and reschedules at the server's time (TryAfter); when the server
+/// answers SyncNow the overnight sync runs through the sync manager.
+/// </summary>
+[Collection("App")]
+public class OvernightSyncTests
+{
+    [Fact]
+    public async Task RunsAreScheduledInTheWindowsAndFollowTheServer()
+    {
+        using var device = new MobileApiDevice(("OvernightSyncSchedule", "Any|Full|01:00|03:00"),
+            ("OvernightSyncSchedule", "Android|Upload|22:00|23:00"), ("OvernightSyncSchedule", "iOS|Upload|05:00|06:00"));
+        var java = (BaseOvernightSyncUtil)((IFVResolvableContainer)FVContainer.Instance).Resolve(Java.Lang.Class.FromType(typeof(BaseOvernightSyncUtil)));
+        var work = WorkManager.GetInstance(Application.Context);
+
+        java.ScheduleOvernightSyncs();
+        AssertInWindow(work.Scheduled["OvernightSyncUpload"], 22);
+        AssertInWindow(work.Scheduled["OvernightSyncDownload"], 1, 2);
+
+        // Another handset holds the server's one place: the worker that Now starts is told to try after it ends.
+        var other = DateTime.UtcNow;
+        device.Server.State.MaxConcurrentOvernightSyncs = 1;
+        device.Server.State.OvernightGrants.Add(new OvernightGrant { UniqueId = "another handset", GrantedUtc = other });
+        device.Server.Save();
+        var login = AndroidHost.StartActivity(new Intent().SetClassName(Application.Context, "com.obratra.fieldview.activity.LoginActivity"), null, -1);
+        java.OpenQAScreen(login);
+        ((AlertDialog)AndroidHost.Dialogs.Last(d => d.IsShowing)).Click(DialogButtonType.Neutral);
+        MobileApiDevice.WaitFor(() => Android.Runtime.HostLog.Lines.Contains("work: OvernightSyncDownload success"));
+        Assert.InRange(work.Scheduled["OvernightSyncDownload"] - other.AddMinutes(30).ToLocalTime(), TimeSpan.FromSeconds(-1), TimeSpan.FromSeconds(1));
+
+        // The place is free: SyncNow, and the overnight sync runs for the devices the server names.
+        device.Server.State.OvernightGrants.Clear();
+        device.Server.Save();
+        var messages = new List<MvxMessage>();
+        var messenger = Mvx.Resolve<IMvxMessenger>();
+        using var started = messenger.Subscribe<OvernightSyncStartingAllProjectsMessage>(messages.Add);
+        using var completed = messenger.Subscribe<OvernightSyncCompletedSyncingAllProjectsMessage>(messages.Add);
+        await OvernightSyncUtils.RunOvernightSync(false);
+
+        Assert.Equal(new[] { typeof(OvernightSyncStartingAllProjectsMessage), typeof(OvernightSyncCompletedSyncingAllProjectsMessage) }, messages.Select(m => m.GetType()));
+        Assert.Single(device.Server.State.OvernightGrants);
+        Assert.True(Com.Obratra.Fieldview.Provider.DataProvider.DatabaseOnline);
+        login.Finish();
+    }
+
+    private static void AssertInWindow(DateTime scheduled, params int[] hours)
+    {
+        Assert.Contains(scheduled.Hour, hours);
+        Assert.InRange(scheduled - DateTime.Now, TimeSpan.Zero, TimeSpan.FromDays(1));
+    }
+}
