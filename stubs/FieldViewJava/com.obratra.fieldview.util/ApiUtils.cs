@@ -42,10 +42,10 @@ namespace FieldViewJava
                 });
         }
 
-        private static string ApiUrl() => DatabaseUtil.Settings("MobileApiUrl").FirstOrDefault();
+        private static string ApiUrl() => DatabaseUtilMobileApi.Settings("MobileApiUrl").FirstOrDefault();
 
         /// <summary>The setting's comma-separated extensions: "pdf, docx" gives pdf and docx.</summary>
         private static string[] Extensions() =>
-            string.Join(",", DatabaseUtil.Settings("DocumentUploadExtensions")).Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries);
+            string.Join(",", DatabaseUtilMobileApi.Settings("DocumentUploadExtensions")).Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries);
     }
 }

@@ -36,7 +36,7 @@ namespace FieldViewJava
 
         private static string DefaultPath()
         {
-            return Path.Combine(Path.GetDirectoryName(DatabaseUtil.DatabasePath()), "SyncSettings.xml");
+            return Path.Combine(Path.GetDirectoryName(DatabaseUtilMobileApi.DatabasePath()), "SyncSettings.xml");
         }
 
         /// <summary>The settings in the file; empty settings when there is none.</summary>

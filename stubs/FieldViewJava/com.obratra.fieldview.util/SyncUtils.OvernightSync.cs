@@ -13,7 +13,7 @@ namespace FieldViewJava
         internal static void Register()
         {
             JavaHost.Register("com/obratra/fieldview/util/SyncUtils", "getOvernightSyncScheduleSettings.()Ljava/util/List;",
-                (self, args) => JavaHost.New("java/util/ArrayList", DatabaseUtil.Settings("OvernightSyncSchedule", "Any|%", "Android|%").Select(value =>
+                (self, args) => JavaHost.New("java/util/ArrayList", DatabaseUtilMobileApi.Settings("OvernightSyncSchedule", "Any|%", "Android|%").Select(value =>
                 {
                     var setting = JavaHost.New("com/obratra/fieldview/model/Setting");
                     setting.Fields["value"] = value;

@@ -11,7 +11,7 @@ using Microsoft.Data.Sqlite;
 
 namespace FieldViewJava
 {
-    internal static class DatabaseUtil
+    internal static class DatabaseUtilMobileApi
     {
         private const string Class = "com/obratra/fieldview/provider/database/DatabaseUtil";
 
