@@ -1,7 +1,7 @@
 // Stand-in for com.obratra.fieldview.util.ApiUtils (the app's Java library): the mobile API's address (the device
-// database's MobileApiUrl setting), the document types a user may upload (its DocumentUploadExtensions setting) and
-// the start of a document upload: UploadActivity for a result, with the record's ids, the signed-in user, the API
-// address and the allowed extensions and MIME types.
+// database's MobileApiUrl setting, read through the app's DataProvider), the document types a user may upload (its
+// DocumentUploadExtensions setting) and the start of a document upload: UploadActivity for a result, with the
+// record's ids, the signed-in user, the API address and the allowed extensions and MIME types.
 using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
@@ -42,10 +42,18 @@ namespace FieldViewJava
                 });
         }
 
-        private static string ApiUrl() => DatabaseUtilMobileApi.Settings("MobileApiUrl").FirstOrDefault();
+        private static string ApiUrl() => Setting("MobileApiUrl");
 
         /// <summary>The setting's comma-separated extensions: "pdf, docx" gives pdf and docx.</summary>
         private static string[] Extensions() =>
-            string.Join(",", DatabaseUtilMobileApi.Settings("DocumentUploadExtensions")).Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries);
+            (Setting("DocumentUploadExtensions") ?? "").Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries);
+
+        /// <summary>A setting's value (tbl_SET_Setting), null when there is none or the database is offline.</summary>
+        private static string Setting(string name)
+        {
+            var uri = Android.Net.Uri.Parse("content://com.obratra.fieldview.DataProvider/settings?setting_name=" + Uri.EscapeDataString(name));
+            using var cursor = Application.Context.ContentResolver.Query(uri, null, null, null, null);
+            return cursor != null && cursor.MoveToFirst() ? cursor.GetString(cursor.GetColumnIndex("SettingValue")) : null;
+        }
     }
 }

@@ -2,6 +2,7 @@ using Android.App;
 using Android.Content;
 using AndroidX.Core.Content;
 using Com.Obratra.Fieldview.Util;
+using FieldViewSync.Client.Core;
 using Xunit;
 using Application = Android.App.Application;
 
@@ -11,6 +12,13 @@ namespace FieldViewMobile.Tests.Jobs;
 [Collection("App")]
 public class DocumentUploadTests
 {
+    /// <summary>The Java form screen: it starts the upload for a result.</summary>
+    private sealed class FormScreen : Activity
+    {
+        public (Result Code, Intent Data)? UploadResult;
+        protected override void OnActivityResult(int requestCode, Result resultCode, Intent data) => UploadResult = (resultCode, data);
+    }
+
     [Fact]
     public void PickedDocumentIsSavedAgainstTheForm()
     {
@@ -20,18 +28,31 @@ public class DocumentUploadTests
         var report = new Java.IO.File(Application.Context.CacheDir, "report.pdf");
         var content = Enumerable.Range(0, 3000).Select(i => (byte)(i * 7)).ToArray();
         File.WriteAllBytes(report.AbsolutePath, content);
-        var form = AndroidHost.StartActivity(new Intent().SetClassName(Application.Context, "com.obratra.fieldview.activity.FormActivity"), null, -1);
+        var form = new FormScreen();
 
         ApiUtils.UploadDocument(form, null, "F1", null);
         MobileApiDevice.WaitFor(() => AndroidHost.Activities.LastOrDefault() is DocumentPickerActivity);
         var picker = (DocumentPickerActivity)AndroidHost.Activities.Last();
         Assert.Equal(new[] { "application/pdf", "application/vnd.openxmlformats-officedocument.wordprocessingml.document" }, picker.MimeTypes);
         picker.Pick(FileProvider.GetUriForFile(Application.Context, "com.obratra.fieldview.fileprovider", report));
-        MobileApiDevice.WaitFor(() => AndroidHost.Activities.LastOrDefault() == form);
+        MobileApiDevice.WaitFor(() => form.UploadResult != null);
 
         var document = Assert.Single(device.Server.State.Documents);
         Assert.Equal(("report.pdf", "application/pdf", "F1", 2L), (document.DocumentName, document.MimeType, document.ParentId, document.ParentTypeId));
         Assert.Equal(content, File.ReadAllBytes(device.Server.FilePath("documents/" + document.DocumentId)));
-        form.Finish();
+        Assert.Equal((Result.Ok, document.DocumentId), (form.UploadResult!.Value.Code, form.UploadResult.Value.Data.GetLongExtra("DocumentId", 0)));
+    }
+
+    [Fact]
+    public void ARecordTheServerLacksEndsTheUploadBeforeAnyPicking()
+    {
+        using var device = new MobileApiDevice(("DocumentUploadExtensions", "pdf"));
+        var form = new FormScreen();
+
+        ApiUtils.UploadDocument(form, "T9", null, null);
+        MobileApiDevice.WaitFor(() => form.UploadResult != null);
+
+        Assert.Equal((Result.FirstUser, (int)FileUploadResult.UploadFileError.RecordNotExist), (form.UploadResult!.Value.Code, form.UploadResult.Value.Data.GetIntExtra("Reason", -1)));
+        Assert.DoesNotContain(AndroidHost.Activities, a => a is DocumentPickerActivity);
     }
 }
