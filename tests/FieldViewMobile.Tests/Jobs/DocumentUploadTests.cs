@@ -10,7 +10,7 @@ namespace FieldViewMobile.Tests.Jobs;
 
 /// <summary>Document upload: the form screen's upload (ApiUtils.uploadDocument) starts UploadActivity, whose picked document goes to the mobile API's record.</summary>
 [Collection("App")]
-public class DocumentUploadTests
+public class DocumentUploadTests(StartedApp app)
 {
     /// <summary>The Java form screen: it starts the upload for a result.</summary>
     private sealed class FormScreen : Activity
@@ -22,7 +22,7 @@ public class DocumentUploadTests
     [Fact]
     public void PickedDocumentIsSavedAgainstTheForm()
     {
-        using var device = new MobileApiDevice(("DocumentUploadExtensions", "pdf,docx"));
+        using var device = new MobileApiDevice(app, ("DocumentUploadExtensions", "pdf,docx"));
         device.Server.State.Records.Add("forms/F1");
         device.Server.Save();
         var report = new Java.IO.File(Application.Context.CacheDir, "report.pdf");
@@ -46,7 +46,7 @@ public class DocumentUploadTests
     [Fact]
     public void ARecordTheServerLacksEndsTheUploadBeforeAnyPicking()
     {
-        using var device = new MobileApiDevice(("DocumentUploadExtensions", "pdf"));
+        using var device = new MobileApiDevice(app, ("DocumentUploadExtensions", "pdf"));
         var form = new FormScreen();
 
         ApiUtils.UploadDocument(form, "T9", null, null);

@@ -5,12 +5,12 @@ namespace FieldViewMobile.Tests.Jobs;
 
 /// <summary>Media download: the MediaContentProvider's query downloads the file from the mobile API once and then serves it from the document cache.</summary>
 [Collection("App")]
-public class MediaDownloadTests
+public class MediaDownloadTests(StartedApp app)
 {
     [Fact]
     public void MediaIsDownloadedOnceThenServedFromTheCache()
     {
-        using var device = new MobileApiDevice();
+        using var device = new MobileApiDevice(app);
         var photo = Enumerable.Range(0, 5000).Select(i => (byte)i).ToArray();
         Directory.CreateDirectory(device.Server.FilePath("media"));
         File.WriteAllBytes(device.Server.FilePath("media/42"), photo);

@@ -1,7 +1,6 @@
 using Android.App;
 using Com.Obratra.Fieldview.Model;
 using Com.Obratra.Fieldview.Util;
-using FieldViewMobile.Droid.Utils;
 using FieldViewMobile.Tests.Sync;
 using MobileApiServer;
 
@@ -9,19 +8,21 @@ namespace FieldViewMobile.Tests.Jobs;
 
 /// <summary>
 /// The started app's device enrolled as Tab01 with a mobile API server on loopback (stubs/MobileApiServer) that knows
-/// it, and a device database whose tbl_SET_Setting holds MobileApiUrl, the server's address, and the settings given.
+/// it, and a device database whose tbl_SET_Setting holds MobileApiUrl, the server's address, and the settings given;
+/// both are taken away after the test.
 /// </summary>
 internal sealed class MobileApiDevice : IDisposable
 {
+    private readonly StartedApp app;
     public readonly MobileApiServerHost Server = new(Path.Combine(AndroidHost.Root, "mobileapi-" + Guid.NewGuid().ToString("N")));
 
-    public MobileApiDevice(params (string Name, string Value)[] settings)
+    public MobileApiDevice(StartedApp app, params (string Name, string Value)[] settings)
     {
+        this.app = app;
         Server.State.Devices.Add(new MobileApiServer.Device { DeviceId = 7, Name = "Tab01", Password = "secret" });
         Server.Save();
         SyncSettingsParser.SaveSyncSettingsFile(new SyncSettings { ServerAddress = "localhost", DeviceName = "Tab01", DevicePassword = "secret" });
-        var path = FileStructure.Instance.DatabaseFilePath!;
-        using var database = SyncTestHost.CreateDeviceDatabase(path);
+        using var database = app.NewDeviceDatabase();
         var id = 1;
         foreach (var (name, value) in settings.Prepend(("MobileApiUrl", Server.Address)))
             SyncTestHost.Execute(database, "INSERT INTO tbl_SET_Setting (SettingID, SettingName, SettingValue) VALUES (@0, @1, @2)", id++, name, value);
@@ -39,5 +40,6 @@ internal sealed class MobileApiDevice : IDisposable
     {
         Server.Dispose();
         Microsoft.Data.Sqlite.SqliteConnection.ClearAllPools();
+        app.ClearDeviceData();
     }
 }

@@ -20,12 +20,12 @@ namespace FieldViewMobile.Tests.Jobs;
 /// answers SyncNow the overnight sync runs through the sync manager.
 /// </summary>
 [Collection("App")]
-public class OvernightSyncTests
+public class OvernightSyncTests(StartedApp app)
 {
     [Fact]
     public async Task RunsAreScheduledInTheWindowsAndFollowTheServer()
     {
-        using var device = new MobileApiDevice(("OvernightSyncSchedule", "Any|Full|01:00|03:00"),
+        using var device = new MobileApiDevice(app, ("OvernightSyncSchedule", "Any|Full|01:00|03:00"),
             ("OvernightSyncSchedule", "Android|Upload|22:00|23:00"), ("OvernightSyncSchedule", "iOS|Upload|05:00|06:00"));
         var java = (BaseOvernightSyncUtil)((IFVResolvableContainer)FVContainer.Instance).Resolve(Java.Lang.Class.FromType(typeof(BaseOvernightSyncUtil)));
         var work = WorkManager.GetInstance(Application.Context);

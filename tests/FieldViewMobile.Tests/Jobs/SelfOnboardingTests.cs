@@ -18,7 +18,7 @@ namespace FieldViewMobile.Tests.Jobs;
 /// credentials the API provisions.
 /// </summary>
 [Collection("App")]
-public class SelfOnboardingTests
+public class SelfOnboardingTests(StartedApp app)
 {
     /// <summary>
     /// The login service with the self-onboarding API on loopback: TC1IdLoginService maps each login server to a fixed
@@ -36,7 +36,7 @@ public class SelfOnboardingTests
     [Fact]
     public void ProjectsAreListedAndTheChosenOneEnrollsTheDevice()
     {
-        using var device = new MobileApiDevice();
+        using var device = new MobileApiDevice(app);
         device.Server.State.Projects.Add(new Project { ProjectId = 11, ProjectName = "Tower", BusinessUnitName = "North", BusinessUnitOrganisationID = 3, EnterpriseName = "Acme", EnterpriseOrganisationID = 1, IsEligible = true });
         device.Server.State.Projects.Add(new Project { ProjectId = 12, ProjectName = "Bridge", IsEligible = false });
         var java = (IJavaDeviceSelfOnboardingService)((IFVResolvableContainer)FVContainer.Instance).Resolve(Java.Lang.Class.FromType(typeof(IJavaDeviceSelfOnboardingService)));
@@ -59,6 +59,8 @@ public class SelfOnboardingTests
             Assert.Equal(("localhost", enrolled.Name, enrolled.Password), (settings.ServerAddress, settings.DeviceName, settings.DevicePassword));
             Assert.StartsWith("l", enrolled.Name);
             Assert.True(screen.IsFinishing);
+            // The enrollment started a sync (to the device's sync server, which is not there); it ends before the next test.
+            MobileApiDevice.WaitFor(() => AndroidHost.Services.Count == 0);
         }
         finally
         {

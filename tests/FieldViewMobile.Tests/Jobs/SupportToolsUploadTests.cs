@@ -18,12 +18,12 @@ namespace FieldViewMobile.Tests.Jobs;
 /// database back and returns to the login screen.
 /// </summary>
 [Collection("App")]
-public class SupportToolsUploadTests
+public class SupportToolsUploadTests(StartedApp app)
 {
     [Fact]
     public void ChosenFileArrivesWholeInTenMiBChunks()
     {
-        using var device = new MobileApiDevice();
+        using var device = new MobileApiDevice(app);
         device.Server.State.SupportCodes.Add(new MobileApiServer.SupportCode { Code = "123456", Type = 1, RequestorEmail = "support@example.com" });
         device.Server.Save();
         var log = Path.Combine(FileStructure.Instance.LogsFolderPath!, "sync.log");
