@@ -43,13 +43,16 @@ namespace Microsoft.Maui.Essentials
 
 		sealed class JsonStore
 		{
+			// One lock for every store: a preferences store is made anew for each call, so its own would not keep
+			// another call from reading the file while it is being written.
+			static readonly object gate = new object ();
 			readonly string path;
 
 			public JsonStore (string path) => this.path = path;
 
 			public T Use<T> (Func<Dictionary<string, string>, T> action)
 			{
-				lock (this) {
+				lock (gate) {
 					var values = File.Exists (path)
 						? JsonSerializer.Deserialize<Dictionary<string, string>> (File.ReadAllText (path))
 						: new Dictionary<string, string> ();

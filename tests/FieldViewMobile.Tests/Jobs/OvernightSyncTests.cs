@@ -43,6 +43,7 @@ public class OvernightSyncTests(StartedApp app)
         java.OpenQAScreen(login);
         ((AlertDialog)AndroidHost.Dialogs.Last(d => d.IsShowing)).Click(DialogButtonType.Neutral);
         MobileApiDevice.WaitFor(() => Android.Runtime.HostLog.Lines.Contains("work: OvernightSyncDownload success"));
+        AndroidHost.Activities.OfType<BrowserActivity>().Single().OnBackPressed();
         Assert.InRange(work.Scheduled["OvernightSyncDownload"] - other.AddMinutes(30).ToLocalTime(), TimeSpan.FromSeconds(-1), TimeSpan.FromSeconds(1));
 
         // The place is free: SyncNow, and the overnight sync runs for the devices the server names.
