@@ -3,7 +3,8 @@
 // once created (DatabaseUtil takes it offline and back); a query runs the statement of the code that UriFactory's
 // matcher gives the URI, with the URI's query parameters as the statement's values, on the database at the path the
 // app's BaseFileUtils gives. It serves the URIs that the app's C# code queries: the custom variable lookups of the
-// form calculation, the project's overnight sync schedule (SyncUtils) and the form template blobs of an owner (BlobUtil).
+// form calculation, a setting by name (ApiUtils), the project's overnight sync schedule (SyncUtils) and the form
+// template blobs of an owner (BlobUtil).
 using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
 using Android.Database;
@@ -26,6 +27,8 @@ namespace FieldViewJava
                 $"SELECT 'Column{i}' FROM tbl_CVA_CustomVariable WHERE CustomVariableID = $custom_variable_id AND Column{i}_Name = $custom_variable_column_value")),
             [UriFactory.CustomVariableComplex] = "SELECT CASE $custom_variable_column_value " + string.Join(" ", Enumerable.Range(1, 10).Select(i => $"WHEN 'Column{i}' THEN Column{i}")) +
                 " END FROM tbl_CVA_CustomVariableDetail WHERE CustomVariableID = $custom_variable_id AND Column1 = $custom_variable_row_value",
+            // A setting by its name (setting_name), such as the mobile API's address that ApiUtils reads.
+            [UriFactory.Settings] = "SELECT SettingValue FROM tbl_SET_Setting WHERE SettingName = $setting_name",
             // The project's overnight sync windows for every platform or for this one ("Platform|Direction|Start|End").
             [UriFactory.OvernightSyncScheduleSettings] = "SELECT * FROM tbl_SET_Setting WHERE SettingName LIKE 'OvernightSyncSchedule' AND (SettingValue LIKE 'Any|%' OR SettingValue LIKE 'Android|%')",
             [UriFactory.FormTemplateBlobForOwner] = "SELECT FileHash, FileName, MIMEType FROM tbl_FRM_FormTemplateBlob WHERE OwnerFormTemplateID = $form_template_id",

@@ -3,7 +3,7 @@
 // storage and preferences kept in JSON files under the app's NoBackupFilesDir, app package files read from beside
 // the app's assembly (its MAUI raw assets), and a web authenticator with a plain stand-in of the identity sign-in: it
 // mints the tokens (no identity provider is asked) and sends the browser's redirect to the app's callback URI, and it
-// completes when that redirect reaches WebAuthenticatorCallbackActivity.
+// completes when that redirect reaches WebAuthenticatorCallbackActivity; and connectivity (Connectivity.MobileApi.cs).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -30,6 +30,7 @@ namespace Microsoft.Maui.Essentials
 			Set (typeof (Preferences), "SetDefault", new JsonPreferences (root));
 			Set (typeof (FileSystem), "SetCurrent", new AndroidFileSystem (application));
 			Set (typeof (WebAuthenticator), "SetDefault", webAuthenticator);
+			Set (typeof (Microsoft.Maui.Networking.Connectivity), "SetCurrent", new HostConnectivity ());
 		}
 
 		/// <summary>The browser's redirect to the app's callback scheme.</summary>
@@ -42,13 +43,16 @@ namespace Microsoft.Maui.Essentials
 
 		sealed class JsonStore
 		{
+			// One lock for every store: a preferences store is made anew for each call, so its own would not keep
+			// another call from reading the file while it is being written.
+			static readonly object gate = new object ();
 			readonly string path;
 
 			public JsonStore (string path) => this.path = path;
 
 			public T Use<T> (Func<Dictionary<string, string>, T> action)
 			{
-				lock (this) {
+				lock (gate) {
 					var values = File.Exists (path)
 						? JsonSerializer.Deserialize<Dictionary<string, string>> (File.ReadAllText (path))
 						: new Dictionary<string, string> ();

@@ -130,6 +130,9 @@ namespace Android.App
 			}
 			Application = appType == null ? new Application () : NewApplication (appType);
 			Application.Context = Application;
+			// As Android's runtime sets it for the app's process: HOME is the app's files folder, under which .NET's
+			// personal and local application data folders lie.
+			System.Environment.SetEnvironmentVariable ("HOME", Application.FilesDir.AbsolutePath);
 			var declared = components.Where (c => c.attribute is ContentProviderAttribute)
 				.Select (c => (c.type, info: new Android.Content.PM.ProviderInfo { Name = c.type.FullName, Authority = string.Join (";", ((ContentProviderAttribute) c.attribute).Authorities) }))
 				.Concat (ManifestProviders ().Where (m => !components.Any (c => c.type == m.Item1))).ToList ();

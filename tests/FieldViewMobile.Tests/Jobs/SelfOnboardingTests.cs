@@ -1,0 +1,71 @@
+using Android.App;
+using Android.Content;
+using Com.Obratra.Fieldview;
+using Com.Obratra.Fieldview.Util;
+using FieldViewMobile.Droid.Bootstraps;
+using FieldViewMobile.Shared.Services.Implementations;
+using FieldViewMobile.Shared.Services.Interfaces;
+using MobileApiServer;
+using MvvmCross;
+using Xunit;
+using Application = Android.App.Application;
+
+namespace FieldViewMobile.Tests.Jobs;
+
+/// <summary>
+/// Device self-onboarding: after a web login, the Java project list comes from the self-onboarding API with the
+/// login's bearer token, and the connection settings screen started for a project enrolls the device with the
+/// credentials the API provisions.
+/// </summary>
+[Collection("App")]
+public class SelfOnboardingTests(StartedApp app)
+{
+    /// <summary>
+    /// The login service with the self-onboarding API on loopback: TC1IdLoginService maps each login server to a fixed
+    /// API host and offers no setting for it, so only GetCurrentApiUrl is answered here; the tokens are the service's.
+    /// </summary>
+    private sealed class LoopbackApiLoginService(string apiUrl) : TC1IdLoginService, ITC1IdLoginService
+    {
+        public new Task<string> GetCurrentApiUrl() => Task.FromResult(apiUrl);
+    }
+
+    private sealed class LoginScreen : Activity
+    {
+    }
+
+    [Fact]
+    public void ProjectsAreListedAndTheChosenOneEnrollsTheDevice()
+    {
+        using var device = new MobileApiDevice(app);
+        device.Server.State.Projects.Add(new Project { ProjectId = 11, ProjectName = "Tower", BusinessUnitName = "North", BusinessUnitOrganisationID = 3, EnterpriseName = "Acme", EnterpriseOrganisationID = 1, IsEligible = true });
+        device.Server.State.Projects.Add(new Project { ProjectId = 12, ProjectName = "Bridge", IsEligible = false });
+        var java = (IJavaDeviceSelfOnboardingService)((IFVResolvableContainer)FVContainer.Instance).Resolve(Java.Lang.Class.FromType(typeof(IJavaDeviceSelfOnboardingService)));
+        var login = (IJavaLoginService)((IFVResolvableContainer)FVContainer.Instance).Resolve(Java.Lang.Class.FromType(typeof(IJavaLoginService)));
+        login.Authenticate(new LoginScreen(), "https://uk.login.example", 7);
+        var original = Mvx.Resolve<ITC1IdLoginService>();
+        device.Server.State.AccessTokens.Add(original.GetCurrentLoginTokens().Result.AccessToken);
+        device.Server.Save();
+        Mvx.RegisterSingleton<ITC1IdLoginService>(new LoopbackApiLoginService(device.Server.Address));
+        try
+        {
+            var projects = java.Projects!;
+            Assert.Equal(new[] { ("Tower", true, "North", "Acme"), ("Bridge", false, null, null) },
+                projects.Select(p => (p.ProjectName, p.IsEligible, p.BusinessUnitName, p.EnterpriseName)));
+
+            var screen = AndroidHost.StartActivity(new Intent().SetClassName(Application.Context, "com.obratra.fieldview.activity.SyncSettingsActivity").PutExtra("onboardingProjectId", projects[0].ProjectID), null, -1);
+
+            var enrolled = device.Server.State.Devices.Single(d => d.ProjectId == 11);
+            var settings = new SyncSettingsParser().Parse()!;
+            Assert.Equal(("localhost", enrolled.Name, enrolled.Password), (settings.ServerAddress, settings.DeviceName, settings.DevicePassword));
+            Assert.StartsWith("l", enrolled.Name);
+            Assert.True(screen.IsFinishing);
+            // The enrollment started a sync (to the device's sync server, which is not there); it ends before the next test.
+            MobileApiDevice.WaitFor(() => !AndroidHost.Services.Any(service => service is BRANELOR.Sync.P1SyncService));
+        }
+        finally
+        {
+            Mvx.RegisterSingleton(original);
+            login.Logout();
+        }
+    }
+}
