@@ -1,6 +1,3 @@
-using System.IO;
-using System.Threading.Tasks;
-
 namespace Obratra.Mobile.DocumentCache
 {
     /// <summary>
@@ -10,9 +7,5 @@ namespace Obratra.Mobile.DocumentCache
     public interface IDocumentCache<T>
         where T : Document
     {
-        Task<string> GetFilePathAsync(T document);
-        Task<Stream> GetFileStreamAsync(T document);
-        Task<bool> IsFileCached(T document);
-        Task DumpCache();
     }
 }

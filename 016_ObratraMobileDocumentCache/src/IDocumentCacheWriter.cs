@@ -1,6 +1,3 @@
-using System.IO;
-using System.Threading.Tasks;
-
 namespace Obratra.Mobile.DocumentCache
 {
     /// <summary>
@@ -9,7 +6,5 @@ namespace Obratra.Mobile.DocumentCache
     public interface IDocumentCacheWriter<T>
         where T : Document
     {
-        Task Add(T document, Stream blobSource);
-        Task Delete(T document);
     }
 }

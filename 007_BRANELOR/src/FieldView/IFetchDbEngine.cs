@@ -1,13 +1,7 @@
-using System.Collections.Generic;
-using System.Data.Common;
-
 namespace FieldView
 {
-    /// <summary>Lists the tables of a database connection (DbEngineLite for SQLite).</summary>
+    /// <summary>The database engine the sync registers (DbEngineLite for SQLite); nothing resolves it.</summary>
     public interface IFetchDbEngine
     {
-        void SetConnection(DbConnection connection);
-
-        List<string> GetTables(string nameLike);
     }
 }

@@ -6,7 +6,5 @@ namespace FieldViewSync.Client
     public interface IKillSwitchCache
     {
         KillSwitch Fetch();
-
-        KillSwitch ReadFromCache();
     }
 }

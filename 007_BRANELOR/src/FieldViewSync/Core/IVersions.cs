@@ -7,7 +7,5 @@ namespace FieldViewSync.Core
         VersionNumber GetSyncCodeVersion();
 
         string GetSchemaVersion(DbConnection connection);
-
-        string GetUiCodeVersion();
     }
 }

@@ -1,15 +1,11 @@
-using System;
-using System.Collections.Generic;
-using System.Threading.Tasks;
-
 namespace Britetec.FieldView.Sync.Net
 {
     /// <summary>
-    /// The mobile API as the sync engine uses it (IMobileApiClientFactory): short-lived download URLs
-    /// of form template blobs. Callers must dispose it.
+    /// The mobile API client as the sync engine names it; the Core MobileApiClient implements it. Its
+    /// factory (IMobileApiClientFactory) stands in a block of 007's PostEventContainer that is not
+    /// compiled, so nothing calls through it.
     /// </summary>
-    public interface IMobileApiClient : IDisposable
+    public interface IMobileApiClient
     {
-        Task<Dictionary<string, string>> GetShortLivedFormTemplateBlobUrlsAsync(IEnumerable<string> hashes);
     }
 }
