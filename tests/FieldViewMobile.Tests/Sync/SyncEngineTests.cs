@@ -129,7 +129,7 @@ public class SyncEngineTests
         Assert.Equal(SyncState.Connecting_1, SyncState.Set_Sync_Status);
         Assert.Equal(SyncState.UploadingChanges_4, SyncState.Uploading_Changes);
         Assert.Equal(SyncState.SyncError, SyncState.Error);
-        foreach (var state in new[] { SyncState.Starting, SyncState.DataAdjuster, SyncState.UpgradingDatabase, SyncState.Recalculate, SyncState.DownloadingDrawings_23, SyncState.Uploading_Logs, SyncState.Completing })
+        foreach (var state in new[] { SyncState.Fact_Analysis, SyncState.Upload_Errors, SyncState.View_Engine_V2_Recreate_Database, SyncState.Recalculate, SyncState.DownloadingDrawings_23, SyncState.Uploading_Logs, SyncState.Completing })
         {
             Assert.Equal((int)state, SyncStepFactory.GetStepNumber(state));
         }

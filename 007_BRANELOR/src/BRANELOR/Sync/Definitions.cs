@@ -16,30 +16,24 @@ namespace BRANELOR.Sync
             UNKNOWN = -1,
 
             CheckConnection = 0,
-            Starting = CheckConnection,
             Fact_Analysis = CheckConnection,
 
             CheckCrashedSyncAndResume = 1,
-            PreFlightChecks = CheckCrashedSyncAndResume,
             Processing_Pending_Files = CheckCrashedSyncAndResume,
             CheckPendingFiles_20 = CheckCrashedSyncAndResume,
 
             DownloadUpgrade = 2,
-            UserHasRequestedUpgrade = DownloadUpgrade,
             Downloading_Files = DownloadUpgrade,
 
             CheckAppVersion = 3,
-            KillswitchSync = CheckAppVersion,
             Downloading_Database = CheckAppVersion,
             DownloadingDatabase = CheckAppVersion,
 
             CreateSession = 4,
-            Creating = CreateSession,
             Set_Sync_Status = CreateSession,
             Connecting_1 = CreateSession,
 
             AdjustData = 5,
-            DataAdjuster = AdjustData,
             Upload_Errors = AdjustData,
 
             DataRecovery = 6,
@@ -47,76 +41,59 @@ namespace BRANELOR.Sync
             Processing_Todos = DataRecovery,
 
             CreateUploadDB = 7,
-            BuildingUploadDatabase = CreateUploadDB,
             BuildingUploadDatabase_3 = CreateUploadDB,
-            Complete = CreateUploadDB,
             Cleaning_Up = CreateUploadDB,
 
             UpdateRefDB = 8,
-            UploadingUploadDatabase = UpdateRefDB,
             Uploading_Changes = UpdateRefDB,
             UploadingChanges_4 = UpdateRefDB,
 
             MergingChangesOnServer = 9,
-            MergingDeviceDatabase = MergingChangesOnServer,
             Archive_Files = MergingChangesOnServer,
 
             UpgradeDB = 10,
-            UpgradingDatabase = UpgradeDB,
             CustomizingNewDB = UpgradeDB,
             View_Engine_V2_Recreate_Database = UpgradeDB,
 
             PreparingRefDBOnServer = 11,
-            PrepareNewDatabaseBuilding = PreparingRefDBOnServer,
             Preparing_New_Database_On_Server = PreparingRefDBOnServer,
             PreparingNewDatabase = PreparingRefDBOnServer,
 
             CustomizingRefDB = 12,
-            CustomisingNewDatabase = CustomizingRefDB,
             Customizing_Database_On_Server = CustomizingRefDB,
 
             DownloadRefDb = 13,
-            DownloadingRefDb = DownloadRefDb,
             Downloading_Database_Evaluation = DownloadRefDb,
 
             ReplaceDB = 14,
-            MovingUploadDownloadDatabasesIntoPlace = ReplaceDB,
             ReplacingMainDatabase = ReplaceDB,
             Applying_Delta_Database = ReplaceDB,
 
             CreatingDeltaDBOnServer = 15,
-            BuildingDeltaDatabase = CreatingDeltaDBOnServer,
             Building_Delta_Database_On_Server = CreatingDeltaDBOnServer,
             BuildingDeltaDatabaseOnServer = CreatingDeltaDBOnServer,
 
             DownloadDelta = 16,
-            DownloadingDeviceDatabase = DownloadDelta,
             Building_Override_Database_On_Server = DownloadDelta,
 
             MergeingOnDevice = 17,
-            Merging = MergeingOnDevice,
             MergingChangesOnDevice = MergeingOnDevice,
             Recalculate = MergeingOnDevice,
 
             DownloadFormTemplateMedia = 18,
-            SyncingTemplateRelatedMedia = DownloadFormTemplateMedia,
             View_Engine_V2_Generate_Indexses = DownloadFormTemplateMedia,
 
             PackageDrawings = 19,
-            PrepareDrawingDownload = PackageDrawings,
             FormTemplatePdfsDownloaded = PackageDrawings,
-            UploadDevicesStatistics = PackageDrawings,
             Downloading_Element_Images = PackageDrawings,
 
             CheckYoSelf = 20,
-            UploadingServerDrawings = CheckYoSelf,
             Downloading_Drawings = CheckYoSelf,
             DownloadingDrawings_23 = CheckYoSelf,
 
             // A step that fails, and the server's error: the session's logs are still uploaded.
             Error = 21,
             FinalCleanup = Error,
-            SyncFailedExit = Error,
             EndOfPhase = Error,
             SyncError = Error,
             AppNotSupported_12 = Error,
@@ -126,16 +103,13 @@ namespace BRANELOR.Sync
             FinishedSuccessfully = UploadingLogs,
 
             MergingDeviceLogsOnServer = 23,
-            MergingDeviceLogs = MergingDeviceLogsOnServer,
             PurgingData = MergingDeviceLogsOnServer,
 
             ClosingSession = 24,
-            SyncCompletedExit = ClosingSession,
             Completing = ClosingSession,
             FinalChecks = ClosingSession,
 
             UploadLinkedInDatabase = 25,
-            SyncAborting = UploadLinkedInDatabase,
 
             Done = 26,
         }
@@ -179,7 +153,6 @@ namespace BRANELOR.Sync
         [System.Flags]
         public enum SyncTechnology
         {
-            None = 0,
             Android = 1,
             IsAndroid = Android,
         }

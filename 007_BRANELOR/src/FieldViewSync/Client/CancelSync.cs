@@ -9,9 +9,7 @@ namespace FieldViewSync.Client
         public enum CancelStatuses
         {
             UserCancel,
-            LostWifi,
             NoWifi,
-            ForceClosedDatabase,
             NewPrimaryBranelorFolder,
         }
 
