@@ -137,8 +137,8 @@ namespace FieldViewMobile.Droid.Utils
 
             // Create destination parent folder first just in case there are no files to move (such as when only folders exist).
             Directory.CreateDirectory(GetDestForSourceFile(directory));
-            // The total counts top-level files plus top-level folders, matching the two loops
-            // below.
+            // The total counts the files of every level plus the top-level folders, matching the
+            // two loops below.
             OnMigrationUpdate(new MigrationUpdateEventArgs()
             {
                 CurrentProjectFileCount = projFiles.Count + projFolders.Count,

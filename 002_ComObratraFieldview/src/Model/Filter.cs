@@ -2811,14 +2811,14 @@ namespace Com.Obratra.Fieldview.Model
 				}
 			}
 
-			/// <summary>
-			/// Wraps a Java object that implements Unit. It checks the handle's class before the
-			/// base constructor takes it.
-			/// </summary>
 			[Register ("com/obratra/fieldview/model/Filter$IssuedDate$Unit", "", "Com.Obratra.Fieldview.Model.Filter+IssuedDate+IUnitInvoker")]
 			public partial interface IUnit : IJavaObject, IJavaPeerable {
 			}
 
+			/// <summary>
+			/// Wraps a Java object that implements Unit. It checks the handle's class before the
+			/// base constructor takes it.
+			/// </summary>
 			[global::Android.Runtime.Register ("com/obratra/fieldview/model/Filter$IssuedDate$Unit", DoNotGenerateAcw=true)]
 			internal class IUnitInvoker : global::Java.Lang.Object, IUnit {
 
