@@ -5,8 +5,7 @@ namespace FieldViewMobile.Shared.Data
 {
     /// <summary>
     /// Finds a device clock set back behind the times already stamped on tbl_DVC_TableKey, so that
-    /// no record id is generated twice. Showing the user the way back to the login is the
-    /// platform's part (PlatformReturnToLoginAndShowToast).
+    /// no record id is generated twice.
     /// </summary>
     public class ClockInconsistencyService : IClockInconsistencyService
     {
@@ -45,10 +44,10 @@ namespace FieldViewMobile.Shared.Data
         }
 
         /// <summary>
-        /// Platform code overrides this to take the user back to the login; here the inconsistency
-        /// is only recorded (ClockInconsistencyDetected).
+        /// No platform code in the build takes the user back to the login, so the inconsistency is
+        /// only recorded (ClockInconsistencyDetected).
         /// </summary>
-        public virtual void PlatformReturnToLoginAndShowToast()
+        public void PlatformReturnToLoginAndShowToast()
         {
         }
     }
