@@ -1,6 +1,6 @@
 using Android.App;
 using Android.Runtime;
-using FieldView.Sync;
+using Java.Interop;
 using Xunit;
 
 namespace FieldViewMobile.Tests;
@@ -16,8 +16,6 @@ public sealed class StartedApp : IDisposable
 
     public StartedApp()
     {
-        // A new process: the engine tests that ran before may have filled the sync container.
-        DiContainer.Initialize();
         AndroidHost.Root = Root;
         AndroidHost.Start(typeof(com.obratra.fieldview.Application).Assembly);
     }
@@ -32,13 +30,32 @@ public sealed class StartedApp : IDisposable
         return Sync.SyncTestHost.CreateDeviceDatabase(DatabasePath);
     }
 
-    /// <summary>Takes the device's database folder away (the database, its blobs, the sync settings), as a test found it.</summary>
+    /// <summary>Takes the device's database folder (the database, its blobs, the sync settings) and the sync's working
+    /// folders away, as a test found them.</summary>
     public void ClearDeviceData()
     {
         FieldViewMobile.Shared.Data.Database.ResetConnection();
-        var folder = Path.GetDirectoryName(DatabasePath)!;
-        if (Directory.Exists(folder))
+        var branelor = Path.GetDirectoryName(Path.GetDirectoryName(DatabasePath))!;
+        foreach (var folder in new[] { "Database", "Sync" }.Select(name => Path.Combine(branelor, name)).Where(Directory.Exists))
             Directory.Delete(folder, true);
+    }
+
+    /// <summary>What Java does: P2D2Sync.getInstance().getContainer().Resolve(T.class).</summary>
+    public static T Resolve<T>()
+    {
+        var p2d2 = (JavaObjectState)JavaHost.Call("com/obratra/fieldview/P2D2Sync", "getInstance.()Lcom/obratra/fieldview/P2D2Sync;", null);
+        var container = (JavaObjectState)JavaHost.CallVirtual(p2d2, "com/obratra/fieldview/P2D2Sync", "getContainer", "()Lcom/obratra/fieldview/FVResolvableContainer;");
+        var service = JavaHost.CallVirtual(container, "com/obratra/fieldview/FVResolvableContainer", "Resolve", "(Ljava/lang/Class;)Ljava/lang/Object;",
+            JavaHost.ClassObject(JNIEnv.GetJniName(typeof(T))));
+        return (T)JavaHost.ToManaged(service, typeof(T));
+    }
+
+    /// <summary>Waits up to the given seconds for a condition that the app meets on another thread.</summary>
+    public static void WaitFor(Func<bool> condition, int seconds = 30)
+    {
+        for (var until = DateTime.Now.AddSeconds(seconds); !condition(); Thread.Sleep(50))
+            if (DateTime.Now > until)
+                throw new TimeoutException(string.Join("\n", HostLog.Lines.TakeLast(30)));
     }
 
     public void Dispose()

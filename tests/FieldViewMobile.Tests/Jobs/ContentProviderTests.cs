@@ -45,7 +45,7 @@ public class ContentProviderTests(StartedApp app) : IDisposable
     [Fact]
     public void TheCommsTestReachesTheSyncServerOfTheSettings()
     {
-        using var server = new SyncServer.SyncServerHost(Path.Combine(app.Root, "server"), SyncEngineTests.FreePort());
+        using var server = new SyncServer.SyncServerHost(Path.Combine(app.Root, "server"), SyncTestHost.FreePort());
         SyncSettingsParser.SaveSyncSettingsFile(new SyncSettings { ServerAddress = server.Address, DeviceName = "Tab01", DevicePassword = "secret" });
 
         Assert.Equal("OK\r\nServer version:2.31.0.0", Assert.Single(Assert.Single(Rows("content://com.obratra.fieldview.CommsTestContentProvider/simple_test"))));

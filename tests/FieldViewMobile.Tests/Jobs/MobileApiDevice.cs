@@ -28,13 +28,8 @@ internal sealed class MobileApiDevice : IDisposable
             SyncTestHost.Execute(database, "INSERT INTO tbl_SET_Setting (SettingID, SettingName, SettingValue) VALUES (@0, @1, @2)", id++, name, value);
     }
 
-    /// <summary>Waits up to 30 s for a condition that the app meets on another thread.</summary>
-    public static void WaitFor(Func<bool> condition)
-    {
-        for (var until = DateTime.Now.AddSeconds(30); !condition(); Thread.Sleep(50))
-            if (DateTime.Now > until)
-                throw new TimeoutException(string.Join("\n", Android.Runtime.HostLog.Lines.TakeLast(30)));
-    }
+    /// <summary>StartedApp.WaitFor, by the name the overnight sync's test calls it.</summary>
+    public static void WaitFor(Func<bool> condition) => StartedApp.WaitFor(condition);
 
     public void Dispose()
     {

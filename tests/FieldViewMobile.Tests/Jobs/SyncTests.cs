@@ -23,7 +23,7 @@ public class SyncTests(StartedApp app) : IDisposable
     public async Task AChangeOnTheDeviceGoesUp_AndTheSyncCompletesWithSuccess()
     {
         var serverRoot = Path.Combine(app.Root, "server");
-        using var server = new SyncServer.SyncServerHost(serverRoot, SyncEngineTests.FreePort());
+        using var server = new SyncServer.SyncServerHost(serverRoot, SyncTestHost.FreePort());
         using (var device = app.NewDeviceDatabase())
         {
             SyncTestHost.Execute(device, "CREATE TABLE tbl_SNC_DatabaseSource ([GUID] nvarchar(250) NOT NULL); INSERT INTO tbl_SNC_DatabaseSource VALUES ('db-1')");
@@ -40,11 +40,12 @@ public class SyncTests(StartedApp app) : IDisposable
 
         var status = (await complete.Task.WaitAsync(TimeSpan.FromMinutes(2))).GetStringExtra("Status");
         AndroidHost.UnregisterReceiver(receiver);
-        while (AndroidHost.Services.Any(service => service is BRANELOR.Sync.P1SyncService))
-            await Task.Delay(100);
+        StartedApp.WaitFor(() => !AndroidHost.Services.Any(service => service is BRANELOR.Sync.P1SyncService));
         Assert.EndsWith("success.", status);
         Assert.Contains(HostLog.Lines, line => line.StartsWith("notification 0: Sync complete"));
-        Assert.Contains(Directory.GetFiles(server.DeviceFolder("Tab01", "inbox")), name => name.EndsWith(".delta.sdf"));
+        var inbox = Directory.GetFiles(server.DeviceFolder("Tab01", "inbox"));
+        Assert.Contains(inbox, name => name.EndsWith(".delta.sdf"));
+        Assert.Contains(inbox, name => name.EndsWith(".SyncLog.sdf"));
         using var merged = SyncTestHost.OpenDatabase(app.DatabasePath);
         Assert.Equal("on site:0", SyncTestHost.Scalar(merged, "SELECT Comments || ':' || DirtyFlag FROM tbl_CMT_Comment"));
     }

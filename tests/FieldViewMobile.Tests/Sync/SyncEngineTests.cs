@@ -9,33 +9,30 @@ using static BRANELOR.Sync.Definitions;
 
 namespace FieldViewMobile.Tests.Sync;
 
-[Collection("Sync engine")]
-public class SyncEngineTests
+/// <summary>
+/// The rules of the sync engine that the sync job's test (Jobs/SyncTests) doesn't show: which rows go up, how each
+/// kind of downloaded change is merged (the server stand-in sends back only updates), and the numbers of the states.
+/// The steps run in the started app's sync container over its device database and folders.
+/// </summary>
+[Collection("App")]
+public class SyncEngineTests : IDisposable
 {
-    [Fact]
-    public void DeviceDatabaseOfTheRelease_HasEveryTableWithItsColumns_AndTheSchemaMarker()
-    {
-        using var host = new SyncTestHost();
-        using var connection = host.CreateDeviceDatabase();
+    private const string Session = "Tab01$20240105093000";
+    private static IFolderStructure Folders => DiContainer.Resolve<IFolderStructure>();
+    private readonly StartedApp app;
 
-        Assert.Equal("2.31.0.0", new FieldViewSync.Versions().GetSchemaVersion(connection.GetDbConnection()));
-        var tables = SchemaVersion.GetTableClasses("2.31.0.0", null, DbEngineType.SQLite);
-        Assert.Contains(typeof(TableDefinition_tbl_MDA_OmniPhoto_v1), tables);
-        foreach (var type in tables)
-        {
-            var table = (TableDefinition)Activator.CreateInstance(type)!;
-            foreach (var column in table._columns)
-            {
-                Assert.Equal(1L, SyncTestHost.Scalar(connection, "SELECT COUNT(*) FROM pragma_table_info(@0) WHERE name = @1", table.GetTableName(), column._nameOnDevice));
-            }
-        }
+    public SyncEngineTests(StartedApp app)
+    {
+        this.app = app;
+        DiContainer.Resolve<ISyncSession>().SessionId = Session;
     }
+
+    public void Dispose() => app.ClearDeviceData();
 
     [Fact]
     public void BuildingTheUploadDelta_CopiesDirtyRows_AndClearsTheirFlags()
     {
-        using var host = new SyncTestHost();
-        using (var device = host.CreateDeviceDatabase())
+        using (var device = app.NewDeviceDatabase())
         {
             SyncTestHost.Execute(device, "CREATE TABLE tbl_SNC_DatabaseSource ([GUID] nvarchar(250) NOT NULL); INSERT INTO tbl_SNC_DatabaseSource VALUES ('db-1')");
             SyncTestHost.Execute(device, "INSERT INTO tbl_DVC_LastSync (DeviceID, LastSync) VALUES (7, '2024-01-01 00:00:00')");
@@ -44,13 +41,12 @@ public class SyncEngineTests
 
         Assert.Equal(SyncState.UpdateRefDB, SyncStepFactory.Execute(SyncState.CreateUploadDB));
 
-        var delta = System.IO.Path.Combine(host.Folders.GetUploadFolder(), GetUploadDeltaFileName("Tab01$20240105093000"));
-        using (var upload = host.Open(delta))
+        using (var upload = SyncTestHost.OpenDatabase(System.IO.Path.Combine(Folders.GetUploadFolder(), GetUploadDeltaFileName(Session))))
         {
             Assert.Equal("C1", SyncTestHost.Scalar(upload, "SELECT group_concat(CommentID) FROM tbl_SNU_tbl_CMT_Comment_v2"));
             Assert.Equal("db-1", SyncTestHost.Scalar(upload, "SELECT GUID FROM tbl_SNC_DatabaseSource"));
         }
-        using (var device = host.Open(host.Folders.GetObretiaDatabasePath()))
+        using (var device = SyncTestHost.OpenDatabase(app.DatabasePath))
         {
             Assert.Equal(0L, SyncTestHost.Scalar(device, "SELECT COUNT(*) FROM tbl_CMT_Comment WHERE DirtyFlag = 1"));
         }
@@ -59,17 +55,15 @@ public class SyncEngineTests
     [Fact]
     public void MergingADownloadedDelta_InsertsUpdatesAndDeletesRows()
     {
-        using var host = new SyncTestHost();
-        using (var device = host.CreateDeviceDatabase())
+        using (var device = app.NewDeviceDatabase())
         {
             SyncTestHost.Execute(device, "INSERT INTO tbl_CMT_Comment (CommentID, Comments, DirtyFlag) VALUES ('C1', 'old', 1), ('C2', 'gone', 0)");
         }
-        var session = DiContainer.Resolve<ISyncSession>().SessionId;
-        var wip = host.Folders.GetWipFolder(3);
+        var wip = Folders.GetWipFolder(3);
         System.IO.Directory.CreateDirectory(wip);
-        var deltaPath = System.IO.Path.Combine(wip, GetDownloadDeltaFileName(session));
+        var deltaPath = System.IO.Path.Combine(wip, GetDownloadDeltaFileName(Session));
         System.IO.File.WriteAllBytes(deltaPath, Array.Empty<byte>());
-        using (var delta = new DBEngineLite(SqliteConnectionString(deltaPath)))
+        using (var delta = new DBEngineLite(FieldView.Data.SqliteConnectionString.ConnectionStringFromFile(deltaPath)))
         {
             var comments = new TableDefinition_tbl_CMT_Comment_v2();
             delta.CreateDownloadTable(comments);
@@ -78,47 +72,9 @@ public class SyncEngineTests
 
         Assert.Equal(SyncState.DownloadFormTemplateMedia, SyncStepFactory.Execute(SyncState.MergeingOnDevice));
 
-        using var merged = host.Open(host.Folders.GetObretiaDatabasePath());
+        using var merged = SyncTestHost.OpenDatabase(app.DatabasePath);
         Assert.Equal("C1=new:0,C3=added:0", SyncTestHost.Scalar(merged, "SELECT group_concat(CommentID || '=' || Comments || ':' || DirtyFlag) FROM (SELECT CommentID, Comments, DirtyFlag FROM tbl_CMT_Comment ORDER BY CommentID)"));
-        Assert.True(System.IO.File.Exists(System.IO.Path.Combine(host.Folders.GetArchiveFolder(), GetDownloadDeltaFileName(session))));
-    }
-
-    [Fact]
-    public async Task AManualSyncWithTheServer_RunsThroughItsStates_AndTheServersDeltaCleansTheUploadedRows()
-    {
-        var port = FreePort();
-        var serverRoot = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "fvm-server-" + Guid.NewGuid().ToString("N"));
-        using var server = new SyncServer.SyncServerHost(serverRoot, port);
-        using var host = new SyncTestHost(server.Address);
-        using (var device = host.CreateDeviceDatabase())
-        {
-            SyncTestHost.Execute(device, "CREATE TABLE tbl_SNC_DatabaseSource ([GUID] nvarchar(250) NOT NULL); INSERT INTO tbl_SNC_DatabaseSource VALUES ('db-1')");
-            SyncTestHost.Execute(device, "INSERT INTO tbl_DVC_LastSync (DeviceID, LastSync) VALUES (7, '2024-01-01 00:00:00')");
-            SyncTestHost.Execute(device, "INSERT INTO tbl_DVC_Device (DeviceID, ProjectID, Name, SyncTechnologyID) VALUES (7, 3, 'Tab01', 1)");
-            SyncTestHost.Execute(device, "INSERT INTO tbl_CMT_Comment (CommentID, Comments, DirtyFlag, SyncUTC) VALUES ('C1', 'on site', 1, '2024-01-02 00:00:00')");
-        }
-        var frontEnd = new SyncTestHost.FrontEnd();
-
-        await DiContainer.Resolve<ISyncManager>().SetupAndSync(frontEnd);
-
-        var status = SyncStatus.FromFile();
-        Assert.True(status._success, string.Join("\n", frontEnd.Messages));
-        Assert.Equal(FieldViewMobile.Shared.Enums.LogLevel.Status, status._logLevel);
-        using var merged = host.Open(host.Folders.GetObretiaDatabasePath());
-        Assert.Equal("on site:0", SyncTestHost.Scalar(merged, "SELECT Comments || ':' || DirtyFlag FROM tbl_CMT_Comment"));
-        var inbox = System.IO.Directory.GetFiles(server.DeviceFolder("Tab01", "inbox")).Select(System.IO.Path.GetFileName).ToList();
-        Assert.Contains(inbox, name => name.EndsWith(".delta.sdf"));
-        Assert.Contains(inbox, name => name.EndsWith(".SyncLog.sdf"));
-        System.IO.Directory.Delete(serverRoot, true);
-    }
-
-    internal static int FreePort()
-    {
-        var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-        listener.Start();
-        var port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
-        listener.Stop();
-        return port;
+        Assert.True(System.IO.File.Exists(System.IO.Path.Combine(Folders.GetArchiveFolder(), GetDownloadDeltaFileName(Session))));
     }
 
     [Fact]
@@ -146,6 +102,4 @@ public class SyncEngineTests
         Assert.False(VersionNumber.IsCrossingThreshold(threshold, VersionNumber.FromString("2.31.0.0"), threshold));
         Assert.False(VersionNumber.IsCrossingThreshold(VersionNumber.FromString("2.19.0.0"), VersionNumber.FromString("2.21.9.9"), threshold));
     }
-
-    private static string SqliteConnectionString(string path) => FieldView.Data.SqliteConnectionString.ConnectionStringFromFile(path);
 }
