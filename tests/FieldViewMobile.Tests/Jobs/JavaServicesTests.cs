@@ -1,8 +1,6 @@
-using Com.Obratra.Fieldview;
 using Com.Obratra.Fieldview.Model;
 using Com.Obratra.Fieldview.Util;
 using Com.Obratra.Fieldview.Util.File;
-using Java.Interop;
 using Xunit;
 
 namespace FieldViewMobile.Tests.Jobs;
@@ -17,39 +15,29 @@ public class JavaServicesTests(StartedApp app)
         void IJavaAction.Action() => Runs++;
     }
 
-    /// <summary>What Java does: P2D2Sync.getInstance().getContainer().Resolve(SomeClass.class).</summary>
-    private static T Resolve<T>()
-    {
-        var p2d2 = (JavaObjectState)JavaHost.Call("com/obratra/fieldview/P2D2Sync", "getInstance.()Lcom/obratra/fieldview/P2D2Sync;", null);
-        var container = (JavaObjectState)JavaHost.CallVirtual(p2d2, "com/obratra/fieldview/P2D2Sync", "getContainer", "()Lcom/obratra/fieldview/FVResolvableContainer;");
-        var service = JavaHost.CallVirtual(container, "com/obratra/fieldview/FVResolvableContainer", "Resolve", "(Ljava/lang/Class;)Ljava/lang/Object;",
-            JavaHost.ClassObject(Android.Runtime.JNIEnv.GetJniName(typeof(T))));
-        return (T)JavaHost.ToManaged(service, typeof(T));
-    }
-
     [Fact]
     public void JavaCallsTheServicesItResolves()
     {
         var noBackup = Path.Combine(app.Root, "no_backup");
-        Assert.Equal(Path.Combine(noBackup, "BRANELOR", "Database", "Obretia.sdf"), Resolve<BaseFileStructure>().DatabaseFilePath);
-        Assert.Equal(Path.Combine(noBackup, "BRANELOR", "Database", "SyncSettings.xml"), Resolve<BaseFileUtils>().SyncSettingsFile.AbsolutePath);
+        Assert.Equal(Path.Combine(noBackup, "BRANELOR", "Database", "Obretia.sdf"), StartedApp.Resolve<BaseFileStructure>().DatabaseFilePath);
+        Assert.Equal(Path.Combine(noBackup, "BRANELOR", "Database", "SyncSettings.xml"), StartedApp.Resolve<BaseFileUtils>().SyncSettingsFile.AbsolutePath);
 
         // The next project folder takes the first index no BRANELOR_<n> folder uses.
         foreach (var n in new[] { 0, 1, 3 })
             Directory.CreateDirectory(Path.Combine(noBackup, "BRANELOR_" + n));
-        Assert.Equal(2, Resolve<BaseProjectFolderUtil>().NextUnusedProjectFolderIndex);
+        Assert.Equal(2, StartedApp.Resolve<BaseProjectFolderUtil>().NextUnusedProjectFolderIndex);
         foreach (var n in new[] { 0, 1, 3 })
             Directory.Delete(Path.Combine(noBackup, "BRANELOR_" + n));
 
         // A sync password goes into secure storage under its server and device, and comes back for the same pair.
-        var secure = Resolve<BaseSecureStorageService>();
+        var secure = StartedApp.Resolve<BaseSecureStorageService>();
         secure.StorePasswordInSecureStorage(new SyncSettings { ServerAddress = "Sync.Example", DeviceName = "Tab1", DevicePassword = "pw" });
         var read = new SyncSettings { ServerAddress = "sync.example", DeviceName = "TAB1" };
         secure.PopulatePasswordFromSecureStorage(read);
         Assert.Equal("pw", read.DevicePassword);
 
         // Java subscribes to a message by name and publishes it; the subscription ends when Java drops it.
-        var messenger = Resolve<IJavaMvxMessenger>();
+        var messenger = StartedApp.Resolve<IJavaMvxMessenger>();
         var action = new Action();
         var token = messenger.Subscribe("ClockInconsistencyDetectedMessage", action);
         messenger.Publish("ClockInconsistencyDetectedMessage", null);

@@ -1,8 +1,6 @@
 using Android.App;
 using Android.Content;
-using Com.Obratra.Fieldview;
 using Com.Obratra.Fieldview.Util;
-using FieldViewMobile.Droid.Bootstraps;
 using FieldViewMobile.Shared.Services.Implementations;
 using FieldViewMobile.Shared.Services.Interfaces;
 using MobileApiServer;
@@ -29,28 +27,24 @@ public class SelfOnboardingTests(StartedApp app)
         public new Task<string> GetCurrentApiUrl() => Task.FromResult(apiUrl);
     }
 
-    private sealed class LoginScreen : Activity
-    {
-    }
-
     [Fact]
-    public void ProjectsAreListedAndTheChosenOneEnrollsTheDevice()
+    public async Task ProjectsAreListedAndTheChosenOneEnrollsTheDevice()
     {
         using var device = new MobileApiDevice(app);
         device.Server.State.Projects.Add(new Project { ProjectId = 11, ProjectName = "Tower", BusinessUnitName = "North", BusinessUnitOrganisationID = 3, EnterpriseName = "Acme", EnterpriseOrganisationID = 1, IsEligible = true });
         device.Server.State.Projects.Add(new Project { ProjectId = 12, ProjectName = "Bridge", IsEligible = false });
-        var java = (IJavaDeviceSelfOnboardingService)((IFVResolvableContainer)FVContainer.Instance).Resolve(Java.Lang.Class.FromType(typeof(IJavaDeviceSelfOnboardingService)));
-        var login = (IJavaLoginService)((IFVResolvableContainer)FVContainer.Instance).Resolve(Java.Lang.Class.FromType(typeof(IJavaLoginService)));
-        login.Authenticate(new LoginScreen(), "https://uk.login.example", 7);
+        var java = StartedApp.Resolve<IJavaDeviceSelfOnboardingService>();
+        var login = StartedApp.Resolve<IJavaLoginService>();
+        login.Authenticate(new Activity(), "https://uk.login.example", 7);
         var original = Mvx.Resolve<ITC1IdLoginService>();
-        device.Server.State.AccessTokens.Add(original.GetCurrentLoginTokens().Result.AccessToken);
+        device.Server.State.AccessTokens.Add((await original.GetCurrentLoginTokens()).AccessToken);
         device.Server.Save();
         Mvx.RegisterSingleton<ITC1IdLoginService>(new LoopbackApiLoginService(device.Server.Address));
         try
         {
             var projects = java.Projects!;
-            Assert.Equal(new[] { ("Tower", true, "North", "Acme"), ("Bridge", false, null, null) },
-                projects.Select(p => (p.ProjectName, p.IsEligible, p.BusinessUnitName, p.EnterpriseName)));
+            Assert.Equal(new[] { (11L, "Tower", true, 3L, "North", 1L, "Acme"), (12L, "Bridge", false, 0L, null, 0L, null) },
+                projects.Select(p => (p.ProjectID, p.ProjectName, p.IsEligible, p.BusinessUnitOrganisationID, p.BusinessUnitName, p.EnterpriseOrganisationID, p.EnterpriseName)));
 
             var screen = AndroidHost.StartActivity(new Intent().SetClassName(Application.Context, "com.obratra.fieldview.activity.SyncSettingsActivity").PutExtra("onboardingProjectId", projects[0].ProjectID), null, -1);
 
@@ -60,7 +54,7 @@ public class SelfOnboardingTests(StartedApp app)
             Assert.StartsWith("l", enrolled.Name);
             Assert.True(screen.IsFinishing);
             // The enrollment started a sync (to the device's sync server, which is not there); it ends before the next test.
-            MobileApiDevice.WaitFor(() => !AndroidHost.Services.Any(service => service is BRANELOR.Sync.P1SyncService));
+            StartedApp.WaitFor(() => !AndroidHost.Services.Any(service => service is BRANELOR.Sync.P1SyncService));
         }
         finally
         {

@@ -1,8 +1,6 @@
 using Android.App;
 using Android.Content;
-using Com.Obratra.Fieldview;
 using Com.Obratra.Fieldview.Util;
-using FieldViewMobile.Droid.Bootstraps;
 using Xunit;
 
 namespace FieldViewMobile.Tests.Jobs;
@@ -20,8 +18,7 @@ public class WebLoginTests
         protected override void OnActivityResult(int requestCode, Result resultCode, Intent data) => LoginResult = resultCode;
     }
 
-    private static IJavaLoginService LoginService =>
-        (IJavaLoginService)((IFVResolvableContainer)FVContainer.Instance).Resolve(Java.Lang.Class.FromType(typeof(IJavaLoginService)));
+    private static IJavaLoginService LoginService => StartedApp.Resolve<IJavaLoginService>();
 
     private static Result? SignIn()
     {
