@@ -23,15 +23,6 @@ public class ConnectionSettingsTests
     internal static SyncSettingsActivity OpenScreen() => (SyncSettingsActivity)AndroidHost.StartActivity(
         new Intent().SetClassName(AndroidHost.Application, "com.obratra.fieldview.activity.SyncSettingsActivity"), AndroidHost.Application, -1);
 
-    internal static void Until(Func<bool> done)
-    {
-        for (var waited = 0; !done(); waited += 50)
-        {
-            Assert.True(waited < 30000, "timed out");
-            Thread.Sleep(50);
-        }
-    }
-
     /// <summary>A QR code of the text, as the camera would see it (FIELDVIEW_SCAN_IMAGE).</summary>
     internal static void ShowToCamera(string text)
     {
@@ -78,7 +69,7 @@ public class ConnectionSettingsTests
         var expired = OpenScreen();
         ShowToCamera("127.0.0.1:1|Tab02|secret2|2020-01-31T17:00:00Z");
         Assert.True(AndroidHost.SelectMenuItem(expired, Resource.Id.menu_item_scan_enrollment_code));
-        Until(() => HostLog.Lines.Contains("toast: " + expired.GetString(Resource.String.enrollment_code_has_expired)));
+        StartedApp.WaitFor(() => HostLog.Lines.Contains("toast: " + expired.GetString(Resource.String.enrollment_code_has_expired)));
         Assert.False(File.Exists(SettingsFile));
         expired.Finish();
 
@@ -90,7 +81,7 @@ public class ConnectionSettingsTests
         try
         {
             Assert.True(AndroidHost.SelectMenuItem(screen, Resource.Id.menu_item_scan_enrollment_code));
-            Until(() => screen.IsFinishing);
+            StartedApp.WaitFor(() => screen.IsFinishing);
 
             var settings = XDocument.Load(SettingsFile).Root!;
             Assert.Equal("127.0.0.1:1", (string)settings.Element("ServerAddress"));
@@ -100,7 +91,7 @@ public class ConnectionSettingsTests
         }
         finally
         {
-            Until(() => !AndroidHost.Services.Any(service => service is BRANELOR.Sync.P1SyncService));
+            StartedApp.WaitFor(() => !AndroidHost.Services.Any(service => service is BRANELOR.Sync.P1SyncService));
             AndroidHost.UnregisterReceiver(frontEnd);
             File.Delete(SettingsFile);
         }
@@ -114,7 +105,7 @@ public class ConnectionSettingsTests
         try
         {
             Assert.True(AndroidHost.SelectMenuItem(screen, Resource.Id.menu_item_sample_db));
-            Until(() => screen.IsFinishing);
+            StartedApp.WaitFor(() => screen.IsFinishing);
             Assert.Contains(HostLog.Lines.Skip(logged), line => line.StartsWith("broadcast: com.obratra.fieldview.SyncService.OPEN_DATABASE"));
             Assert.True(SyncUtils.CheckForSampleDatabase());
 

@@ -31,11 +31,11 @@ public class DocumentUploadTests(StartedApp app)
         var form = new FormScreen();
 
         ApiUtils.UploadDocument(form, null, "F1", null);
-        MobileApiDevice.WaitFor(() => AndroidHost.Activities.LastOrDefault() is DocumentPickerActivity);
+        StartedApp.WaitFor(() => AndroidHost.Activities.LastOrDefault() is DocumentPickerActivity);
         var picker = (DocumentPickerActivity)AndroidHost.Activities.Last();
         Assert.Equal(new[] { "application/pdf", "application/vnd.openxmlformats-officedocument.wordprocessingml.document" }, picker.MimeTypes);
         picker.Pick(FileProvider.GetUriForFile(Application.Context, "com.obratra.fieldview.fileprovider", report));
-        MobileApiDevice.WaitFor(() => form.UploadResult != null);
+        StartedApp.WaitFor(() => form.UploadResult != null);
 
         var document = Assert.Single(device.Server.State.Documents);
         Assert.Equal(("report.pdf", "application/pdf", "F1", 2L), (document.DocumentName, document.MimeType, document.ParentId, document.ParentTypeId));
@@ -50,7 +50,7 @@ public class DocumentUploadTests(StartedApp app)
         var form = new FormScreen();
 
         ApiUtils.UploadDocument(form, "T9", null, null);
-        MobileApiDevice.WaitFor(() => form.UploadResult != null);
+        StartedApp.WaitFor(() => form.UploadResult != null);
 
         Assert.Equal((Result.FirstUser, (int)FileUploadResult.UploadFileError.RecordNotExist), (form.UploadResult!.Value.Code, form.UploadResult.Value.Data.GetIntExtra("Reason", -1)));
         Assert.DoesNotContain(AndroidHost.Activities, a => a is DocumentPickerActivity);

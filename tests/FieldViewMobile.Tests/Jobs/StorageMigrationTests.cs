@@ -12,7 +12,7 @@ namespace FieldViewMobile.Tests.Jobs;
 public class StorageMigrationTests(StartedApp app)
 {
     [Fact]
-    public async Task TheLegacyProjectFolderMovesIntoTheAppsFolders()
+    public void TheLegacyProjectFolderMovesIntoTheAppsFolders()
     {
         var legacy = Path.Combine(app.Root, "sdcard", "BRANELOR_7", "Database");
         Directory.CreateDirectory(legacy);
@@ -20,8 +20,7 @@ public class StorageMigrationTests(StartedApp app)
 
         var intent = new Intent().SetClassName(AndroidHost.PackageName, "com.obratra.fieldview.activity.StorageMigrationActivity");
         var screen = (StorageMigrationActivity)AndroidHost.StartActivity(intent, AndroidHost.Application, -1);
-        for (var waited = 0; !screen.ViewModel.MigrationComplete && !screen.ViewModel.MigrationFailed && waited < 1200; waited++)
-            await Task.Delay(50);
+        StartedApp.WaitFor(() => screen.ViewModel.MigrationComplete || screen.ViewModel.MigrationFailed, 60);
 
         Assert.Equal("The migration is complete.", screen.ViewModel.ServiceMessage);
         Assert.Equal("device database", File.ReadAllText(Path.Combine(app.Root, "files", "BRANELOR_7", "Database", "Obretia.sdf")));

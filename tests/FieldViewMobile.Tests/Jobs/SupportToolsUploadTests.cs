@@ -45,9 +45,9 @@ public class SupportToolsUploadTests(StartedApp app)
     private static void AcknowledgeCompletion(DialogFragment dialog)
     {
         var opener = dialog.Activity;
-        MobileApiDevice.WaitFor(() => AndroidHost.Dialogs.OfType<AlertDialog>().Any(d => d.IsShowing));
+        StartedApp.WaitFor(() => AndroidHost.Dialogs.OfType<AlertDialog>().Any(d => d.IsShowing));
         AndroidHost.Dialogs.OfType<AlertDialog>().Single(d => d.IsShowing).Click(DialogButtonType.Neutral);
-        MobileApiDevice.WaitFor(() => opener.IsDestroyed && AndroidHost.Activities.Count == 1);
+        StartedApp.WaitFor(() => opener.IsDestroyed && AndroidHost.Activities.Count == 1);
         Assert.False(SupportToolsUtil.IsUploadSessionActive());
         Assert.True(Com.Obratra.Fieldview.Provider.DataProvider.DatabaseOnline);
         Assert.IsAssignableFrom<Com.Obratra.Fieldview.Activity.LoginActivity>(AndroidHost.Activities[0]);
@@ -66,7 +66,7 @@ public class SupportToolsUploadTests(StartedApp app)
         dialog.View!.FindViewById<EditText>(Resource.Id.code)!.Text = "123 456";
         dialog.View.FindViewById<Button>(Resource.Id.connect)!.PerformClick();
         var list = dialog.View.FindViewById<ListView>(Resource.Id.list)!;
-        MobileApiDevice.WaitFor(() => list.Adapter?.Count > 0);
+        StartedApp.WaitFor(() => list.Adapter?.Count > 0);
         Assert.False(Com.Obratra.Fieldview.Provider.DataProvider.DatabaseOnline);
         var files = Enumerable.Range(0, list.Adapter!.Count).Select(i => ((ArrayAdapter<FieldViewMobile.Droid.Models.SupportToolsFileInfo>)list.Adapter).GetItem(i)!.DisplayName).ToList();
         list.SetItemChecked(files.IndexOf("/Logs/sync.log"), true);
