@@ -2,51 +2,70 @@ using Android.App;
 using Android.Content;
 using FieldViewMobile.Droid.Activities;
 using FieldViewMobile.Tests.Sync;
+using UglyToad.PdfPig;
 using Xunit;
 
 namespace FieldViewMobile.Tests.Jobs;
 
 /// <summary>The form's PDF screen: the PDF of a form in the device database is made in the temporary folder and shared.</summary>
 [Collection("App")]
-public class FormPdfTests(StartedApp app)
+public class FormPdfTests(StartedApp app) : IDisposable
 {
-    /// <summary>The device database with form F7.9 (template "Site Check", one answered question).</summary>
-    internal static string DatabaseWithAForm(StartedApp app)
+    public void Dispose() => app.ClearDeviceData();
+
+    /// <summary>The device database with form F7.9 of template "Site Check": a group of two answered text questions, then
+    /// a dynamic table group with one row.</summary>
+    internal static void DatabaseWithAForm(StartedApp app)
     {
-        var database = Path.Combine(app.Root, "no_backup", "BRANELOR", "Database", "Obretia.sdf");
-        using (var db = SyncTestHost.CreateDeviceDatabase(database))
-            foreach (var sql in new[]
-            {
-                "INSERT INTO tbl_GEO_Element (ElementID, Description, Active, DrawingOnDevice) VALUES (3, 'Level 2', 1, 0)",
-                "INSERT INTO tbl_WKF_WorkFlowTemplateDetail (WorkFlowTemplateDetailID, Description, ReadOnlyAttachments) VALUES (4, 'Open', 0)",
-                "INSERT INTO tbl_WKF_WorkFlow (WorkFlowID, WorkFlowTemplateDetailID) VALUES ('7.1', 4)",
-                "INSERT INTO tbl_FRM_FormTemplate (FormTemplateID, ShortQuestion, ParentID, SortOrder, FormTemplateNodeTypeID, QuestionTypeID, Version, FormTitle, AnswerReadOnly, UseThumbnailMediaOnDevice) VALUES " +
-                "(100, 'Site Check', 0, 0, 1, NULL, '3', 0, 0, 0), (101, 'Scaffold tagged?', 100, 1, 4, 9, NULL, 0, 0, 0)",
-                "INSERT INTO tbl_FRM_FormTemplateTree (FormTemplateTreeID, FormTemplateID, ParentID) VALUES (101, 101, 100)",
-                "INSERT INTO tbl_FRM_Form (FormID, FormTemplateID, Description, ElementID, CurrentWorkFlowID, Date, TotalQuestionCount, RequiredQuestionCount, RequiredQuestionsAnsweredCount) " +
-                "VALUES ('F7.9', 100, 'Scaffold Inspection', 3, '7.1', '2024-03-01 08:30:00', 1, 0, 0)",
-                "INSERT INTO tbl_FRM_FormAnswer (FormAnswerID, FormID, FormTemplateID, AnswerText, AnswerValue, Date, Deleted) VALUES ('7.20', 'F7.9', 101, 'Yes, tag 4411', 'Yes', '2024-03-01 08:31:00', 0)",
-            })
-                SyncTestHost.Execute(db, sql);
-        return database;
+        using var db = app.NewDeviceDatabase();
+        foreach (var sql in new[]
+        {
+            "INSERT INTO tbl_GEO_Element (ElementID, Description, Active, DrawingOnDevice) VALUES (3, 'Level 2', 1, 0)",
+            "INSERT INTO tbl_WKF_WorkFlowTemplateDetail (WorkFlowTemplateDetailID, Description, ReadOnlyAttachments) VALUES (4, 'Open', 0)",
+            "INSERT INTO tbl_WKF_WorkFlow (WorkFlowID, WorkFlowTemplateDetailID) VALUES ('7.1', 4)",
+            "INSERT INTO tbl_ORG_Organisation (OrganisationID, NAME, ProjectOrganisationTreeID) VALUES (5, 'Acme', 50)",
+            "INSERT INTO tbl_ORG_Person (PersonID, Forename, Surname, OrganisationID) VALUES ('P1', 'Ann', 'Lee', 5)",
+            // Template 100: a group (3) of two text questions (4, type 9), then a dynamic table group (6) of one column.
+            "INSERT INTO tbl_FRM_FormTemplate (FormTemplateID, ShortQuestion, ParentID, SortOrder, FormTemplateNodeTypeID, QuestionTypeID, Version, FormTitle, AnswerReadOnly, UseThumbnailMediaOnDevice) VALUES " +
+            "(100, 'Site Check', 0, 0, 1, NULL, '3', 0, 0, 0), (101, 'Safety', 100, 1, 3, NULL, NULL, 0, 0, 0), " +
+            "(102, 'Scaffold tagged?', 101, 2, 4, 9, NULL, 0, 0, 0), (103, 'Inspector', 101, 3, 4, 9, NULL, 0, 0, 0), " +
+            "(104, 'Defects', 100, 4, 6, NULL, NULL, 0, 0, 0), (105, 'Defect', 104, 5, 4, 9, NULL, 0, 0, 0)",
+            "INSERT INTO tbl_FRM_FormTemplateTree (FormTemplateTreeID, FormTemplateID, ParentID) SELECT FormTemplateID, FormTemplateID, 100 FROM tbl_FRM_FormTemplate WHERE FormTemplateID > 100",
+            "INSERT INTO tbl_FRM_Form (FormID, FormTemplateID, Description, ElementID, CurrentWorkFlowID, PersonID, Date, TotalQuestionCount, RequiredQuestionCount, RequiredQuestionsAnsweredCount) " +
+            "VALUES ('F7.9', 100, 'Scaffold Inspection', 3, '7.1', 'P1', '2024-03-01 08:30:00', 3, 0, 0)",
+            "INSERT INTO tbl_FRM_FormAnswer (FormAnswerID, FormID, FormTemplateID, AnswerText, AnswerValue, Date, Deleted, FormAnswerLinkID, FormAnswerLinkDate) VALUES " +
+            "('7.20', 'F7.9', 102, 'Yes, tag 4411', 'Yes', '2024-03-01 08:31:00', 0, NULL, NULL), ('7.21', 'F7.9', 103, 'Ann Lee', 'Ann Lee', '2024-03-01 08:32:00', 0, NULL, NULL), " +
+            "('7.22', 'F7.9', 105, 'Loose clamp', 'Loose clamp', '2024-03-01 08:33:00', 0, '7.22', '2024-03-01 08:33:00')",
+        })
+            SyncTestHost.Execute(db, sql);
     }
 
     [Fact]
-    public async Task TheFormsPdfIsMadeAndShared()
+    public void TheFormsPdfIsMadeAndShared()
     {
-        var database = DatabaseWithAForm(app);
+        DatabaseWithAForm(app);
         var intent = new Intent().SetClassName(AndroidHost.PackageName, "com.obratra.fieldview.PdfViewActivity")
             .PutExtra("PDFFormId", "F7.9").PutExtra("PDFFormTitle", "Site Check");
         var screen = (PdfViewActivity)AndroidHost.StartActivity(intent, AndroidHost.Application, -1);
         var share = FieldViewMobile.Droid.Resource.Id.pdf_view_share;
-        for (var waited = 0; !screen.IsFinishing && AndroidHost.Activities.Last() == screen && waited < 600; waited++)
+        // Share is offered once the PDF is made.
+        StartedApp.WaitFor(() =>
         {
             AndroidHost.SelectMenuItem(screen, share);
-            await Task.Delay(50);
-        }
+            return AndroidHost.Activities.Last() != screen;
+        });
 
         // The PDF is made in the temporary folder and offered to other apps through the app's FileProvider.
         var pdf = Assert.Single(Directory.GetFiles(Path.Combine(app.Root, "cache", "PDFViewTmp")));
+        Assert.StartsWith("F7.9-", Path.GetFileName(pdf));
+        using (var document = PdfDocument.Open(pdf))
+        {
+            var text = string.Join("\n", document.GetPages().Select(p => string.Join(" ", p.GetWords().Select(w => w.Text))));
+            Assert.Contains("Scaffold Inspection", text);
+            Assert.Contains("Yes, tag 4411", text);
+            Assert.Contains("Loose clamp", text);
+            Assert.Contains("Page 1 of 1", text);
+        }
         var send = Assert.IsType<ChooserActivity>(AndroidHost.Activities.Last()).Target;
         Assert.Equal((Intent.ActionSend, "application/pdf"), (send.Action, send.Type));
         var uri = (Android.Net.Uri)send.GetParcelableExtra(Intent.ExtraStream);
@@ -54,6 +73,5 @@ public class FormPdfTests(StartedApp app)
         using var shared = AndroidHost.ContentResolver.OpenInputStream(uri);
         Assert.Equal(File.ReadAllBytes(pdf), new BinaryReader(shared).ReadBytes(1 << 20));
         AndroidHost.Activities.Last().Finish();
-        File.Delete(database);
     }
 }
