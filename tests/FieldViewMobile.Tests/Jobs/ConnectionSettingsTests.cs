@@ -55,6 +55,20 @@ public class ConnectionSettingsTests
             var reopened = OpenScreen();
             Assert.Equal(("anz.sync.example", "Tab01", "secret"), (reopened.ViewModel.ServerAddress, reopened.ViewModel.DeviceName, reopened.ViewModel.DevicePassword));
             Assert.False(reopened.ViewModel.ShouldPromptToSave);
+
+            // A preset region locks the address, a custom address unlocks it, choosing a region asks to save, and a
+            // device database locks the address again.
+            var viewModel = reopened.ViewModel;
+            Assert.Equal("anz.sync.example", viewModel.SelectedServer.Address);
+            Assert.False(viewModel.ServerAddressEnabled);
+            viewModel.LoadSettings(new Com.Obratra.Fieldview.Model.SyncSettings { ServerAddress = "sync.contoso.example", DeviceName = "Tab1", DevicePassword = "secret" });
+            Assert.Null(viewModel.SelectedServer.Address);
+            Assert.True(viewModel.ServerAddressEnabled);
+            viewModel.ServerSelectedCommand.Execute(viewModel.ServerList[1]);
+            Assert.Equal("uk.sync.example", viewModel.ServerAddress);
+            Assert.True(viewModel.ShouldPromptToSave);
+            viewModel.DatabaseExists = true;
+            Assert.False(viewModel.ServerAddressEnabled);
             reopened.Finish();
         }
         finally
