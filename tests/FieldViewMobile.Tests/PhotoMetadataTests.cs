@@ -1,10 +1,16 @@
+using AndroidX.Core.Content;
 using BRITETEC.PhotoMetadata;
+using Com.Obratra.Fieldview;
+using Com.Obratra.Fieldview.Model;
 using SixLabors.ImageSharp;
 using SixLabors.ImageSharp.PixelFormats;
 using Xunit;
+using Application = Android.App.Application;
 
 namespace FieldViewMobile.Tests;
 
+/// <summary>Photo metadata: Java's camera screen has the app's P2D2Sync carry a photo's metadata over to its watermarked copy.</summary>
+[Collection("App")]
 public class PhotoMetadataTests
 {
     private static byte[] BlankJpeg()
@@ -16,20 +22,25 @@ public class PhotoMetadataTests
     }
 
     [Fact]
-    public void MetadataReadFromOnePhotoIsAppliedToAnother()
+    public void ThePhotosDateAndTheGivenGpsReachTheWatermarkedCopy()
     {
         var taken = new DateTime(2024, 5, 6, 7, 8, 9);
-        var tagged = PhotoMetadataPreserver.GetMetadata(BlankJpeg());
-        tagged.AddGPSIfNeeded(51.5074, -0.1278);
-        tagged.AddDateTakenIfNeeded(taken);
-        var original = PhotoMetadataPreserver.ApplyMetadata(tagged, BlankJpeg());
+        var metadata = PhotoMetadataPreserver.GetMetadata(BlankJpeg());
+        metadata.AddDateTakenIfNeeded(taken);
+        var photo = new Java.IO.File(Application.Context.CacheDir, "photo.jpg");
+        File.WriteAllBytes(photo.AbsolutePath, PhotoMetadataPreserver.ApplyMetadata(metadata, BlankJpeg()));
+        var uri = FileProvider.GetUriForFile(Application.Context, "com.obratra.fieldview.fileprovider", photo);
 
-        var read = PhotoMetadataPreserver.GetMetadata(original);
-        var copy = PhotoMetadataPreserver.GetMetadata(PhotoMetadataPreserver.ApplyMetadata(read, BlankJpeg()));
+        var watermarked = P2D2Sync.Instance.PreserveMetadata(Application.Context, uri, BlankJpeg(),
+            new MediaMetadata { GpsLatitude = new Java.Lang.Double(51.5074), GpsLongitude = new Java.Lang.Double(-0.1278) });
+        var copy = P2D2Sync.Instance.PreserveMetadata(Application.Context, watermarked, BlankJpeg());
+        File.Delete(photo.AbsolutePath);
 
-        Assert.Equal(51.5074, copy.Latitude.Value, 4);
-        Assert.Equal(-0.1278, copy.Longitude.Value, 4);
-        Assert.Equal(read.Latitude, copy.Latitude);
-        Assert.Equal(taken, copy.DateTaken.Value.DateTime);
+        foreach (var read in new[] { watermarked, copy }.Select(PhotoMetadataPreserver.GetMetadata))
+        {
+            Assert.Equal(51.5074, read.Latitude.Value, 4);
+            Assert.Equal(-0.1278, read.Longitude.Value, 4);
+            Assert.Equal(taken, read.DateTaken.Value.DateTime);
+        }
     }
 }
