@@ -4,6 +4,8 @@ using Xunit;
 
 namespace FieldViewMobile.Tests.App
 {
+    /// <summary>The storage migrator's resume: a run cut off while chunking (the storage migration job's test moves a
+    /// folder in one go) is finished by the next run, with the file whole.</summary>
     public class StorageMigratorTests : IDisposable
     {
         private readonly string root = Directory.CreateTempSubdirectory("migrator").FullName;
@@ -12,45 +14,14 @@ namespace FieldViewMobile.Tests.App
 
         public void Dispose() => Directory.Delete(root, true);
 
-        private byte[] MakeProject()
+        [Fact]
+        public void ResumesAfterAnInterruptedRun()
         {
             var data = new byte[10_500];
             new Random(7).NextBytes(data);
             Directory.CreateDirectory(Path.Combine(Source, "BRANELOR_1", "Media"));
             File.WriteAllBytes(Path.Combine(Source, "BRANELOR_1", "Obretia.sdf"), data);
             Directory.CreateDirectory(Path.Combine(Source, "Other"));
-            return data;
-        }
-
-        private void AssertMigrated(byte[] data)
-        {
-            var project = Path.Combine(Target, "BRANELOR_1");
-            Assert.Equal(data, File.ReadAllBytes(Path.Combine(project, "Obretia.sdf")));
-            Assert.True(Directory.Exists(Path.Combine(project, "Media")));
-            Assert.True(File.Exists(Path.Combine(project, ".migrated")));
-            Assert.Empty(Directory.GetFiles(project, "*.hunk"));
-            Assert.False(Directory.Exists(Path.Combine(Source, "BRANELOR_1")));
-            Assert.True(Directory.Exists(Path.Combine(Source, "Other")));
-        }
-
-        [Fact]
-        public void MovesAProjectFolderInChunks()
-        {
-            var data = MakeProject();
-            var migrator = new StorageMigrator(Source, Target, buffersize: 256, chunksize: 1000);
-            var chunks = 0;
-            migrator.MigrationUpdateEvent += (s, e) => chunks = Math.Max(chunks, e.ChunksCreated);
-
-            migrator.MigrateStorage();
-
-            Assert.Equal(11, chunks);
-            AssertMigrated(data);
-        }
-
-        [Fact]
-        public void ResumesAfterAnInterruptedRun()
-        {
-            var data = MakeProject();
             var interrupted = new StorageMigrator(Source, Target, buffersize: 256, chunksize: 1000);
             interrupted.MigrationUpdateEvent += (s, e) =>
             {
@@ -61,7 +32,13 @@ namespace FieldViewMobile.Tests.App
 
             new StorageMigrator(Source, Target, buffersize: 256, chunksize: 1000).MigrateStorage();
 
-            AssertMigrated(data);
+            var project = Path.Combine(Target, "BRANELOR_1");
+            Assert.Equal(data, File.ReadAllBytes(Path.Combine(project, "Obretia.sdf")));
+            Assert.True(Directory.Exists(Path.Combine(project, "Media")));
+            Assert.True(File.Exists(Path.Combine(project, ".migrated")));
+            Assert.Empty(Directory.GetFiles(project, "*.hunk"));
+            Assert.False(Directory.Exists(Path.Combine(Source, "BRANELOR_1")));
+            Assert.True(Directory.Exists(Path.Combine(Source, "Other")));
         }
     }
 }
