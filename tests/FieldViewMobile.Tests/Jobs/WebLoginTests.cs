@@ -28,7 +28,7 @@ public class WebLoginTests
     }
 
     [Fact]
-    public void ASignInKeepsAValidTokenUntilLogout()
+    public void ASignInKeepsAValidTokenUntilLogout_AndAnExpiredTokenIsNotValid()
     {
         Assert.Equal(Result.Ok, SignIn());
         Assert.True(LoginService.HasValidToken);
@@ -36,11 +36,7 @@ public class WebLoginTests
 
         LoginService.Logout();
         Assert.False(LoginService.HasValidToken);
-    }
 
-    [Fact]
-    public void AnExpiredTokenIsNotValid()
-    {
         Environment.SetEnvironmentVariable("FIELDVIEW_SIGNIN_TOKEN_MINUTES", "-5");
         try
         {
