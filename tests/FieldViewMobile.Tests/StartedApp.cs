@@ -50,6 +50,13 @@ public sealed class StartedApp : IDisposable
         return (T)JavaHost.ToManaged(service, typeof(T));
     }
 
+    /// <summary>A Java screen that starts another for a result, and keeps the result.</summary>
+    public sealed class CallingScreen : Activity
+    {
+        public (Result Code, Android.Content.Intent Data)? Result;
+        protected override void OnActivityResult(int requestCode, Result resultCode, Android.Content.Intent data) => Result = (resultCode, data);
+    }
+
     /// <summary>Waits up to the given seconds for a condition that the app meets on another thread.</summary>
     public static void WaitFor(Func<bool> condition, int seconds = 30)
     {

@@ -12,13 +12,6 @@ namespace FieldViewMobile.Tests.Jobs;
 [Collection("App")]
 public class DocumentUploadTests(StartedApp app)
 {
-    /// <summary>The Java form screen: it starts the upload for a result.</summary>
-    private sealed class FormScreen : Activity
-    {
-        public (Result Code, Intent Data)? UploadResult;
-        protected override void OnActivityResult(int requestCode, Result resultCode, Intent data) => UploadResult = (resultCode, data);
-    }
-
     [Fact]
     public void PickedDocumentIsSavedAgainstTheForm()
     {
@@ -28,31 +21,31 @@ public class DocumentUploadTests(StartedApp app)
         var report = new Java.IO.File(Application.Context.CacheDir, "report.pdf");
         var content = Enumerable.Range(0, 3000).Select(i => (byte)(i * 7)).ToArray();
         File.WriteAllBytes(report.AbsolutePath, content);
-        var form = new FormScreen();
+        var form = new StartedApp.CallingScreen();
 
         ApiUtils.UploadDocument(form, null, "F1", null);
         StartedApp.WaitFor(() => AndroidHost.Activities.LastOrDefault() is DocumentPickerActivity);
         var picker = (DocumentPickerActivity)AndroidHost.Activities.Last();
         Assert.Equal(new[] { "application/pdf", "application/vnd.openxmlformats-officedocument.wordprocessingml.document" }, picker.MimeTypes);
         picker.Pick(FileProvider.GetUriForFile(Application.Context, "com.obratra.fieldview.fileprovider", report));
-        StartedApp.WaitFor(() => form.UploadResult != null);
+        StartedApp.WaitFor(() => form.Result != null);
 
         var document = Assert.Single(device.Server.State.Documents);
         Assert.Equal(("report.pdf", "application/pdf", "F1", 2L), (document.DocumentName, document.MimeType, document.ParentId, document.ParentTypeId));
         Assert.Equal(content, File.ReadAllBytes(device.Server.FilePath("documents/" + document.DocumentId)));
-        Assert.Equal((Result.Ok, document.DocumentId), (form.UploadResult!.Value.Code, form.UploadResult.Value.Data.GetLongExtra("DocumentId", 0)));
+        Assert.Equal((Result.Ok, document.DocumentId), (form.Result!.Value.Code, form.Result.Value.Data.GetLongExtra("DocumentId", 0)));
     }
 
     [Fact]
     public void ARecordTheServerLacksEndsTheUploadBeforeAnyPicking()
     {
         using var device = new MobileApiDevice(app, ("DocumentUploadExtensions", "pdf"));
-        var form = new FormScreen();
+        var form = new StartedApp.CallingScreen();
 
         ApiUtils.UploadDocument(form, "T9", null, null);
-        StartedApp.WaitFor(() => form.UploadResult != null);
+        StartedApp.WaitFor(() => form.Result != null);
 
-        Assert.Equal((Result.FirstUser, (int)FileUploadResult.UploadFileError.RecordNotExist), (form.UploadResult!.Value.Code, form.UploadResult.Value.Data.GetIntExtra("Reason", -1)));
+        Assert.Equal((Result.FirstUser, (int)FileUploadResult.UploadFileError.RecordNotExist), (form.Result!.Value.Code, form.Result.Value.Data.GetIntExtra("Reason", -1)));
         Assert.DoesNotContain(AndroidHost.Activities, a => a is DocumentPickerActivity);
     }
 }

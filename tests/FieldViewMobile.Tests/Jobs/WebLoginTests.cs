@@ -1,5 +1,4 @@
 using Android.App;
-using Android.Content;
 using Com.Obratra.Fieldview.Util;
 using Xunit;
 
@@ -11,20 +10,13 @@ public class WebLoginTests
 {
     private const string LoginServer = "https://uk.login.example";
 
-    /// <summary>The Java login screen: it starts the web login for a result.</summary>
-    private sealed class LoginScreen : Activity
-    {
-        public Result? LoginResult;
-        protected override void OnActivityResult(int requestCode, Result resultCode, Intent data) => LoginResult = resultCode;
-    }
-
     private static IJavaLoginService LoginService => StartedApp.Resolve<IJavaLoginService>();
 
     private static Result? SignIn()
     {
-        var screen = new LoginScreen();
+        var screen = new StartedApp.CallingScreen();
         LoginService.Authenticate(screen, LoginServer, 7);
-        return screen.LoginResult;
+        return screen.Result?.Code;
     }
 
     [Fact]
