@@ -7,7 +7,8 @@ using Xunit;
 
 namespace FieldViewMobile.Tests.Jobs;
 
-/// <summary>The shared services over the device database, as the started app's SharedContainer gives them out.</summary>
+/// <summary>The shared services over the device database, as the started app's SharedContainer gives them out, and the
+/// rule their record ids rest on.</summary>
 [Collection("App")]
 public class SharedServicesTests(StartedApp app) : IDisposable
 {
@@ -44,5 +45,21 @@ public class SharedServicesTests(StartedApp app) : IDisposable
         Assert.Equal("AnswerValue Yes,AnswerText Yes, tag 4411", db.ExecuteScalar<string>(
             "SELECT group_concat(FieldName || ' ' || NewData) FROM (SELECT * FROM tbl_LOG_AuditLogDetail WHERE AuditLogID = '7.32' ORDER BY AuditLogDetailID)"));
         Assert.Equal("10,21,32,42", db.ExecuteScalar<string>("SELECT group_concat(NextID) FROM (SELECT NextID FROM tbl_DVC_TableKey ORDER BY TableKeyID)"));
+    }
+
+    [Fact]
+    public async Task NoRecordIdIsHandedOut_WhileATableKeyIsStampedLaterThanNow()
+    {
+        // A table key stamped later than now means the clock went back.
+        using (var device = app.NewDeviceDatabase())
+            SyncTestHost.Execute(device, "INSERT INTO tbl_DVC_TableKey (TableKeyID, TableName, DeviceID, NextID, CleanNextID, DirtyFlag, SyncUTC) VALUES (40, 'tbl_CMT_Comment', 7, 12, 12, 0, '2999-01-01 00:00:00')");
+        var comments = SharedContainer.Container.Resolve<ICommentService>();
+        var user = new User { UserID = 2, OrganisationID = 5 };
+
+        await Assert.ThrowsAsync<FieldViewMobile.Shared.Utils.ClockInconsistencyException>(() => comments.SaveComment("Gate left open", 1, user, "F7.9"));
+
+        using var db = new SQLiteConnection(app.DatabasePath);
+        Assert.Equal(12, db.ExecuteScalar<int>("SELECT NextID FROM tbl_DVC_TableKey WHERE TableKeyID = 40"));
+        Assert.Equal(0, db.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_CMT_Comment"));
     }
 }
