@@ -1,6 +1,7 @@
 // Stand-in for com.obratra.fieldview.provider.uri.UriFactory (the app's Java library): the DataProvider's URI matcher
 // (URI_MATCHER, which the app's DataProvider matches each query against) with the paths and codes of the URIs that the
-// DataProvider stand-in serves, and FORM_TEMPLATE_BLOB_URI, the root of the form template blob provider.
+// DataProvider stand-in serves (a path's "#" is the id the URI ends with), and FORM_TEMPLATE_BLOB_URI, the root of the
+// form template blob provider.
 using System.Runtime.CompilerServices;
 using Java.Interop;
 
@@ -12,10 +13,12 @@ namespace FieldViewJava
         internal const string Authority = "com.obratra.fieldview.DataProvider";
 
         // URI_CODES
+        internal const int UpdateRights = 24;
         internal const int CustomVariableSimple = 191;
         internal const int CustomVariableComplex = 192;
         internal const int CustomVariableColumnLookup = 193;
         internal const int CustomVariableRowLookup = 194;
+        internal const int PredefinedAnswerId = 196;
         internal const int Settings = 239;
         internal const int OvernightSyncScheduleSettings = 264;
         internal const int FormTemplateBlobForOwner = 269;
@@ -28,6 +31,8 @@ namespace FieldViewJava
             matcher.AddURI(Authority, "custom_variable_complex", CustomVariableComplex);
             matcher.AddURI(Authority, "custom_variable_column_lookup", CustomVariableColumnLookup);
             matcher.AddURI(Authority, "custom_variable_row_lookup", CustomVariableRowLookup);
+            matcher.AddURI(Authority, "predefined_answer_id/#", PredefinedAnswerId);
+            matcher.AddURI(Authority, "updateRights/#", UpdateRights);
             matcher.AddURI(Authority, "settings", Settings);
             matcher.AddURI(Authority, "overnight_sync_schedule_settings", OvernightSyncScheduleSettings);
             matcher.AddURI(Authority, "blob_for_owner", FormTemplateBlobForOwner);

@@ -1,5 +1,6 @@
 // Stand-in for com.obratra.fieldview.util.StringUtils (the app's Java library): the null-safe string helpers the
-// password check (Validator, OldAlgorithm) calls.
+// password check (Validator, OldAlgorithm) calls, and the test for an answer marked not applicable that the form
+// calculation makes (the app's marks: Constants.NotApplicableAnswerShort "N/A" and NotApplicalbeAnswerLong).
 using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
 using Java.Interop;
@@ -17,6 +18,8 @@ namespace FieldViewJava
                 (self, args) => JavaHost.ToJava(SafeSplit((string)args[0], (string)args[1], (int)args[2])));
             JavaHost.Register(Class, "equals.(Ljava/lang/String;Ljava/lang/String;)Z",
                 (self, args) => Equals((string)args[0], (string)args[1]));
+            JavaHost.Register(Class, "isStringNotApplicable.(Ljava/lang/String;)Z",
+                (self, args) => IsStringNotApplicable((string)args[0]));
         }
 
         /// <summary>String.split(regex, limit) as Java does it, with null giving no parts.</summary>
@@ -28,5 +31,9 @@ namespace FieldViewJava
 
         /// <summary>Equal strings, two nulls included.</summary>
         private static bool Equals(string a, string b) => a == b;
+
+        /// <summary>The short or the long not-applicable mark, in any case; null is no mark.</summary>
+        private static bool IsStringNotApplicable(string value) =>
+            string.Equals(value, "N/A", StringComparison.OrdinalIgnoreCase) || string.Equals(value, "Not Applicable", StringComparison.OrdinalIgnoreCase);
     }
 }

@@ -11,8 +11,8 @@ namespace FieldViewMobile.Tests.App
 {
     /// <summary>
     /// The form calculation as a form screen runs it in the started app: questions come from the form's reader, custom
-    /// variables from the app's DataProvider over the device database (custom variable 8 is one value; 7 is a table whose
-    /// rows are keyed by their first column and whose columns are named).
+    /// variables and the scores of predefined answers from the app's DataProvider over the device database (custom
+    /// variable 8 is one value; 7 is a table whose rows are keyed by their first column and whose columns are named).
     /// </summary>
     [Collection("App")]
     public class FormEvaluatorTests : IDisposable
@@ -25,10 +25,10 @@ namespace FieldViewMobile.Tests.App
             public FormTemplate GetQuestion(long id) => Questions.GetValueOrDefault(id);
         }
 
-        private static FormTemplate Question(string shortQuestion, string answer)
+        private static FormTemplate Question(string shortQuestion, string answer, int type = 1, string value = null)
         {
-            var question = new FormTemplate { ShortQuestion = shortQuestion, QuestionTypeId = 1 };
-            JavaHost.Deref(question.Handle).Fields["firstAnswer"] = JavaHost.ToJava(new FormAnswer { AnswerText = answer });
+            var question = new FormTemplate { ShortQuestion = shortQuestion, QuestionTypeId = type };
+            JavaHost.Deref(question.Handle).Fields["firstAnswer"] = JavaHost.ToJava(new FormAnswer { AnswerText = answer, AnswerValue = value });
             return question;
         }
 
@@ -43,6 +43,7 @@ namespace FieldViewMobile.Tests.App
             {
                 SyncTestHost.Execute(device, "INSERT INTO tbl_CVA_CustomVariable (CustomVariableID, Column2_Name, Column3_Name) VALUES (7, 'Rate', 'Hours')");
                 SyncTestHost.Execute(device, "INSERT INTO tbl_CVA_CustomVariableDetail (CustomVariableDetailID, CustomVariableID, Column1, Column2, Column3) VALUES (1, 7, 'A', '12.5', '3'), (2, 7, 'B', '20', '4'), (3, 8, '10', NULL, NULL)");
+                SyncTestHost.Execute(device, "INSERT INTO tbl_FRM_PredefinedAnswer (PredefinedAnswerID, Description, PredefinedAnswerGroupID, Active, SortOrder, Score) VALUES (5, 'Good', 1, 1, 1, 4)");
             }
             evaluator = (FieldViewFormEvaluator)new FieldViewFormEvaluator.Factory().Get(reader);
         }
@@ -61,6 +62,16 @@ namespace FieldViewMobile.Tests.App
             Assert.False(result.HasError, result.ErrorMessage);
             Assert.Equal(31.666667m, decimal.Parse(result.Result, CultureInfo.CurrentCulture));
             Assert.Equal(new long[] { 101, 102, 103 }, evaluator.ParseDepdendantQuestionIds("CV(7,0,101,102) + Q(103)"));
+        }
+
+        [Fact]
+        public void AScoredQuestionCountsItsAnswersScore_UnlessNotApplicable()
+        {
+            reader.Questions[101] = Question("Condition", "Good", 11, "5");
+            reader.Questions[102] = Question("Access", "N/A", 11, "N/A");
+
+            Assert.Equal(8m, decimal.Parse(evaluator.Evaluate("Q(101) * 2").Result, CultureInfo.CurrentCulture));
+            Assert.Equal("N/A", evaluator.Evaluate("Q(102)").Result);
         }
 
         [Fact]

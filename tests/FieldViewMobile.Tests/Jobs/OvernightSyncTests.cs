@@ -6,6 +6,7 @@ using Com.Obratra.Fieldview.Util;
 using FieldViewMobile.Droid.Bootstraps;
 using FieldViewMobile.Droid.Messages;
 using FieldViewMobile.Droid.Utils;
+using FieldViewMobile.Tests.Sync;
 using MobileApiServer;
 using MvvmCross;
 using MvvmCross.Plugin.Messenger;
@@ -46,9 +47,18 @@ public class OvernightSyncTests(StartedApp app)
         AndroidHost.Activities.OfType<BrowserActivity>().Single().OnBackPressed();
         Assert.InRange(work.Scheduled["OvernightSyncDownload"] - other.AddMinutes(30).ToLocalTime(), TimeSpan.FromSeconds(-1), TimeSpan.FromSeconds(1));
 
-        // The place is free: SyncNow, and the overnight sync runs for the devices the server names.
+        // The place is free: SyncNow, and the overnight sync runs for the devices the server names, this one (synced
+        // lately) among them; after it the logged-in user has their rights again (here, to edit original tasks).
         device.Server.State.OvernightGrants.Clear();
         device.Server.Save();
+        using (var database = SyncTestHost.OpenDatabase(app.DatabasePath))
+            SyncTestHost.Execute(database, "INSERT INTO tbl_DVC_Device (DeviceID, ProjectID, Name, SyncTechnologyID) VALUES (7, 3, 'Tab01', 1);" +
+                $"INSERT INTO tbl_DVC_LastSync (DeviceID, LastSync) VALUES (7, '{DateTime.UtcNow:yyyy-MM-dd HH:mm:ss}'); INSERT INTO tbl_PRJ_Project (ProjectID) VALUES (3);" +
+                "INSERT INTO tbl_SEC_User (UserID, PPCUser, Active) VALUES (1, 1, 1); INSERT INTO tbl_SEC_UserRole (RoleID, UserID) VALUES (4, 1);" +
+                "INSERT INTO tbl_SEC_Right (RightID) VALUES (178); INSERT INTO tbl_SEC_RightRole (RightRoleID, RightID, RoleID, Enabled) VALUES (1, 178, 4, 1);" +
+                "INSERT INTO tbl_TSK_Task (TaskID, UserID, TaskDate) VALUES ('T1', 1, '2024-01-01')");
+        P2D2.Project = ProjectUtil.GetCurrentProject(Application.Context);
+        P2D2.SetCurrentUser(Application.Context, UserUtil.GetUserById(Application.Context, 1));
         var messages = new List<MvxMessage>();
         var messenger = Mvx.Resolve<IMvxMessenger>();
         using var started = messenger.Subscribe<OvernightSyncStartingAllProjectsMessage>(messages.Add);
@@ -58,6 +68,9 @@ public class OvernightSyncTests(StartedApp app)
         Assert.Equal(new[] { typeof(OvernightSyncStartingAllProjectsMessage), typeof(OvernightSyncCompletedSyncingAllProjectsMessage) }, messages.Select(m => m.GetType()));
         Assert.Single(device.Server.State.OvernightGrants);
         Assert.True(Com.Obratra.Fieldview.Provider.DataProvider.DatabaseOnline);
+        using (var database = SyncTestHost.OpenDatabase(app.DatabasePath))
+            Assert.Equal(2L, SyncTestHost.Scalar(database, "SELECT Right FROM tbl_TSK_Task"));
+        P2D2.ClearCurrentUserId(Application.Context);
         login.Finish();
     }
 
