@@ -10,7 +10,8 @@ using static BRANELOR.Sync.Definitions;
 namespace FieldViewMobile.Tests.Sync;
 
 /// <summary>
-/// The rules of the sync engine that the sync job's test (Jobs/SyncTests) doesn't show: which rows go up, how each
+/// The rules of the sync engine that the sync job's test (Jobs/SyncTests) doesn't show: the device database of the
+/// release, which rows go up, how each
 /// kind of downloaded change is merged (the server stand-in sends back only updates), and the numbers of the states.
 /// The steps run in the started app's sync container over its device database and folders.
 /// </summary>
@@ -25,9 +26,23 @@ public class SyncEngineTests : IDisposable
     {
         this.app = app;
         DiContainer.Resolve<ISyncSession>().SessionId = Session;
+        // SyncManager installs its progress callback before it runs the steps.
+        DiContainer.Resolve<IProgressCallback>().ProgressPercentDelegate ??= (message, percentA, percentB) => { };
     }
 
     public void Dispose() => app.ClearDeviceData();
+
+    [Fact]
+    public void DeviceDatabaseOfTheRelease_HasEveryTableWithItsColumns_AndTheSchemaMarker()
+    {
+        using var connection = app.NewDeviceDatabase();
+        Assert.Equal("2.31.0.0", new FieldViewSync.Versions().GetSchemaVersion(connection.GetDbConnection()));
+        var tables = SchemaVersion.GetTableClasses("2.31.0.0", null, DbEngineType.SQLite);
+        Assert.Contains(typeof(TableDefinition_tbl_MDA_OmniPhoto_v1), tables);
+        foreach (var table in tables.Select(type => (TableDefinition)Activator.CreateInstance(type)!))
+            foreach (var column in table._columns)
+                Assert.Equal(1L, SyncTestHost.Scalar(connection, "SELECT COUNT(*) FROM pragma_table_info(@0) WHERE name = @1", table.GetTableName(), column._nameOnDevice));
+    }
 
     [Fact]
     public void BuildingTheUploadDelta_CopiesDirtyRows_AndClearsTheirFlags()
