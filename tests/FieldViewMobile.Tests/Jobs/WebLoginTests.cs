@@ -1,8 +1,5 @@
 using Android.App;
-using Android.Content;
-using Com.Obratra.Fieldview;
 using Com.Obratra.Fieldview.Util;
-using FieldViewMobile.Droid.Bootstraps;
 using Xunit;
 
 namespace FieldViewMobile.Tests.Jobs;
@@ -13,25 +10,17 @@ public class WebLoginTests
 {
     private const string LoginServer = "https://uk.login.example";
 
-    /// <summary>The Java login screen: it starts the web login for a result.</summary>
-    private sealed class LoginScreen : Activity
-    {
-        public Result? LoginResult;
-        protected override void OnActivityResult(int requestCode, Result resultCode, Intent data) => LoginResult = resultCode;
-    }
-
-    private static IJavaLoginService LoginService =>
-        (IJavaLoginService)((IFVResolvableContainer)FVContainer.Instance).Resolve(Java.Lang.Class.FromType(typeof(IJavaLoginService)));
+    private static IJavaLoginService LoginService => StartedApp.Resolve<IJavaLoginService>();
 
     private static Result? SignIn()
     {
-        var screen = new LoginScreen();
+        var screen = new StartedApp.CallingScreen();
         LoginService.Authenticate(screen, LoginServer, 7);
-        return screen.LoginResult;
+        return screen.Result?.Code;
     }
 
     [Fact]
-    public void ASignInKeepsAValidTokenUntilLogout()
+    public void ASignInKeepsAValidTokenUntilLogout_AndAnExpiredTokenIsNotValid()
     {
         Assert.Equal(Result.Ok, SignIn());
         Assert.True(LoginService.HasValidToken);
@@ -39,11 +28,7 @@ public class WebLoginTests
 
         LoginService.Logout();
         Assert.False(LoginService.HasValidToken);
-    }
 
-    [Fact]
-    public void AnExpiredTokenIsNotValid()
-    {
         Environment.SetEnvironmentVariable("FIELDVIEW_SIGNIN_TOKEN_MINUTES", "-5");
         try
         {
