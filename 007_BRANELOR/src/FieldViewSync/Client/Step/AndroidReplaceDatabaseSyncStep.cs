@@ -14,6 +14,8 @@ namespace FieldViewSync.Client.Step
     /// </summary>
     public class AndroidReplaceDatabaseSyncStep : ReplaceDatabaseSyncStep
     {
+        private const int DeleteAttempts = 10;
+
         protected override void CloseDatabase()
         {
         }
@@ -46,21 +48,22 @@ namespace FieldViewSync.Client.Step
             if (sourceFilePath != string.Empty)
             {
                 Logger.Log(FieldViewMobile.Shared.Enums.LogLevel.Verbose, "ReplaceDatabase:Start:" + destinationFileName);
-                // Retries the delete of the old database until it succeeds, with no limit or
-                // delay; a file that can never be deleted keeps this loop running.
+                // Retries the delete of the old database a second apart; the last failure fails
+                // the step.
                 if (System.IO.File.Exists(sourceFilePath))
                 {
                     bool tryAgain = true;
-                    while (tryAgain)
+                    for (int attempt = 1; tryAgain; attempt++)
                     {
                         try
                         {
                             FieldViewSync.Io.File.Delete(destinationFilePath);
                             tryAgain = false;
                         }
-                        catch (Exception ex)
+                        catch (Exception ex) when (attempt < DeleteAttempts)
                         {
                             Logger.Log(FieldViewMobile.Shared.Enums.LogLevel.Info, "Unable to delete old database:" + ex.Message);
+                            FieldView.Sync.DiContainer.Resolve<FieldViewSync.Client.IPlatform>().Sleep(1000);
                         }
                     }
                 }
