@@ -18,7 +18,6 @@ namespace AndroidX.AppCompat.App
 	public partial class AppCompatDialog : Android.App.Dialog
 	{
 		public AppCompatDialog (Context context) : base (context) { }
-		public AppCompatDialog (Context context, int theme) : base (context, theme) { }
 		protected AppCompatDialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public bool SupportRequestWindowFeature (int featureId) => true;
@@ -33,24 +32,16 @@ namespace AndroidX.AppCompat.App
 		public new partial class Builder : Android.App.AlertDialog.Builder
 		{
 			public Builder (Context context) : base (context) { }
-			public Builder (Context context, int themeResId) : base (context) { }
 
 			protected override Android.App.AlertDialog NewDialog (Context context) => new AlertDialog (context);
 
 			public new Builder SetTitle (string title) { base.SetTitle (title); return this; }
-			public new Builder SetTitle (int titleId) { base.SetTitle (titleId); return this; }
 			public new Builder SetMessage (string message) { base.SetMessage (message); return this; }
-			public new Builder SetMessage (int messageId) { base.SetMessage (messageId); return this; }
 			public new Builder SetCancelable (bool cancelable) { base.SetCancelable (cancelable); return this; }
 			public new Builder SetView (Android.Views.View view) { base.SetView (view); return this; }
-			public new Builder SetView (int layoutResId) { base.SetView (layoutResId); return this; }
 			public new Builder SetPositiveButton (string text, EventHandler<Android.App.DialogClickEventArgs> handler) { base.SetPositiveButton (text, handler); return this; }
-			public new Builder SetPositiveButton (int textId, EventHandler<Android.App.DialogClickEventArgs> handler) { base.SetPositiveButton (textId, handler); return this; }
 			public new Builder SetNegativeButton (string text, EventHandler<Android.App.DialogClickEventArgs> handler) { base.SetNegativeButton (text, handler); return this; }
-			public new Builder SetNegativeButton (int textId, EventHandler<Android.App.DialogClickEventArgs> handler) { base.SetNegativeButton (textId, handler); return this; }
 			public new Builder SetNeutralButton (string text, EventHandler<Android.App.DialogClickEventArgs> handler) { base.SetNeutralButton (text, handler); return this; }
-			public new Builder SetNeutralButton (int textId, EventHandler<Android.App.DialogClickEventArgs> handler) { base.SetNeutralButton (textId, handler); return this; }
-			public new AlertDialog Create () => (AlertDialog) base.Create ();
 			public new AlertDialog Show () => (AlertDialog) base.Show ();
 		}
 	}

@@ -18,7 +18,6 @@ namespace AndroidX.Core.Content
 	{
 		readonly Dictionary<string, string> roots = new Dictionary<string, string> ();
 		string authority;
-
 		public FileProvider () { }
 		protected FileProvider (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 

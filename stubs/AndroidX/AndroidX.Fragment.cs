@@ -95,15 +95,12 @@ namespace AndroidX.Fragment.App
 	public partial class DialogFragment : Fragment
 	{
 		public const int StyleNormal = 0;
-		public const int StyleNoTitle = 1;
-
 		public DialogFragment () { }
 		protected DialogFragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public Android.App.Dialog Dialog { get; private set; }
 		public bool Cancelable { get; set; } = true;
 		public int Theme { get; private set; }
-		public bool ShowsDialog { get; set; } = true;
 
 		public void SetStyle (int style, int theme) => Theme = theme;
 
@@ -142,8 +139,6 @@ namespace AndroidX.Fragment.App
 			OnDestroy ();
 			manager.Remove (this);
 		}
-
-		public void DismissAllowingStateLoss () => Dismiss ();
 	}
 
 	/// <summary>An activity's fragments by tag.</summary>
@@ -151,8 +146,6 @@ namespace AndroidX.Fragment.App
 	public partial class FragmentManager : Java.Lang.Object
 	{
 		readonly System.Collections.Generic.Dictionary<string, Fragment> fragments = new System.Collections.Generic.Dictionary<string, Fragment> ();
-
-		public FragmentManager () { }
 		internal FragmentManager (FragmentActivity activity) => Activity = activity;
 		protected FragmentManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 

@@ -8,7 +8,6 @@ namespace AndroidX.Loader.App
 	[Register ("androidx/loader/app/LoaderManager", DoNotGenerateAcw = true)]
 	public abstract partial class LoaderManager : Java.Lang.Object
 	{
-		public LoaderManager () { }
 		protected LoaderManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
@@ -30,7 +29,6 @@ namespace AndroidX.RecyclerView.Widget
 	[Register ("androidx/recyclerview/widget/RecyclerView", DoNotGenerateAcw = true)]
 	public partial class RecyclerView : Android.Views.ViewGroup
 	{
-		public RecyclerView (Android.Content.Context context) : base (context) { }
 		protected RecyclerView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -13,9 +13,9 @@ using Java.Interop;
 
 namespace AndroidX.Work
 {
-	public enum NetworkType { NotRequired = 0, Connected = 1, Unmetered = 2, NotRoaming = 3, Metered = 4 }
+	public enum NetworkType { Connected = 1 }
 
-	public enum ExistingWorkPolicy { Replace = 0, Keep = 1, Append = 2, AppendOrReplace = 3 }
+	public enum ExistingWorkPolicy { Replace = 0, Keep = 1, AppendOrReplace = 3 }
 
 	[Register ("androidx/work/Constraints")]
 	public sealed partial class Constraints : Java.Lang.Object
@@ -31,7 +31,6 @@ namespace AndroidX.Work
 			readonly Constraints c = new Constraints ();
 			public Builder SetRequiredNetworkType (NetworkType networkType) { c.RequiredNetworkType = networkType; return this; }
 			public Builder SetRequiresDeviceIdle (bool requiresDeviceIdle) { c.RequiresDeviceIdle = requiresDeviceIdle; return this; }
-			public Builder SetRequiresCharging (bool requiresCharging) { c.RequiresCharging = requiresCharging; return this; }
 			public Constraints Build () => c;
 		}
 	}
@@ -45,17 +44,11 @@ namespace AndroidX.Work
 		public static Data Empty { get; } = new Data ();
 
 		public bool GetBoolean (string key, bool defaultValue) => values.TryGetValue (key, out var v) && v is bool b ? b : defaultValue;
-		public int GetInt (string key, int defaultValue) => values.TryGetValue (key, out var v) && v is int i ? i : defaultValue;
-		public long GetLong (string key, long defaultValue) => values.TryGetValue (key, out var v) && v is long l ? l : defaultValue;
-		public string GetString (string key) => values.TryGetValue (key, out var v) ? v as string : null;
 
 		public sealed partial class Builder : Java.Lang.Object
 		{
 			readonly Data d = new Data ();
 			public Builder PutBoolean (string key, bool value) { d.values [key] = value; return this; }
-			public Builder PutInt (string key, int value) { d.values [key] = value; return this; }
-			public Builder PutLong (string key, long value) { d.values [key] = value; return this; }
-			public Builder PutString (string key, string value) { d.values [key] = value; return this; }
 			public Data Build () => d;
 		}
 	}
@@ -106,8 +99,6 @@ namespace AndroidX.Work
 		public Context ApplicationContext { get; }
 		internal WorkerParameters Parameters { get; }
 		public Data InputData => Parameters.InputData;
-		public Guid Id => Parameters.Id;
-		public int RunAttemptCount => Parameters.RunAttemptCount;
 		public bool IsStopped { get; internal set; }
 		public virtual void OnStopped () { }
 
@@ -116,9 +107,7 @@ namespace AndroidX.Work
 		{
 			internal abstract string Kind { get; }
 			public static Result InvokeSuccess () => new Outcome ("success");
-			public static Result InvokeSuccess (Data outputData) => new Outcome ("success");
 			public static Result InvokeFailure () => new Outcome ("failure");
-			public static Result InvokeRetry () => new Outcome ("retry");
 
 			sealed class Outcome : Result
 			{

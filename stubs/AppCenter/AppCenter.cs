@@ -6,12 +6,6 @@ namespace Microsoft.AppCenter
     {
         private static readonly List<string> events = new List<string>();
 
-        /// <summary>What was recorded, in order (e.g. "Start Analytics").</summary>
-        public static IReadOnlyList<string> Events
-        {
-            get { lock (events) return events.ToArray(); }
-        }
-
         public static bool Configured { get; private set; }
 
         public static string AppSecret { get; private set; }

@@ -27,8 +27,6 @@ namespace SyncServer
         const int CreatingDeltaDB = 15, DownloadDelta = 16, PackageDrawings = 19, DownloadDrawings = 20, Error = 21;
         const int MergingDeviceLogs = 23, ClosingSession = 24;
 
-        static readonly JsonSerializerOptions Json = new JsonSerializerOptions { PropertyNameCaseInsensitive = true };
-
         readonly HttpListener listener = new HttpListener ();
         readonly ConcurrentDictionary<string, int> sessionStates = new ConcurrentDictionary<string, int> ();
         readonly string root;

@@ -127,12 +127,10 @@ public enum PdfTextAlignment
     Left,
     Center,
     Right,
-    Justify,
 }
 
 public enum PdfVerticalAlignment
 {
-    Top,
     Middle,
     Bottom,
 }

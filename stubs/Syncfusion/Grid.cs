@@ -10,7 +10,6 @@ namespace Syncfusion.Pdf.Grid;
 public enum PdfBorderOverlapStyle
 {
     Overlap,
-    Inside,
 }
 
 public class PdfBorders
@@ -93,8 +92,6 @@ public abstract class PdfGridRowList : IEnumerable<PdfGridRow>
     private protected readonly List<PdfGridRow> Rows = new();
 
     private protected PdfGridRowList(PdfGrid grid) => Grid = grid;
-
-    public int Count => Rows.Count;
     public PdfGridRow this[int index] => Rows[index];
     public IEnumerator<PdfGridRow> GetEnumerator() => Rows.GetEnumerator();
     IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();

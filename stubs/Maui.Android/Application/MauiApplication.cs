@@ -39,7 +39,6 @@ namespace Microsoft.Maui
 	public class MauiAppCompatActivity : AndroidX.AppCompat.App.AppCompatActivity
 	{
 		IWindow window;
-
 		public MauiAppCompatActivity () { }
 
 		protected MauiAppCompatActivity (IntPtr handle, JniHandleOwnership ownership) : base (handle, ownership) { }

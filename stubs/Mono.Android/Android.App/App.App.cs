@@ -25,7 +25,7 @@ namespace Android.App
 		public void SetTitle (int titleId) => Title = Context.GetString (titleId);
 	}
 
-	public enum ProgressDialogStyle { Spinner = 0, Horizontal = 1 }
+	public enum ProgressDialogStyle { Spinner = 0 }
 
 	public partial class ProgressDialog
 	{

@@ -27,11 +27,9 @@ namespace Android.App
 		public virtual Intent Intent { get; set; }
 		public bool IsFinishing { get; internal set; }
 		public bool IsDestroyed { get; internal set; }
-		public Application Application => AndroidHost.Application;
 		public virtual string Title { get; set; }
 		public virtual LayoutInflater LayoutInflater => LayoutInflater.From (this);
 		public Window Window { get; } = new Window ();
-		public bool RequestWindowFeature (WindowFeatures featureId) => true;
 		internal Activity Caller { get; set; }
 		internal int RequestCode { get; set; } = -1;
 		internal Result ResultCode { get; private set; } = Result.Canceled;
@@ -71,7 +69,6 @@ namespace Android.App
 		internal void ActivityResult (int requestCode, Result resultCode, Intent data) => OnActivityResult (requestCode, resultCode, data);
 
 		public virtual void Finish () => AndroidHost.Finish (this);
-		public void SetResult (Result resultCode) => SetResult (resultCode, null);
 		public void SetResult (Result resultCode, Intent data)
 		{
 			ResultCode = resultCode;
@@ -106,21 +103,18 @@ namespace Android.App
 		public static Context Context { get; set; }
 
 		public virtual void OnCreate () { }
-		public virtual void OnTerminate () { }
 	}
 
-	public enum StartCommandResult { ContinuationMask = 15, StickyCompatibility = 0, Sticky = 1, NotSticky = 2, RedeliverIntent = 3 }
+	public enum StartCommandResult { Sticky = 1, NotSticky = 2 }
 
 	[Flags]
-	public enum StartCommandFlags { None = 0, Redelivery = 1, Retry = 2 }
+	public enum StartCommandFlags { None = 0 }
 
 	[Register ("android/app/Service", DoNotGenerateAcw = true)]
 	public abstract partial class Service : ContextWrapper
 	{
 		public Service () { }
 		protected Service (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public Application Application => AndroidHost.Application;
 
 		public virtual void OnCreate () { }
 		public virtual StartCommandResult OnStartCommand (Intent intent, StartCommandFlags flags, int startId) => StartCommandResult.Sticky;
@@ -129,12 +123,6 @@ namespace Android.App
 		public virtual void OnDestroy () { }
 
 		public void StopSelf () => AndroidHost.StopService (GetType ());
-		public void StopSelf (int startId) => StopSelf ();
-		public bool StopSelfResult (int startId)
-		{
-			StopSelf ();
-			return true;
-		}
 	}
 
 	/// <summary>Handles each started intent in turn on a worker thread, then stops itself.</summary>
@@ -143,9 +131,7 @@ namespace Android.App
 	{
 		readonly BlockingCollection<Intent> queue = new BlockingCollection<Intent> ();
 		Thread worker;
-
 		public IntentService () { }
-		public IntentService (string name) { }
 		protected IntentService (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		protected abstract void OnHandleIntent (Intent intent);
@@ -196,7 +182,6 @@ namespace Android.App
 		public void SetContentView (View view) => ContentView = view;
 		public void SetContentView (int layoutResID) => ContentView = LayoutInflater.From (Context).Inflate (layoutResID, null);
 		public View FindViewById (int id) => ContentView?.FindViewById (id);
-		public T FindViewById<T> (int id) where T : View => (T) FindViewById (id);
 		public virtual void OnBackPressed ()
 		{
 			if (Cancelable)
@@ -206,7 +191,6 @@ namespace Android.App
 		public virtual string Message { get; set; }
 		public bool Cancelable { get; set; } = true;
 		public void SetCancelable (bool flag) => Cancelable = flag;
-		public void SetTitle (string title) => Title = title;
 		public virtual void SetMessage (string message) => Message = message;
 		public event EventHandler DismissEvent;
 
@@ -267,7 +251,6 @@ namespace Android.App
 			readonly AlertDialog dialog;
 
 			public Builder (Context context) { this.context = context; dialog = NewDialog (context); }
-			public Builder (Context context, int themeResId) : this (context) { }
 
 			string Text (int resId) => context.Resources.GetString (resId);
 			protected virtual AlertDialog NewDialog (Context context) => new AlertDialog (context);
@@ -301,14 +284,6 @@ namespace Android.App
 		protected ProgressDialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public bool Indeterminate { get; set; }
-		public void SetProgressStyle (int style) { }
-
-		public static ProgressDialog Show (Context context, string title, string message, bool indeterminate = false, bool cancelable = false)
-		{
-			var d = new ProgressDialog (context) { Title = title, Message = message, Indeterminate = indeterminate, Cancelable = cancelable };
-			d.Show ();
-			return d;
-		}
 	}
 
 	// ---- the manifest's attributes ----
@@ -319,7 +294,6 @@ namespace Android.App
 		public string Name { get; set; }
 		public string Label { get; set; }
 		public string Theme { get; set; }
-		public string Icon { get; set; }
 		public bool MainLauncher { get; set; }
 		public bool Exported { get; set; }
 		public bool NoHistory { get; set; }
@@ -334,22 +308,11 @@ namespace Android.App
 		public string Name { get; set; }
 		public string Label { get; set; }
 		public bool Exported { get; set; }
-		public bool Enabled { get; set; } = true;
-		public string Permission { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Assembly, AllowMultiple = false, Inherited = false)]
 	public sealed partial class ApplicationAttribute : Attribute
 	{
-		public string Name { get; set; }
-		public string Label { get; set; }
-		public string Theme { get; set; }
-		public string Icon { get; set; }
-		public string RoundIcon { get; set; }
-		public bool AllowBackup { get; set; }
-		public bool Debuggable { get; set; }
-		public bool LargeHeap { get; set; }
-		public bool UsesCleartextTraffic { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = true, Inherited = false)]
@@ -360,11 +323,6 @@ namespace Android.App
 		public string[] Categories { get; set; }
 		public string DataScheme { get; set; }
 		public string[] DataSchemes { get; set; }
-		public string DataHost { get; set; }
-		public string DataPath { get; set; }
-		public string DataMimeType { get; set; }
-		public string Label { get; set; }
-		public int Priority { get; set; }
 
 		internal IntentFilter ToFilter ()
 		{

@@ -7,10 +7,10 @@ using Java.Interop;
 
 namespace Android.App
 {
-	public enum NotificationImportance { None = 0, Min = 1, Low = 2, Default = 3, High = 4, Max = 5 }
+	public enum NotificationImportance { Low = 2 }
 
 	[Flags]
-	public enum PendingIntentFlags { OneShot = 0x40000000, NoCreate = 0x20000000, CancelCurrent = 0x10000000, UpdateCurrent = 0x08000000, Immutable = 0x04000000, Mutable = 0x02000000 }
+	public enum PendingIntentFlags { CancelCurrent = 0x10000000, Immutable = 0x04000000 }
 
 	[Register ("android/app/Notification")]
 	public partial class Notification : Java.Lang.Object
@@ -37,11 +37,8 @@ namespace Android.App
 			public Builder SetTicker (string tickerText) { n.Ticker = tickerText; return this; }
 			public Builder SetSmallIcon (int icon) => this;
 			public Builder SetContentIntent (PendingIntent intent) { n.ContentIntent = intent; return this; }
-			public Builder SetProgress (int max, int progress, bool indeterminate) => this;
 			public Builder SetStyle (Style style) => this;
 			public Builder SetChannelId (string channelId) { n.ChannelId = channelId; return this; }
-			public Builder SetOngoing (bool ongoing) => this;
-			public Builder SetAutoCancel (bool autoCancel) => this;
 			public Notification Build () => n;
 			public Notification Notification => n;
 		}
@@ -63,7 +60,6 @@ namespace Android.App
 		public string Name { get; }
 		public NotificationImportance Importance { get; }
 		public void EnableLights (bool lights) { }
-		public void EnableVibration (bool vibration) { }
 	}
 
 	[Register ("android/app/NotificationManager")]
@@ -75,7 +71,6 @@ namespace Android.App
 
 		public void CreateNotificationChannel (NotificationChannel channel) => channels [channel.Id] = channel;
 		public void Notify (int id, Notification notification) => HostLog.Write ($"notification {id}: {notification}");
-		public void Cancel (int id) { }
 		public void CancelAll () { }
 	}
 
@@ -89,16 +84,6 @@ namespace Android.App
 		internal string Kind { get; }
 
 		public static PendingIntent GetActivity (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent (context, intent, "activity");
-		public static PendingIntent GetService (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent (context, intent, "service");
-		public static PendingIntent GetBroadcast (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent (context, intent, "broadcast");
-
-		/// <summary>Sends the intent as its kind says (what tapping a notification does).</summary>
-		public void Send ()
-		{
-			if (Kind == "activity") Context.StartActivity (Intent);
-			else if (Kind == "service") Context.StartService (Intent);
-			else Context.SendBroadcast (Intent);
-		}
 	}
 
 	public abstract partial class Service

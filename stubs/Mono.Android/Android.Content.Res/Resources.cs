@@ -32,7 +32,6 @@ namespace Android.Content.Res
 		}
 
 		public string GetString (int id, params Java.Lang.Object[] formatArgs) => JavaFormat (GetString (id), formatArgs.Select (a => (object) a?.ToString ()).ToArray ());
-		public Java.Lang.ICharSequence GetText (int id) => new Java.Lang.String (GetString (id));
 
 		/// <summary>The string named in a layout or manifest attribute value: "@string/name" or the text itself.</summary>
 		internal string Text (string value)

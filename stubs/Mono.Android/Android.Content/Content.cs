@@ -26,7 +26,6 @@ namespace Android.Content
 		public virtual Java.IO.File NoBackupFilesDir => AndroidHost.Folder ("no_backup");
 		public virtual Java.IO.File CacheDir => AndroidHost.Folder ("cache");
 		public virtual Java.IO.File GetExternalFilesDir (string type) => AndroidHost.Folder (type == null ? "external" : "external/" + type);
-		public virtual Java.IO.File GetDatabasePath (string name) => new Java.IO.File (AndroidHost.Folder ("databases"), name);
 
 		public virtual string PackageName => AndroidHost.PackageName;
 		public virtual Context ApplicationContext => AndroidHost.Application ?? this;
@@ -34,12 +33,10 @@ namespace Android.Content
 		public virtual Android.Content.Res.Resources Resources => Android.Content.Res.Resources.System;
 
 		public string GetString (int resId) => Resources.GetString (resId);
-		public string GetString (int resId, params Java.Lang.Object[] formatArgs) => Resources.GetString (resId, formatArgs);
 
 		public virtual void StartActivity (Intent intent) => AndroidHost.StartActivity (intent, this, -1);
 		public virtual ComponentName StartService (Intent service) => AndroidHost.StartService (service);
 		public virtual ComponentName StartForegroundService (Intent service) => AndroidHost.StartService (service);
-		public virtual bool StopService (Intent service) => AndroidHost.StopService (service);
 		public virtual bool BindService (Intent service, IServiceConnection conn, Bind flags) => AndroidHost.BindService (service, conn, flags);
 		public virtual void UnbindService (IServiceConnection conn) => AndroidHost.UnbindService (conn);
 		public virtual void SendBroadcast (Intent intent) => AndroidHost.SendBroadcast (intent, this);
@@ -52,7 +49,6 @@ namespace Android.Content
 	public partial class ContextWrapper : Context
 	{
 		public ContextWrapper () { }
-		public ContextWrapper (Context @base) => BaseContext = @base;
 		protected ContextWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public Context BaseContext { get; private set; }
@@ -74,15 +70,11 @@ namespace Android.Content
 		public const string ActionSend = "android.intent.action.SEND";
 		public const string ActionChooser = "android.intent.action.CHOOSER";
 		public const string ActionOpenDocument = "android.intent.action.OPEN_DOCUMENT";
-		public const string ActionGetContent = "android.intent.action.GET_CONTENT";
 		public const string CategoryDefault = "android.intent.category.DEFAULT";
 		public const string CategoryBrowsable = "android.intent.category.BROWSABLE";
 		public const string CategoryHome = "android.intent.category.HOME";
-		public const string CategoryLauncher = "android.intent.category.LAUNCHER";
 		public const string CategoryOpenable = "android.intent.category.OPENABLE";
 		public const string ExtraStream = "android.intent.extra.STREAM";
-		public const string ExtraText = "android.intent.extra.TEXT";
-		public const string ExtraSubject = "android.intent.extra.SUBJECT";
 		public const string ExtraTitle = "android.intent.extra.TITLE";
 		public const string ExtraIntent = "android.intent.extra.INTENT";
 
@@ -107,7 +99,6 @@ namespace Android.Content
 		public string Type { get => Get<string> ("type"); set => Fields ["type"] = value; }
 		public ComponentName Component { get => Get<ComponentName> ("component"); set => Fields ["component"] = JavaHost.ToJava (value); }
 		public ActivityFlags Flags { get => (ActivityFlags) (Fields.TryGetValue ("flags", out var f) ? (int) f : 0); set => Fields ["flags"] = (int) value; }
-		public ICollection<string> Categories => Fields.ContainsKey ("categories") ? CategorySet.ToList () : null;
 
 		public Intent SetAction (string action) { Action = action; return this; }
 		public Intent SetData (Android.Net.Uri data) { Data = data; return this; }
@@ -145,22 +136,14 @@ namespace Android.Content
 		public Intent PutExtra (string name, string value) { ExtrasForWrite ().PutString (name, value); return this; }
 		public Intent PutExtra (string name, int value) { ExtrasForWrite ().PutInt (name, value); return this; }
 		public Intent PutExtra (string name, long value) { ExtrasForWrite ().PutLong (name, value); return this; }
-		public Intent PutExtra (string name, bool value) { ExtrasForWrite ().PutBoolean (name, value); return this; }
-		public Intent PutExtra (string name, double value) { ExtrasForWrite ().PutDouble (name, value); return this; }
 		public Intent PutExtra (string name, string[] value) { ExtrasForWrite ().PutStringArray (name, value); return this; }
 		public Intent PutExtra (string name, Android.OS.IParcelable value) { ExtrasForWrite ().Put (name, value); return this; }
-		public Intent PutExtra (string name, Bundle value) { ExtrasForWrite ().PutBundle (name, value); return this; }
-		public Intent PutExtras (Bundle extras) { ExtrasForWrite ().PutAll (extras); return this; }
 
 		public bool HasExtra (string name) => Extras?.ContainsKey (name) == true;
 		public string GetStringExtra (string name) => Extras?.GetString (name);
 		public string[] GetStringArrayExtra (string name) => Extras?.GetStringArray (name);
 		public int GetIntExtra (string name, int defaultValue) => Extras?.GetInt (name, defaultValue) ?? defaultValue;
 		public long GetLongExtra (string name, long defaultValue) => Extras?.GetLong (name, defaultValue) ?? defaultValue;
-		public bool GetBooleanExtra (string name, bool defaultValue) => Extras?.GetBoolean (name, defaultValue) ?? defaultValue;
-		public double GetDoubleExtra (string name, double defaultValue) => Extras?.GetDouble (name, defaultValue) ?? defaultValue;
-		public Bundle GetBundleExtra (string name) => Extras?.GetBundle (name);
-		public T GetParcelableExtra<T> (string name) where T : class, IJavaObject => Extras?.Get (name) as T;
 		public Java.Lang.Object GetParcelableExtra (string name) => Extras?.Get (name);
 
 		public static Intent CreateChooser (Intent target, string title)
@@ -169,8 +152,6 @@ namespace Android.Content
 			chooser.ExtrasForWrite ().Put (ExtraIntent, target);
 			return chooser.PutExtra (ExtraTitle, title);
 		}
-
-		public static Intent CreateChooser (Intent target, Java.Lang.ICharSequence title) => CreateChooser (target, title?.ToString ());
 
 		public override string ToString () => $"Intent {{ act={Action} dat={Data} typ={Type} cmp={Component?.ClassName} }}";
 	}
@@ -185,20 +166,17 @@ namespace Android.Content
 		}
 
 		public ComponentName (Context context, Type type) : this (context?.PackageName ?? AndroidHost.PackageName, Java.Lang.Object.JniName (type).Replace ('/', '.')) { }
-		public ComponentName (Context context, string className) : this (context?.PackageName ?? AndroidHost.PackageName, className) { }
 		internal ComponentName (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public string PackageName => (string) JavaHost.Deref (Handle).Fields ["package"];
 		public string ClassName => (string) JavaHost.Deref (Handle).Fields ["className"];
-		public string ShortClassName => ClassName.StartsWith (PackageName + ".", StringComparison.Ordinal) ? ClassName.Substring (PackageName.Length) : ClassName;
-		public string FlattenToString () => PackageName + "/" + ClassName;
 	}
 
 	[Flags]
-	public enum ActivityFlags { NewTask = 0x10000000, ClearTop = 0x04000000, SingleTop = 0x20000000, NoHistory = 0x40000000, ClearTask = 0x00008000, GrantReadUriPermission = 1, GrantWriteUriPermission = 2, NewDocument = 0x00080000, IncludeStoppedPackages = 0x00000020 }
+	public enum ActivityFlags { NewTask = 0x10000000, ClearTop = 0x04000000, GrantReadUriPermission = 1, NewDocument = 0x00080000, IncludeStoppedPackages = 0x00000020 }
 
 	[Flags]
-	public enum Bind { None = 0, AutoCreate = 1 }
+	public enum Bind { AutoCreate = 1 }
 
 	/// <summary>An intent filter: actions, categories and data schemes.</summary>
 	[Register ("android/content/IntentFilter")]
@@ -215,7 +193,6 @@ namespace Android.Content
 		public void AddAction (string action) => ActionList.Add (action);
 		public void AddCategory (string category) => CategoryList.Add (category);
 		public void AddDataScheme (string scheme) => SchemeList.Add (scheme);
-		public bool HasAction (string action) => ActionList.Contains (action);
 
 		/// <summary>Android's match: the action is one of the filter's, every category of the intent is one of the
 		/// filter's, and a data scheme (if the filter names any) is one of them.</summary>
@@ -238,36 +215,12 @@ namespace Android.Content
 	public partial interface IServiceConnection : IJavaObject, IJavaPeerable
 	{
 		void OnServiceConnected (ComponentName name, Android.OS.IBinder service);
-		void OnServiceDisconnected (ComponentName name);
 	}
 
-	/// <summary>Column values: a Java object whose value is the map of keys to Java values.</summary>
 	[Register ("android/content/ContentValues")]
 	public sealed partial class ContentValues : Java.Lang.Object
 	{
-		public ContentValues () : base (JavaHost.NewRef (JavaHost.New ("android/content/ContentValues", new Dictionary<object, object> ())), JniHandleOwnership.TransferLocalRef) { }
 		internal ContentValues (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		Dictionary<object, object> Map => (Dictionary<object, object>) JavaHost.Deref (Handle).Value;
-
-		public void Put (string key, string value) => Map [key] = value;
-		public void Put (string key, int value) => Map [key] = value;
-		public void Put (string key, long value) => Map [key] = value;
-		public void Put (string key, bool value) => Map [key] = value;
-		public void Put (string key, double value) => Map [key] = value;
-		public void Put (string key, float value) => Map [key] = value;
-		public void Put (string key, byte[] value) => Map [key] = JavaHost.ToJava (value);
-		public void PutNull (string key) => Map [key] = null;
-		public bool ContainsKey (string key) => Map.ContainsKey (key);
-		public void Remove (string key) => Map.Remove (key);
-		public int Size () => Map.Count;
-		public ICollection<string> KeySet () => Map.Keys.Cast<string> ().ToList ();
-		public Java.Lang.Object Get (string key) => Map.TryGetValue (key, out var v) ? (Java.Lang.Object) JavaHost.ToManaged (v, typeof (Java.Lang.Object)) : null;
-		public string GetAsString (string key) => Map.TryGetValue (key, out var v) ? v?.ToString () : null;
-		public Java.Lang.Integer GetAsInteger (string key) => Map.TryGetValue (key, out var v) && v != null ? new Java.Lang.Integer (Convert.ToInt32 (v)) : null;
-		public Java.Lang.Long GetAsLong (string key) => Map.TryGetValue (key, out var v) && v != null ? new Java.Lang.Long (Convert.ToInt64 (v)) : null;
-		public Java.Lang.Boolean GetAsBoolean (string key) => Map.TryGetValue (key, out var v) && v != null ? new Java.Lang.Boolean (Convert.ToBoolean (v)) : null;
-		public byte[] GetAsByteArray (string key) => Map.TryGetValue (key, out var v) ? (byte[]) JavaHost.ToManaged (v, typeof (byte[])) : null;
 	}
 
 	/// <summary>The host's content resolver: each call goes to the provider registered for the URI's authority.</summary>
@@ -276,8 +229,6 @@ namespace Android.Content
 	{
 		public const string SchemeContent = "content";
 		public const string SchemeFile = "file";
-		public const string SchemeAndroidResource = "android.resource";
-
 		public ContentResolver () { }
 		protected ContentResolver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
@@ -286,11 +237,8 @@ namespace Android.Content
 
 		public Android.Database.ICursor Query (Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder)
 			=> AndroidHost.Provider (uri.Authority)?.Query (uri, projection, selection, selectionArgs, sortOrder);
-		public Android.Net.Uri Insert (Android.Net.Uri url, ContentValues values) => Provider (url).Insert (url, values);
 		public int Update (Android.Net.Uri uri, ContentValues values, string where, string[] selectionArgs) => Provider (uri).Update (uri, values, where, selectionArgs);
-		public int Delete (Android.Net.Uri url, string where, string[] selectionArgs) => Provider (url).Delete (url, where, selectionArgs);
 		public string GetType (Android.Net.Uri url) => AndroidHost.Provider (url.Authority)?.GetType (url);
-		public void NotifyChange (Android.Net.Uri uri, Android.Database.ContentObserver observer) { }
 
 		public System.IO.Stream OpenInputStream (Android.Net.Uri uri)
 		{
@@ -298,14 +246,6 @@ namespace Android.Content
 				return System.IO.File.OpenRead (uri.Path);
 			var fd = Provider (uri).OpenFile (uri, "r") ?? throw new Java.IO.FileNotFoundException (uri.ToString ());
 			return System.IO.File.OpenRead (fd.Path);
-		}
-
-		public System.IO.Stream OpenOutputStream (Android.Net.Uri uri)
-		{
-			if (uri.Scheme == SchemeFile)
-				return System.IO.File.Create (uri.Path);
-			var fd = Provider (uri).OpenFile (uri, "w") ?? throw new Java.IO.FileNotFoundException (uri.ToString ());
-			return System.IO.File.Create (fd.Path);
 		}
 	}
 
@@ -337,7 +277,6 @@ namespace Android.Content
 	public static partial class ContentUris
 	{
 		public static Android.Net.Uri WithAppendedId (Android.Net.Uri contentUri, long id) => Android.Net.Uri.WithAppendedPath (contentUri, id.ToString (System.Globalization.CultureInfo.InvariantCulture));
-		public static long ParseId (Android.Net.Uri contentUri) => long.Parse (contentUri.LastPathSegment, System.Globalization.CultureInfo.InvariantCulture);
 	}
 
 	[Register ("android/content/DialogInterface", DoNotGenerateAcw = true)]
@@ -350,7 +289,6 @@ namespace Android.Content
 	[Register ("android/content/DialogInterface$OnClickListener", DoNotGenerateAcw = true)]
 	public partial interface IDialogInterfaceOnClickListener : IJavaObject, IJavaPeerable
 	{
-		void OnClick (IDialogInterface dialog, int which);
 	}
 
 	/// <summary>Android's UriMatcher: its table (authority, path pattern, code) is the value of its Java object.</summary>
@@ -398,33 +336,26 @@ namespace Android.Content
 		public ContentProviderAttribute (string[] authorities) { Authorities = authorities; }
 		public string[] Authorities { get; }
 		public bool Exported { get; set; }
-		public bool Enabled { get; set; } = true;
-		public bool GrantUriPermissions { get; set; }
-		public string Name { get; set; }
-		public string Permission { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
 	public sealed partial class BroadcastReceiverAttribute : Attribute
 	{
-		public bool Enabled { get; set; } = true;
-		public bool Exported { get; set; }
 		public string Name { get; set; }
-		public string Label { get; set; }
 		public string Permission { get; set; }
 	}
 }
 
 namespace Android.Content.PM
 {
-	public enum LaunchMode { Multiple = 0, SingleTop = 1, SingleTask = 2, SingleInstance = 3 }
+	public enum LaunchMode { SingleTop = 1, SingleTask = 2 }
 
 	[Flags]
-	public enum ConfigChanges { Mcc = 1, Mnc = 2, Locale = 4, Touchscreen = 8, Keyboard = 16, KeyboardHidden = 32, Navigation = 64, Orientation = 128, ScreenLayout = 256, UiMode = 512, ScreenSize = 1024, SmallestScreenSize = 2048, Density = 4096, LayoutDirection = 8192 }
+	public enum ConfigChanges { KeyboardHidden = 32, Orientation = 128, ScreenSize = 1024 }
 
-	public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1, User = 2, Behind = 3, Sensor = 4, Nosensor = 5, SensorLandscape = 6, SensorPortrait = 7, FullSensor = 10, Locked = 14 }
+	public enum ScreenOrientation { Unspecified = -1, Landscape = 0, SensorLandscape = 6 }
 
-	public enum Permission { Denied = -1, Granted = 0 }
+	public enum Permission { Granted = 0 }
 
 	/// <summary>A content provider's manifest entry: its authorities and meta-data.</summary>
 	public partial class ProviderInfo : Java.Lang.Object

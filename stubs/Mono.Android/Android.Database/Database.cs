@@ -14,17 +14,8 @@ namespace Android.Database
 		int Count {
 			[Register ("getCount", "()I", "")] get;
 		}
-		int Position {
-			[Register ("getPosition", "()I", "")] get;
-		}
 		int ColumnCount {
 			[Register ("getColumnCount", "()I", "")] get;
-		}
-		bool IsClosed {
-			[Register ("isClosed", "()Z", "")] get;
-		}
-		bool IsAfterLast {
-			[Register ("isAfterLast", "()Z", "")] get;
 		}
 		[Register ("moveToFirst", "()Z", "")]
 		bool MoveToFirst ();
@@ -36,22 +27,12 @@ namespace Android.Database
 		string GetString (int columnIndex);
 		[Register ("getLong", "(I)J", "")]
 		long GetLong (int columnIndex);
-		[Register ("getInt", "(I)I", "")]
-		int GetInt (int columnIndex);
-		[Register ("getDouble", "(I)D", "")]
-		double GetDouble (int columnIndex);
 		[Register ("getBlob", "(I)[B", "")]
 		byte[] GetBlob (int columnIndex);
-		[Register ("isNull", "(I)Z", "")]
-		bool IsNull (int columnIndex);
 		[Register ("getColumnIndex", "(Ljava/lang/String;)I", "")]
 		int GetColumnIndex (string columnName);
-		[Register ("getColumnIndexOrThrow", "(Ljava/lang/String;)I", "")]
-		int GetColumnIndexOrThrow (string columnName);
 		[Register ("getColumnName", "(I)Ljava/lang/String;", "")]
 		string GetColumnName (int columnIndex);
-		[Register ("getColumnNames", "()[Ljava/lang/String;", "")]
-		string[] GetColumnNames ();
 		[Register ("close", "()V", "")]
 		void Close ();
 	}
@@ -74,45 +55,12 @@ namespace Android.Database
 			}
 		}
 
-		public unsafe int Position {
-			[Register ("getPosition", "()I", "")]
-			get {
-				const string __id = "getPosition.()I";
-				try {
-					return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-				} finally {
-				}
-			}
-		}
-
 		public unsafe int ColumnCount {
 			[Register ("getColumnCount", "()I", "")]
 			get {
 				const string __id = "getColumnCount.()I";
 				try {
 					return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-				} finally {
-				}
-			}
-		}
-
-		public unsafe bool IsClosed {
-			[Register ("isClosed", "()Z", "")]
-			get {
-				const string __id = "isClosed.()Z";
-				try {
-					return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
-				} finally {
-				}
-			}
-		}
-
-		public unsafe bool IsAfterLast {
-			[Register ("isAfterLast", "()Z", "")]
-			get {
-				const string __id = "isAfterLast.()Z";
-				try {
-					return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -175,30 +123,6 @@ namespace Android.Database
 			}
 		}
 
-		[Register ("getInt", "(I)I", "")]
-		public unsafe int GetInt (int columnIndex)
-		{
-			const string __id = "getInt.(I)I";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (columnIndex);
-				return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, __args);
-			} finally {
-			}
-		}
-
-		[Register ("getDouble", "(I)D", "")]
-		public unsafe double GetDouble (int columnIndex)
-		{
-			const string __id = "getDouble.(I)D";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (columnIndex);
-				return _members.InstanceMethods.InvokeAbstractDoubleMethod (__id, this, __args);
-			} finally {
-			}
-		}
-
 		[Register ("getBlob", "(I)[B", "")]
 		public unsafe byte[] GetBlob (int columnIndex)
 		{
@@ -212,36 +136,10 @@ namespace Android.Database
 			}
 		}
 
-		[Register ("isNull", "(I)Z", "")]
-		public unsafe bool IsNull (int columnIndex)
-		{
-			const string __id = "isNull.(I)Z";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (columnIndex);
-				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
-			} finally {
-			}
-		}
-
 		[Register ("getColumnIndex", "(Ljava/lang/String;)I", "")]
 		public unsafe int GetColumnIndex (string columnName)
 		{
 			const string __id = "getColumnIndex.(Ljava/lang/String;)I";
-			IntPtr native_columnName = JNIEnv.NewString (columnName);
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_columnName);
-				return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, __args);
-			} finally {
-				JNIEnv.DeleteLocalRef (native_columnName);
-			}
-		}
-
-		[Register ("getColumnIndexOrThrow", "(Ljava/lang/String;)I", "")]
-		public unsafe int GetColumnIndexOrThrow (string columnName)
-		{
-			const string __id = "getColumnIndexOrThrow.(Ljava/lang/String;)I";
 			IntPtr native_columnName = JNIEnv.NewString (columnName);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -261,17 +159,6 @@ namespace Android.Database
 				__args [0] = new JniArgumentValue (columnIndex);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
-		}
-
-		[Register ("getColumnNames", "()[Ljava/lang/String;", "")]
-		public unsafe string[] GetColumnNames ()
-		{
-			const string __id = "getColumnNames.()[Ljava/lang/String;";
-			try {
-				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-				return (string[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (string));
 			} finally {
 			}
 		}
@@ -306,45 +193,12 @@ namespace Android.Database
 			}
 		}
 
-		public virtual unsafe int Position {
-			[Register ("getPosition", "()I", "")]
-			get {
-				const string __id = "getPosition.()I";
-				try {
-					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				} finally {
-				}
-			}
-		}
-
 		public virtual unsafe int ColumnCount {
 			[Register ("getColumnCount", "()I", "")]
 			get {
 				const string __id = "getColumnCount.()I";
 				try {
 					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				} finally {
-				}
-			}
-		}
-
-		public virtual unsafe bool IsClosed {
-			[Register ("isClosed", "()Z", "")]
-			get {
-				const string __id = "isClosed.()Z";
-				try {
-					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				} finally {
-				}
-			}
-		}
-
-		public virtual unsafe bool IsAfterLast {
-			[Register ("isAfterLast", "()Z", "")]
-			get {
-				const string __id = "isAfterLast.()Z";
-				try {
-					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -407,30 +261,6 @@ namespace Android.Database
 			}
 		}
 
-		[Register ("getInt", "(I)I", "")]
-		public virtual unsafe int GetInt (int columnIndex)
-		{
-			const string __id = "getInt.(I)I";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (columnIndex);
-				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-			} finally {
-			}
-		}
-
-		[Register ("getDouble", "(I)D", "")]
-		public virtual unsafe double GetDouble (int columnIndex)
-		{
-			const string __id = "getDouble.(I)D";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (columnIndex);
-				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, __args);
-			} finally {
-			}
-		}
-
 		[Register ("getBlob", "(I)[B", "")]
 		public virtual unsafe byte[] GetBlob (int columnIndex)
 		{
@@ -444,36 +274,10 @@ namespace Android.Database
 			}
 		}
 
-		[Register ("isNull", "(I)Z", "")]
-		public virtual unsafe bool IsNull (int columnIndex)
-		{
-			const string __id = "isNull.(I)Z";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (columnIndex);
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-			} finally {
-			}
-		}
-
 		[Register ("getColumnIndex", "(Ljava/lang/String;)I", "")]
 		public virtual unsafe int GetColumnIndex (string columnName)
 		{
 			const string __id = "getColumnIndex.(Ljava/lang/String;)I";
-			IntPtr native_columnName = JNIEnv.NewString (columnName);
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_columnName);
-				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-			} finally {
-				JNIEnv.DeleteLocalRef (native_columnName);
-			}
-		}
-
-		[Register ("getColumnIndexOrThrow", "(Ljava/lang/String;)I", "")]
-		public virtual unsafe int GetColumnIndexOrThrow (string columnName)
-		{
-			const string __id = "getColumnIndexOrThrow.(Ljava/lang/String;)I";
 			IntPtr native_columnName = JNIEnv.NewString (columnName);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -493,17 +297,6 @@ namespace Android.Database
 				__args [0] = new JniArgumentValue (columnIndex);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
-		}
-
-		[Register ("getColumnNames", "()[Ljava/lang/String;", "")]
-		public virtual unsafe string[] GetColumnNames ()
-		{
-			const string __id = "getColumnNames.()[Ljava/lang/String;";
-			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return (string[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (string));
 			} finally {
 			}
 		}
@@ -545,10 +338,7 @@ namespace Android.Database
 		object Cell (int column) => position >= 0 && position < rows.Count ? rows [position] [column] : throw new CursorIndexOutOfBoundsException (position, rows.Count);
 
 		public override int Count => rows.Count;
-		public override int Position => position;
 		public override int ColumnCount => columns.Length;
-		public override bool IsClosed => closed;
-		public override bool IsAfterLast => rows.Count == 0 || position >= rows.Count;
 		public override bool MoveToFirst () => MoveToPosition (0);
 		public override bool MoveToNext () => MoveToPosition (position + 1);
 		public override bool MoveToPosition (int position)
@@ -558,14 +348,9 @@ namespace Android.Database
 		}
 		public override string GetString (int columnIndex) => Cell (columnIndex) is object v ? (v is byte[] ? null : Convert.ToString (v is JavaObjectState s ? s.Value : v, System.Globalization.CultureInfo.InvariantCulture)) : null;
 		public override long GetLong (int columnIndex) => Cell (columnIndex) is object v ? Convert.ToInt64 (v, System.Globalization.CultureInfo.InvariantCulture) : 0L;
-		public override int GetInt (int columnIndex) => (int) GetLong (columnIndex);
-		public override double GetDouble (int columnIndex) => Cell (columnIndex) is object v ? Convert.ToDouble (v, System.Globalization.CultureInfo.InvariantCulture) : 0d;
 		public override byte[] GetBlob (int columnIndex) => Cell (columnIndex) switch { null => null, byte[] b => b, JavaObjectState s when s.Value is byte[] b => b, var v => System.Text.Encoding.UTF8.GetBytes (v.ToString ()) };
-		public override bool IsNull (int columnIndex) => Cell (columnIndex) == null;
 		public override int GetColumnIndex (string columnName) => Array.FindIndex (columns, c => string.Equals (c, columnName, StringComparison.OrdinalIgnoreCase));
-		public override int GetColumnIndexOrThrow (string columnName) => GetColumnIndex (columnName) is int i && i >= 0 ? i : throw new Java.Lang.IllegalArgumentException ($"column '{columnName}' does not exist");
 		public override string GetColumnName (int columnIndex) => columns [columnIndex];
-		public override string[] GetColumnNames () => (string[]) columns.Clone ();
 		public override void Close () => closed = true;
 	}
 
@@ -579,14 +364,12 @@ namespace Android.Database
 	[Register ("android/database/DataSetObserver", DoNotGenerateAcw = true)]
 	public abstract partial class DataSetObserver : Java.Lang.Object
 	{
-		public DataSetObserver () { }
 		protected DataSetObserver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("android/database/ContentObserver", DoNotGenerateAcw = true)]
 	public abstract partial class ContentObserver : Java.Lang.Object
 	{
-		public ContentObserver () { }
 		protected ContentObserver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

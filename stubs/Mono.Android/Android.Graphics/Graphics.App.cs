@@ -47,8 +47,6 @@ namespace Android.Graphics
 			internal readonly SKEncodedImageFormat Format;
 			CompressFormat (SKEncodedImageFormat format) => Format = format;
 			public static CompressFormat Jpeg { get; } = new CompressFormat (SKEncodedImageFormat.Jpeg);
-			public static CompressFormat Png { get; } = new CompressFormat (SKEncodedImageFormat.Png);
-			public static CompressFormat Webp { get; } = new CompressFormat (SKEncodedImageFormat.Webp);
 		}
 	}
 
@@ -85,7 +83,6 @@ namespace Android.Graphics
 		public byte A { get; }
 
 		public static Color White => new Color (255, 255, 255, 255);
-		public static Color Black => new Color (0, 0, 0, 255);
 	}
 }
 

@@ -8,21 +8,18 @@ namespace Android.Graphics
 	[Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]
 	public partial class Bitmap : Java.Lang.Object
 	{
-		public Bitmap () { }
 		protected Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("android/graphics/Matrix", DoNotGenerateAcw = true)]
 	public partial class Matrix : Java.Lang.Object
 	{
-		public Matrix () { }
 		protected Matrix (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("android/graphics/Paint", DoNotGenerateAcw = true)]
 	public partial class Paint : Java.Lang.Object
 	{
-		public Paint () { }
 		protected Paint (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
@@ -43,21 +40,18 @@ namespace Android.Graphics
 	[Register ("android/graphics/PointF", DoNotGenerateAcw = true)]
 	public partial class PointF : Java.Lang.Object
 	{
-		public PointF () { }
 		protected PointF (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("android/graphics/Rect", DoNotGenerateAcw = true)]
 	public partial class Rect : Java.Lang.Object
 	{
-		public Rect () { }
 		protected Rect (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("android/graphics/RectF", DoNotGenerateAcw = true)]
 	public partial class RectF : Java.Lang.Object
 	{
-		public RectF () { }
 		protected RectF (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -10,7 +10,6 @@ namespace Android.Net
 	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
 	public abstract partial class Uri : Java.Lang.Object, Android.OS.IParcelable, Java.Lang.IComparable
 	{
-		public static readonly Uri Empty = Parse ("");
 
 		protected Uri (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
@@ -41,10 +40,8 @@ namespace Android.Net
 
 		public string Scheme => Parts.scheme;
 		public string Authority => string.IsNullOrEmpty (Parts.authority) ? null : Parts.authority;
-		public string Host => Authority?.Split ('@').Last ().Split (':') [0];
 		public string Path => Parts.path;
 		public string Query => Parts.query;
-		public string Fragment => Parts.fragment;
 		public IList<string> PathSegments => Path.Split ('/', StringSplitOptions.RemoveEmptyEntries).ToList ();
 		public string LastPathSegment => PathSegments.LastOrDefault ();
 
@@ -69,10 +66,6 @@ namespace Android.Net
 		{
 			string text;
 			internal Builder (string text) => this.text = text;
-			public Builder () : this ("") { }
-
-			public Builder Scheme (string scheme) { text = scheme + "://" + (text.Contains ("://") ? text.Substring (text.IndexOf ("://") + 3) : text); return this; }
-			public Builder Authority (string authority) { text = (text.Contains ("://") ? text.Substring (0, text.IndexOf ("://") + 3) : "content://") + authority; return this; }
 			public Builder AppendPath (string segment) { text = text.TrimEnd ('/') + "/" + System.Uri.EscapeDataString (segment); return this; }
 			public Builder AppendQueryParameter (string key, string value)
 			{

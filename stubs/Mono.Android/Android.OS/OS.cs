@@ -18,13 +18,7 @@ namespace Android.OS
 
 		Dictionary<object, object> Map => (Dictionary<object, object>) (JavaHost.Deref (Handle).Value ??= new Dictionary<object, object> ());
 		T Value<T> (string key, T defaultValue) => Map.TryGetValue (key, out var v) && v != null ? (T) JavaHost.ToManaged (v, typeof (T)) : defaultValue;
-
-		public ICollection<string> KeySet () => Map.Keys.Cast<string> ().ToList ();
-		public int Size () => Map.Count;
-		public bool IsEmpty => Map.Count == 0;
 		public bool ContainsKey (string key) => Map.ContainsKey (key);
-		public void Remove (string key) => Map.Remove (key);
-		public void Clear () => Map.Clear ();
 		public void PutAll (Bundle bundle) { foreach (var e in bundle.Map) Map [e.Key] = e.Value; }
 
 		public void Put (string key, Java.Lang.Object value) => Map [key] = JavaHost.ToJava (value);
@@ -39,7 +33,6 @@ namespace Android.OS
 
 		public Java.Lang.Object Get (string key) => Value<Java.Lang.Object> (key, null);
 		public string GetString (string key) => Value<string> (key, null);
-		public string GetString (string key, string defaultValue) => Value (key, defaultValue);
 		public int GetInt (string key, int defaultValue = 0) => Value (key, defaultValue);
 		public long GetLong (string key, long defaultValue = 0) => Value (key, defaultValue);
 		public bool GetBoolean (string key, bool defaultValue = false) => Value (key, defaultValue);
@@ -61,7 +54,7 @@ namespace Android.OS
 	}
 
 	[Flags]
-	public enum ParcelableWriteFlags { None = 0, ReturnValue = 1 }
+	public enum ParcelableWriteFlags { }
 
 	[Register ("android/os/IBinder", DoNotGenerateAcw = true)]
 	public partial interface IBinder : IJavaObject, IJavaPeerable { }
@@ -87,9 +80,9 @@ namespace Android.OS
 	}
 
 	[Flags]
-	public enum ParcelFileMode { ReadOnly = 0x10000000, WriteOnly = 0x20000000, ReadWrite = 0x30000000, Create = 0x08000000, Truncate = 0x04000000 }
+	public enum ParcelFileMode { ReadOnly = 0x10000000, ReadWrite = 0x30000000 }
 
-	public enum BuildVersionCodes { N = 24, O = 26, P = 28, Q = 29, R = 30, S = 31, Tiramisu = 33, UpsideDownCake = 34 }
+	public enum BuildVersionCodes { N = 24, O = 26, Tiramisu = 33, UpsideDownCake = 34 }
 
 	public static partial class Build
 	{
@@ -108,8 +101,6 @@ namespace Android.OS
 	{
 		/// <summary>Shared external storage: a folder under the host's root.</summary>
 		public static Java.IO.File ExternalStorageDirectory => Android.App.AndroidHost.Folder ("sdcard");
-		public static Java.IO.File DataDirectory => Android.App.AndroidHost.Folder ("");
-		public static string ExternalStorageState => "mounted";
 	}
 
 	[Register ("android/os/StatFs")]
@@ -120,7 +111,6 @@ namespace Android.OS
 		protected StatFs (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public long AvailableBytes => new System.IO.DriveInfo (System.IO.Path.GetFullPath (path)).AvailableFreeSpace;
-		public long TotalBytes => new System.IO.DriveInfo (System.IO.Path.GetFullPath (path)).TotalSize;
 	}
 
 	[Register ("android/os/AsyncTask", DoNotGenerateAcw = true)]
@@ -130,56 +120,38 @@ namespace Android.OS
 		protected AsyncTask (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
-	/// <summary>AsyncTask: RunInBackground on the thread pool, then OnPostExecute (or OnCancelled).</summary>
+	/// <summary>AsyncTask: RunInBackground on the thread pool, then OnPostExecute.</summary>
 	public abstract partial class AsyncTask<TParams, TProgress, TResult> : AsyncTask
 	{
-		volatile bool cancelled;
-
 		public AsyncTask () { }
 		protected AsyncTask (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public bool IsCancelled => cancelled;
 		public Task<TResult> Running { get; private set; }
 
 		protected abstract TResult RunInBackground (params TParams[] @params);
 		protected virtual void OnPreExecute () { }
 		protected virtual void OnPostExecute (TResult result) { }
-		protected virtual void OnProgressUpdate (params TProgress[] values) { }
 		protected virtual void OnCancelled () { }
-		protected void PublishProgress (params TProgress[] values) => OnProgressUpdate (values);
 
 		public AsyncTask<TParams, TProgress, TResult> Execute (params TParams[] @params)
 		{
 			OnPreExecute ();
 			Running = Task.Run (() => {
 				var result = RunInBackground (@params);
-				if (cancelled)
-					OnCancelled ();
-				else
-					OnPostExecute (result);
+				OnPostExecute (result);
 				return result;
 			});
 			return this;
 		}
-
-		public bool Cancel (bool mayInterruptIfRunning)
-		{
-			cancelled = true;
-			return true;
-		}
 	}
 
 	[Flags]
-	public enum WakeLockFlags { Partial = 1, Full = 26, ScreenBright = 10, ScreenDim = 6, AcquireCausesWakeup = 0x10000000, OnAfterRelease = 0x20000000 }
+	public enum WakeLockFlags { Full = 26, AcquireCausesWakeup = 0x10000000, OnAfterRelease = 0x20000000 }
 
 	[Register ("android/os/PowerManager")]
 	public sealed partial class PowerManager : Java.Lang.Object
 	{
 		internal PowerManager () { }
 		internal PowerManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public bool IsInteractive => true;
-		public bool IsDeviceIdleMode => false;
 		public WakeLock NewWakeLock (WakeLockFlags levelAndFlags, string tag) => new WakeLock (tag);
 
 		/// <summary>A wake lock: the host never sleeps, so it only records its state in the host log.</summary>
@@ -190,7 +162,6 @@ namespace Android.OS
 
 			public bool IsHeld { get; private set; }
 			public void Acquire () { IsHeld = true; HostLog.Write ($"power: wake lock {tag} acquired"); }
-			public void Acquire (long timeout) => Acquire ();
 			public void Release () { IsHeld = false; HostLog.Write ($"power: wake lock {tag} released"); }
 		}
 	}

@@ -20,6 +20,5 @@ namespace Android.Provider
 	public static partial class OpenableColumns
 	{
 		public const string DisplayName = "_display_name";
-		public const string Size = "_size";
 	}
 }

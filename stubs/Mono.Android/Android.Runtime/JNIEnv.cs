@@ -14,7 +14,7 @@ namespace Android.Runtime
 		IntPtr Handle { get; }
 	}
 
-	public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1, DoNotRegister = 16, TransferGlobalRef = 2 }
+	public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1 }
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor |
 		AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Struct | AttributeTargets.Enum, AllowMultiple = false)]
@@ -31,7 +31,6 @@ namespace Android.Runtime
 		public string Signature { get; set; }
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
@@ -40,8 +39,6 @@ namespace Android.Runtime
 	[AttributeUsage (AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Class, AllowMultiple = true)]
 	public sealed class PreserveAttribute : Attribute
 	{
-		public bool AllMembers { get; set; }
-		public bool Conditional { get; set; }
 	}
 
 	public class XAPeerMembers : JniPeerMembers
@@ -63,8 +60,6 @@ namespace Android.Runtime
 		public JValue (bool value) : this () { this.value = new JniArgumentValue (value); }
 		public JValue (int value) : this () { this.value = new JniArgumentValue (value); }
 		public JValue (long value) : this () { this.value = new JniArgumentValue (value); }
-		public JValue (float value) : this () { this.value = new JniArgumentValue (value); }
-		public JValue (double value) : this () { this.value = new JniArgumentValue (value); }
 		public JValue (IntPtr value) : this () { this.value = new JniArgumentValue (value); }
 		public JValue (IJavaObject value) : this () { this.value = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle); }
 
@@ -100,9 +95,6 @@ namespace Android.Runtime
 		public static IntPtr NewArray<T> (T[] array)
 			=> array == null ? IntPtr.Zero : JavaHost.NewRef (JavaHost.New (JavaHost.ArrayClass (typeof (T)), JavaHost.ArrayValue (array)));
 
-		public static IntPtr NewArray (Array array, Type elementType)
-			=> array == null ? IntPtr.Zero : JavaHost.NewRef (JavaHost.New (JavaHost.ArrayClass (elementType), JavaHost.ArrayValue (array)));
-
 		public static Array GetArray (IntPtr handle, JniHandleOwnership transfer, Type elementType)
 		{
 			if (handle == IntPtr.Zero)
@@ -115,8 +107,6 @@ namespace Android.Runtime
 				DeleteLocalRef (handle);
 			return result;
 		}
-
-		public static T[] GetArray<T> (IntPtr handle) => (T[]) GetArray (handle, JniHandleOwnership.DoNotTransfer, typeof (T));
 
 		/// <summary>Copies a Java array into a managed one.</summary>
 		public static void CopyArray<T> (IntPtr src, T[] dest)
@@ -161,8 +151,6 @@ namespace Android.Runtime
 			}
 		}
 
-		public static IntPtr GetStaticMethodID (IntPtr classHandle, string name, string signature) => GetMethodID (classHandle, name, signature);
-
 		static object Call (IntPtr handle, IntPtr methodId, JValue* args)
 		{
 			(string cls, string name, string sig) m;
@@ -186,8 +174,6 @@ namespace Android.Runtime
 			fixed (JValue* p = args)
 				return CallBooleanMethod (handle, methodId, p);
 		}
-		public static int CallIntMethod (IntPtr handle, IntPtr methodId, JValue* args) => Convert.ToInt32 (Call (handle, methodId, args) ?? 0);
-		public static long CallLongMethod (IntPtr handle, IntPtr methodId, JValue* args) => Convert.ToInt64 (Call (handle, methodId, args) ?? 0L);
 	}
 
 	/// <summary>Resource ids of a library are final here: there is nothing to update.</summary>

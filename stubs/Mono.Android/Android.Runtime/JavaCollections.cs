@@ -12,7 +12,6 @@ namespace Android.Runtime
 	public partial class JavaList : Java.Lang.Object, IList
 	{
 		public JavaList () : base (JavaHost.NewRef (JavaHost.New ("java/util/ArrayList", new List<object> ())), JniHandleOwnership.TransferLocalRef) { }
-		public JavaList (IEnumerable items) : this () { foreach (var i in items) Add (i); }
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		internal List<object> Items => (List<object>) JavaHost.Deref (Handle).Value;
@@ -37,14 +36,12 @@ namespace Android.Runtime
 		public void RemoveAt (int index) => Items.RemoveAt (index);
 		public void CopyTo (Array array, int index) { foreach (var i in this) array.SetValue (i, index++); }
 		public IEnumerator GetEnumerator () { for (int i = 0; i < Count; i++) yield return this [i]; }
-		public int Size () => Count;
 	}
 
 	[Register ("java/util/ArrayList", DoNotGenerateAcw = true)]
 	public partial class JavaList<T> : JavaList, IList<T>
 	{
 		public JavaList () { }
-		public JavaList (IEnumerable<T> items) : this () { foreach (var i in items) Add (i); }
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public static new IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
@@ -100,7 +97,6 @@ namespace Android.Runtime
 	public partial class JavaDictionary<K, V> : JavaDictionary, IDictionary<K, V>
 	{
 		public JavaDictionary () { }
-		public JavaDictionary (IDictionary<K, V> items) : this () { foreach (var e in items) Add (e.Key, e.Value); }
 		public JavaDictionary (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public static new IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
@@ -145,12 +141,9 @@ namespace Android.Runtime
 		public static ICollection FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 			=> handle == IntPtr.Zero ? null : JavaHost.Deref (handle).Peer as ICollection ?? new JavaSet (handle, transfer);
 
-		public static IntPtr ToLocalJniHandle (ICollection items) => JavaHost.NewRef (items is JavaSet s ? JavaHost.Deref (s.Handle) : JavaHost.New ("java/util/HashSet", new HashSet<object> (items.Cast<object> ().Select (JavaHost.ToJava))));
-
 		public int Count => Items.Count;
 		public bool IsSynchronized => false;
 		public object SyncRoot => Items;
-		public void Add (object item) => Items.Add (JavaHost.ToJava (item));
 		public void CopyTo (Array array, int index) { foreach (var i in this) array.SetValue (i, index++); }
 		public IEnumerator GetEnumerator () => Items.Select (i => JavaHost.ToManaged (i, typeof (object))).ToList ().GetEnumerator ();
 	}
@@ -227,7 +220,5 @@ namespace Android.Runtime
 				lines.Add (line);
 			Written?.Invoke (line);
 		}
-
-		public static void Clear () { lock (lines) lines.Clear (); }
 	}
 }

@@ -26,7 +26,6 @@ namespace Android.Runtime
 
 	public static class OutputStreamAdapter
 	{
-		public static IntPtr ToLocalJniHandle (Stream value) => value == null ? IntPtr.Zero : JavaHost.NewRef (JavaHost.New ("java/io/OutputStream", value));
 	}
 
 	public static class OutputStreamInvoker

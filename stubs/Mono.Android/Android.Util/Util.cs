@@ -8,7 +8,6 @@ namespace Android.Util
 	[Register ("android/util/LongSparseArray", DoNotGenerateAcw = true)]
 	public partial class LongSparseArray : Java.Lang.Object
 	{
-		public LongSparseArray () { }
 		protected LongSparseArray (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
@@ -23,9 +22,7 @@ namespace Android.Util
 		public int Size () => items.Count;
 		public int KeyAt (int index) => items.Keys [index];
 		public bool ValueAt (int index) => items.Values [index];
-		public bool Get (int key) => items.TryGetValue (key, out var v) && v;
 		public void Put (int key, bool value) => items [key] = value;
-		public void Clear () => items.Clear ();
 	}
 
 	/// <summary>android.util.Log writes to the host log.</summary>

@@ -21,16 +21,12 @@ namespace Android.Views
 		bool IsVisible { get; }
 		bool IsEnabled { get; }
 		IMenuItem SetVisible (bool visible);
-		IMenuItem SetEnabled (bool enabled);
 	}
 
 	[Register ("android/view/Menu", DoNotGenerateAcw = true)]
 	public partial interface IMenu : IJavaObject, IJavaPeerable
 	{
 		IMenuItem FindItem (int id);
-		IMenuItem Add (int groupId, int itemId, int order, string title);
-		int Size ();
-		IMenuItem GetItem (int index);
 	}
 
 	sealed class HostMenuItem : Java.Lang.Object, IMenuItem
@@ -41,17 +37,13 @@ namespace Android.Views
 		public bool IsVisible { get; private set; }
 		public bool IsEnabled { get; private set; }
 		public IMenuItem SetVisible (bool visible) { IsVisible = visible; return this; }
-		public IMenuItem SetEnabled (bool enabled) { IsEnabled = enabled; return this; }
 	}
 
 	sealed class HostMenu : Java.Lang.Object, IMenu
 	{
 		readonly List<IMenuItem> items = new List<IMenuItem> ();
 		public IMenuItem FindItem (int id) => items.FirstOrDefault (i => i.ItemId == id);
-		public IMenuItem Add (int groupId, int itemId, int order, string title) => Add (new HostMenuItem (itemId, title, true, true));
 		internal IMenuItem Add (IMenuItem item) { items.Add (item); return item; }
-		public int Size () => items.Count;
-		public IMenuItem GetItem (int index) => items [index];
 	}
 
 	[Register ("android/view/MenuInflater")]

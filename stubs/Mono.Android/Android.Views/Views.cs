@@ -18,12 +18,12 @@ namespace Android.Views
 	public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
 
 	[Flags]
-	public enum WindowManagerFlags { KeepScreenOn = 128, Fullscreen = 1024, Secure = 8192, ShowWhenLocked = 524288, TurnScreenOn = 2097152 }
+	public enum WindowManagerFlags { KeepScreenOn = 128, Fullscreen = 1024 }
 
 	[Flags]
-	public enum SoftInput { StateUnspecified = 0, StateUnchanged = 1, StateHidden = 2, StateAlwaysHidden = 3, StateVisible = 4, StateAlwaysVisible = 5, AdjustResize = 16, AdjustPan = 32 }
+	public enum SoftInput { StateHidden = 2, StateAlwaysVisible = 5 }
 
-	public enum WindowFeatures { NoTitle = 1, Progress = 2, ActionBar = 8 }
+	public enum WindowFeatures { NoTitle = 1 }
 
 	/// <summary>An activity's or dialog's window: its flags and soft-input mode (nothing is drawn).</summary>
 	[Register ("android/view/Window")]
@@ -38,7 +38,6 @@ namespace Android.Views
 		public void ClearFlags (WindowManagerFlags flags) => Flags &= ~flags;
 		public void SetFlags (WindowManagerFlags flags, WindowManagerFlags mask) => Flags = (Flags & ~mask) | (flags & mask);
 		public void SetSoftInputMode (SoftInput mode) => SoftInputMode = mode;
-		public bool RequestFeature (WindowFeatures featureId) => true;
 	}
 
 	[Register ("android/view/View")]
@@ -77,12 +76,6 @@ namespace Android.Views
 
 		public virtual View FindViewById (int id) => id == Id ? this : null;
 		public T FindViewById<T> (int id) where T : View => (T) FindViewById (id);
-
-		public bool Post (Action action)
-		{
-			action ();
-			return true;
-		}
 
 		[Register ("android/view/View$OnClickListener", DoNotGenerateAcw = true)]
 		public partial interface IOnClickListener : IJavaObject, IJavaPeerable
@@ -221,7 +214,6 @@ namespace Android.Views
 		[Register ("android/view/ViewTreeObserver$OnScrollChangedListener", DoNotGenerateAcw = true)]
 		public partial interface IOnScrollChangedListener : IJavaObject, IJavaPeerable
 		{
-			void OnScrollChanged ();
 		}
 	}
 
@@ -234,16 +226,12 @@ namespace Android.Views
 		public virtual bool OnTouchEvent (MotionEvent e) => false;
 	}
 
-	public enum MotionEventActions { Down = 0, Up = 1, Move = 2, Cancel = 3 }
+	public enum MotionEventActions { Down = 0, Up = 1 }
 
 	[Register ("android/view/MotionEvent", DoNotGenerateAcw = true)]
 	public sealed partial class MotionEvent : Java.Lang.Object
 	{
 		internal MotionEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public MotionEventActions Action => (MotionEventActions) (int) JavaHost.Deref (Handle).Fields ["action"];
-		public float GetX () => (float) JavaHost.Deref (Handle).Fields ["x"];
-		public float GetY () => (float) JavaHost.Deref (Handle).Fields ["y"];
 
 		public static MotionEvent Obtain (long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState)
 		{

@@ -15,7 +15,6 @@ namespace Android.Widget
 	{
 		int Count { get; }
 		Java.Lang.Object GetItem (int position);
-		long GetItemId (int position);
 		View GetView (int position, View convertView, ViewGroup parent);
 	}
 
@@ -35,7 +34,6 @@ namespace Android.Widget
 
 		public abstract int Count { get; }
 		public abstract Java.Lang.Object GetItem (int position);
-		public abstract long GetItemId (int position);
 		public abstract View GetView (int position, View convertView, ViewGroup parent);
 		public virtual void NotifyDataSetChanged () => Changed?.Invoke (this, EventArgs.Empty);
 	}
@@ -57,7 +55,6 @@ namespace Android.Widget
 
 		public Context Context { get; }
 		public override int Count => Items.Count;
-		public override long GetItemId (int position) => position;
 		public override Java.Lang.Object GetItem (int position) => (Java.Lang.Object) JavaHost.ToManaged (JavaHost.ToJava (Items [position]), typeof (Java.Lang.Object));
 		public void SetDropDownViewResource (int resource) { }
 
@@ -75,20 +72,13 @@ namespace Android.Widget
 	{
 		public ArrayAdapter (Context context, int resource, IList<T> objects) : base (context, resource, objects.ToList ()) { }
 		public ArrayAdapter (Context context, int resource, T[] objects) : base (context, resource, objects) { }
-		public ArrayAdapter (Context context, int resource) : base (context, resource, new List<T> ()) { }
 
 		public new T GetItem (int position) => (T) Items [position];
-		public void Add (T item) { Items.Add (item); NotifyDataSetChanged (); }
-		public void Clear () { Items.Clear (); NotifyDataSetChanged (); }
 	}
-
-	public enum ChoiceMode { None = 0, Single = 1, Multiple = 2 }
 
 	public partial class ListView
 	{
 		IListAdapter adapter;
-
-		public ChoiceMode ChoiceMode { get; set; }
 		public Android.Util.SparseBooleanArray CheckedItemPositions { get; } = new Android.Util.SparseBooleanArray ();
 		public void SetItemChecked (int position, bool value) => CheckedItemPositions.Put (position, value);
 
@@ -128,9 +118,7 @@ namespace Android
 
 		public sealed partial class Layout
 		{
-			public const int SimpleListItem1 = 17367043;
 			public const int SimpleSpinnerItem = 17367048;
-			public const int SimpleSpinnerDropDownItem = 17367049;
 			public const int SimpleListItemMultipleChoice = 17367059;
 		}
 
@@ -141,7 +129,6 @@ namespace Android
 
 		public sealed partial class Style
 		{
-			public const int ThemeLight = 16973836;
 		}
 	}
 
@@ -149,12 +136,8 @@ namespace Android
 	{
 		public sealed partial class Permission
 		{
-			public const string WriteExternalStorage = "android.permission.WRITE_EXTERNAL_STORAGE";
-			public const string ReadExternalStorage = "android.permission.READ_EXTERNAL_STORAGE";
 			public const string ReadPhoneState = "android.permission.READ_PHONE_STATE";
 			public const string PostNotifications = "android.permission.POST_NOTIFICATIONS";
-			public const string Camera = "android.permission.CAMERA";
-			public const string AccessFineLocation = "android.permission.ACCESS_FINE_LOCATION";
 		}
 	}
 }

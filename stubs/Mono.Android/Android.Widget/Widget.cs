@@ -15,9 +15,6 @@ namespace Android.Widget
 		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public virtual string Text { get => Field<string> ("text", ""); set => Fields ["text"] = value ?? ""; }
-		public virtual string Hint { get => Field<string> ("hint", null); set => Fields ["hint"] = value; }
-		public void SetText (string text) => Text = text;
-		public void SetText (int resId) => Text = Context.Resources.GetString (resId);
 	}
 
 	[Register ("android/widget/EditText")]
@@ -66,7 +63,6 @@ namespace Android.Widget
 	[Register ("android/widget/ImageButton")]
 	public partial class ImageButton : ImageView
 	{
-		public ImageButton (Context context) : base (context) { }
 		protected ImageButton (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
@@ -77,8 +73,6 @@ namespace Android.Widget
 		protected ProgressBar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public virtual int Progress { get => Field ("progress", 0); set => Fields ["progress"] = value; }
-		public virtual int Max { get => Field ("max", 100); set => Fields ["max"] = value; }
-		public virtual bool Indeterminate { get => Field ("indeterminate", false); set => Fields ["indeterminate"] = value; }
 	}
 
 	[Register ("android/widget/FrameLayout")]
@@ -98,35 +92,30 @@ namespace Android.Widget
 	[Register ("android/widget/RelativeLayout")]
 	public partial class RelativeLayout : ViewGroup
 	{
-		public RelativeLayout (Context context) : base (context) { }
 		protected RelativeLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("android/widget/TableLayout")]
 	public partial class TableLayout : LinearLayout
 	{
-		public TableLayout (Context context) : base (context) { }
 		protected TableLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("android/widget/TableRow")]
 	public partial class TableRow : LinearLayout
 	{
-		public TableRow (Context context) : base (context) { }
 		protected TableRow (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("android/widget/ScrollView")]
 	public partial class ScrollView : FrameLayout
 	{
-		public ScrollView (Context context) : base (context) { }
 		protected ScrollView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("android/widget/HorizontalScrollView")]
 	public partial class HorizontalScrollView : FrameLayout
 	{
-		public HorizontalScrollView (Context context) : base (context) { }
 		protected HorizontalScrollView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
@@ -138,7 +127,6 @@ namespace Android.Widget
 
 		// As on Android, a spinner with items has the first selected until another is.
 		public virtual int SelectedItemPosition { get => Field ("selection", Adapter?.Count > 0 ? 0 : -1); set => Fields ["selection"] = value; }
-		public void SetSelection (int position) => SelectedItemPosition = position;
 	}
 
 	[Register ("android/widget/ListView")]
@@ -173,10 +161,6 @@ namespace Android.Widget
 
 		public static Toast MakeText (Context context, string text, ToastLength duration) => new Toast (text, duration);
 		public static Toast MakeText (Context context, int resId, ToastLength duration) => new Toast (context.Resources.GetString (resId), duration);
-		public static Toast MakeText (Context context, Java.Lang.ICharSequence text, ToastLength duration) => new Toast (text?.ToString (), duration);
-
-		public void SetText (string s) => text = s;
 		public virtual void Show () => HostLog.Write ($"toast: {text}");
-		public virtual void Cancel () { }
 	}
 }

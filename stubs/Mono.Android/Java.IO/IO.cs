@@ -21,7 +21,6 @@ namespace Java.IO
 	public partial class File : Java.Lang.Object, ISerializable, Java.Lang.IComparable
 	{
 		public static readonly string Separator = "/";
-		public static readonly char SeparatorChar = '/';
 
 		protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
@@ -31,8 +30,6 @@ namespace Java.IO
 			state.Fields ["path"] = Normalize (pathname ?? throw new ArgumentNullException (nameof (pathname)));
 			SetHandle (JavaHost.NewRef (state), JniHandleOwnership.TransferLocalRef);
 		}
-
-		public File (string parent, string child) : this (parent == null ? child : Join (parent, child)) { }
 		public File (File parent, string child) : this (parent == null ? child : Join (parent.Path, child)) { }
 
 		static string Join (string parent, string child) => parent.Length == 0 ? "/" + child : parent.TrimEnd ('/') + "/" + child.TrimStart ('/');
@@ -40,23 +37,14 @@ namespace Java.IO
 
 		public string Path => (string) JavaHost.Deref (Handle).Fields ["path"];
 		public string AbsolutePath => System.IO.Path.GetFullPath (Path);
-		public string CanonicalPath => AbsolutePath;
-		public File AbsoluteFile => new File (AbsolutePath);
 		public string Name => System.IO.Path.GetFileName (Path);
 		public string Parent => System.IO.Path.GetDirectoryName (AbsolutePath);
 		public File ParentFile => Parent == null ? null : new File (Parent);
 		public bool IsDirectory => System.IO.Directory.Exists (Path);
-		public bool IsFile => System.IO.File.Exists (Path);
 		public long FreeSpace => new System.IO.DriveInfo (AbsolutePath).AvailableFreeSpace;
-		public long UsableSpace => FreeSpace;
 
 		[Register ("exists", "()Z", "")]
 		public bool Exists () => System.IO.File.Exists (Path) || System.IO.Directory.Exists (Path);
-		public bool CanRead () => Exists ();
-		public bool CanWrite () => Exists ();
-		[Register ("length", "()J", "")]
-		public long Length () => System.IO.File.Exists (Path) ? new System.IO.FileInfo (Path).Length : 0L;
-		public long LastModified () => Exists () ? new DateTimeOffset (System.IO.File.GetLastWriteTimeUtc (Path)).ToUnixTimeMilliseconds () : 0L;
 
 		[Register ("mkdirs", "()Z", "")]
 		public bool Mkdirs ()
@@ -64,16 +52,6 @@ namespace Java.IO
 			if (Exists ())
 				return false;
 			System.IO.Directory.CreateDirectory (Path);
-			return true;
-		}
-
-		public bool Mkdir () => ParentFile?.IsDirectory != false && Mkdirs ();
-
-		public bool CreateNewFile ()
-		{
-			if (Exists ())
-				return false;
-			System.IO.File.Create (Path).Dispose ();
 			return true;
 		}
 

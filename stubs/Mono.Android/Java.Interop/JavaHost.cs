@@ -175,15 +175,6 @@ namespace Java.Interop
 			return Call (className, name + "." + signature, self, args);
 		}
 
-		/// <summary>Calls the managed member that carries [Register(name, signature)] on a peer's type, its bases or its
-		/// interfaces; virtual dispatch reaches the override. Arguments are Java values or managed objects.</summary>
-		public static object CallManaged (object peer, string name, string signature, params object[] args)
-		{
-			var m = FindManaged (peer.GetType (), name, signature)
-				?? throw new MissingMethodException (peer.GetType ().FullName, name + signature);
-			return InvokeManaged (peer, m, args);
-		}
-
 		/// <summary>A managed class that Java calls into (an app class deriving from a bound class or implementing a bound
 		/// interface), as opposed to a binding's own wrapper or Invoker, which only forward to Java.</summary>
 		public static bool IsManagedClass (Type type) => type.GetCustomAttribute<RegisterAttribute> (false)?.DoNotGenerateAcw != true;

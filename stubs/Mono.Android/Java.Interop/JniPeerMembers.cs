@@ -7,7 +7,7 @@ using Android.Runtime;
 
 namespace Java.Interop
 {
-	public enum JniObjectReferenceType { Invalid, Local, Global, WeakGlobal }
+	public enum JniObjectReferenceType { Invalid, Local, Global }
 
 	public struct JniObjectReference
 	{
@@ -19,7 +19,6 @@ namespace Java.Interop
 
 		public IntPtr Handle { get; }
 		public JniObjectReferenceType Type { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	[StructLayout (LayoutKind.Explicit)]
@@ -36,15 +35,11 @@ namespace Java.Interop
 		[FieldOffset (0)] IntPtr l;
 
 		public JniArgumentValue (bool value) : this () { z = value; }
-		public JniArgumentValue (sbyte value) : this () { b = value; }
-		public JniArgumentValue (char value) : this () { c = value; }
-		public JniArgumentValue (short value) : this () { s = value; }
 		public JniArgumentValue (int value) : this () { i = value; }
 		public JniArgumentValue (long value) : this () { j = value; }
 		public JniArgumentValue (float value) : this () { f = value; }
 		public JniArgumentValue (double value) : this () { d = value; }
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
-		public JniArgumentValue (JniObjectReference value) : this () { l = value.Handle; }
 		public JniArgumentValue (IJavaPeerable value) : this () { l = value == null ? IntPtr.Zero : value.PeerReference.Handle; }
 
 		/// <summary>The Java value held, read as the JNI type letter says.</summary>

@@ -33,10 +33,8 @@ namespace Java.Lang
 		internal Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public string Name => ((string) JavaHost.Deref (Handle).Value).Replace ('/', '.');
-		public string SimpleName => Name.Substring (Name.LastIndexOfAny (new [] { '.', '$' }) + 1);
 
 		public static Class FromType (Type type) => (Class) GetObject (JNIEnv.FindClass (type), JniHandleOwnership.TransferLocalRef, typeof (Class));
-		public static Class ForName (string className) => (Class) GetObject (JNIEnv.FindClass (className), JniHandleOwnership.TransferLocalRef, typeof (Class));
 	}
 
 	[Register ("java/lang/String", DoNotGenerateAcw = true)]
@@ -44,7 +42,6 @@ namespace Java.Lang
 	{
 		internal String (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public String (string value) : base (JavaHost.NewRef (value ?? ""), JniHandleOwnership.TransferLocalRef) { }
-		public int Length () => ToString ().Length;
 	}
 
 	[Register ("java/lang/CharSequence", DoNotGenerateAcw = true)]
@@ -55,9 +52,7 @@ namespace Java.Lang
 	{
 		protected Number (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public int IntValue () => Convert.ToInt32 (JavaHost.Deref (Handle).Value);
-		public long LongValue () => Convert.ToInt64 (JavaHost.Deref (Handle).Value);
 		public double DoubleValue () => Convert.ToDouble (JavaHost.Deref (Handle).Value);
-		public float FloatValue () => Convert.ToSingle (JavaHost.Deref (Handle).Value);
 	}
 
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
@@ -65,7 +60,6 @@ namespace Java.Lang
 	{
 		internal Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public Integer (int value) : base (JavaHost.NewRef (value), JniHandleOwnership.TransferLocalRef) { }
-		public static Integer ValueOf (int value) => new Integer (value);
 		public static int ParseInt (string text) => int.TryParse (text, System.Globalization.NumberStyles.AllowLeadingSign, System.Globalization.CultureInfo.InvariantCulture, out var i) ? i : throw new NumberFormatException ($"For input string: \"{text}\"");
 	}
 
@@ -74,7 +68,6 @@ namespace Java.Lang
 	{
 		internal Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public Long (long value) : base (JavaHost.NewRef (value), JniHandleOwnership.TransferLocalRef) { }
-		public static Long ValueOf (long value) => new Long (value);
 	}
 
 	[Register ("java/lang/Double", DoNotGenerateAcw = true)]
@@ -82,7 +75,6 @@ namespace Java.Lang
 	{
 		internal Double (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public Double (double value) : base (JavaHost.NewRef (value), JniHandleOwnership.TransferLocalRef) { }
-		public static Double ValueOf (double value) => new Double (value);
 	}
 
 	[Register ("java/lang/Float", DoNotGenerateAcw = true)]
@@ -98,7 +90,6 @@ namespace Java.Lang
 		internal Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public Boolean (bool value) : base (JavaHost.NewRef (value), JniHandleOwnership.TransferLocalRef) { }
 		public static Boolean True => new Boolean (true);
-		public static Boolean False => new Boolean (false);
 		public bool BooleanValue () => (bool) JavaHost.Deref (Handle).Value;
 	}
 }
@@ -146,7 +137,6 @@ namespace Java.Lang
 	[Register ("java/lang/IllegalStateException", DoNotGenerateAcw = true)]
 	public partial class IllegalStateException : RuntimeException
 	{
-		public IllegalStateException () { }
 		public IllegalStateException (string message) : base (message) { }
 		protected IllegalStateException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -162,7 +152,6 @@ namespace Java.Lang
 	[Register ("java/lang/NumberFormatException", DoNotGenerateAcw = true)]
 	public partial class NumberFormatException : IllegalArgumentException
 	{
-		public NumberFormatException () { }
 		public NumberFormatException (string message) : base (message) { }
 		protected NumberFormatException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}

@@ -32,7 +32,6 @@ namespace Java.Lang
 		public virtual JniPeerMembers JniPeerMembers => _members;
 		protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected virtual Type ThresholdType => typeof (Object);
-		public JniObjectReferenceType HandleType => JniObjectReferenceType.Global;
 
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer) => handle = Attach (this, value, transfer);
 
@@ -72,8 +71,6 @@ namespace Java.Lang
 		public override bool Equals (object obj) => obj is IJavaObject o && handle != IntPtr.Zero && o.Handle != IntPtr.Zero ? JavaHost.Deref (handle) == JavaHost.Deref (o.Handle) : base.Equals (obj);
 
 		public override int GetHashCode () => handle == IntPtr.Zero ? base.GetHashCode () : JavaHost.Deref (handle).GetHashCode ();
-
-		public Class Class => (Class) GetObject (JNIEnv.GetObjectClass (handle), JniHandleOwnership.TransferLocalRef, typeof (Class));
 
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 			=> GetObject<T> (handle, transfer);
@@ -130,14 +127,12 @@ namespace Java.Lang
 			JavaHost.Map (acw, type);
 			return acw;
 		}
-
 		public static implicit operator Object (string value) => value == null ? null : new String (value);
 		public static implicit operator Object (bool value) => new Boolean (value);
 		public static implicit operator Object (int value) => new Integer (value);
 		public static implicit operator Object (long value) => new Long (value);
 		public static implicit operator Object (float value) => new Float (value);
 		public static implicit operator Object (double value) => new Double (value);
-
 		public static explicit operator string (Object value) => value?.ToString ();
 	}
 
@@ -185,8 +180,6 @@ namespace Java.Lang
 			handle = IntPtr.Zero;
 		}
 
-		public static Throwable FromException (System.Exception e) => e as Throwable ?? new Throwable (e.Message);
-
 		public void PrintStackTrace () => HostLog.Write ($"{GetType ().FullName}: {Message}");
 	}
 
@@ -195,7 +188,6 @@ namespace Java.Lang
 	{
 		public Exception () { }
 		public Exception (string message) : base (message) { }
-		public Exception (string message, Throwable cause) : base (message, cause) { }
 		protected Exception (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 

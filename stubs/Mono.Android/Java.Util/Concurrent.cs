@@ -16,7 +16,6 @@ namespace Java.Util.Concurrent
 	[Register ("java/util/concurrent/ExecutorService", DoNotGenerateAcw = true)]
 	public partial interface IExecutorService : IExecutor
 	{
-		void Shutdown ();
 	}
 
 	public static partial class Executors
@@ -33,6 +32,5 @@ namespace Java.Util.Concurrent
 		public SingleThreadExecutor () => new Thread (() => { foreach (var a in queue.GetConsumingEnumerable ()) a (); }) { IsBackground = true, Name = "executor" }.Start ();
 
 		public void Execute (Java.Lang.IRunnable command) => queue.Add (command.Run);
-		public void Shutdown () => queue.CompleteAdding ();
 	}
 }

@@ -39,9 +39,6 @@ namespace Java.Util.Regex
 			match = match == null ? regex.Match (input) : match.NextMatch ();
 			return match.Success;
 		}
-
-		public string Group () => Group (0);
 		public string Group (int group) => match?.Success == true ? (match.Groups [group].Success ? match.Groups [group].Value : null) : throw new Java.Lang.IllegalStateException ("No match found");
-		public int GroupCount () => regex.GetGroupNumbers ().Length - 1;
 	}
 }

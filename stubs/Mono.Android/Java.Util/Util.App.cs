@@ -6,7 +6,7 @@ using Java.Interop;
 
 namespace Java.Util
 {
-	public enum CalendarField { Year = 1, Month = 2, Date = 5, DayOfMonth = 5, HourOfDay = 11, Minute = 12, Second = 13 }
+	public enum CalendarField { Year = 1, Month = 2, Date = 5, HourOfDay = 11, Minute = 12, Second = 13 }
 
 	public abstract partial class Calendar
 	{

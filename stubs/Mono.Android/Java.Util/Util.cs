@@ -55,7 +55,6 @@ namespace Java.Util.Functions
 	[Register ("java/util/function/Consumer", DoNotGenerateAcw = true)]
 	public partial interface IConsumer : IJavaObject, IJavaPeerable
 	{
-		void Accept (Java.Lang.Object t);
 	}
 }
 
