@@ -94,7 +94,6 @@ namespace AndroidX.Lifecycle
 			public sealed class OnPauseAttribute : OnLifecycleEventAttribute { internal override Event Event => OnPause; }
 			public sealed class OnStopAttribute : OnLifecycleEventAttribute { internal override Event Event => OnStop; }
 			public sealed class OnDestroyAttribute : OnLifecycleEventAttribute { internal override Event Event => OnDestroy; }
-			public sealed class OnAnyAttribute : OnLifecycleEventAttribute { internal override Event Event => OnAny; }
 		}
 	}
 

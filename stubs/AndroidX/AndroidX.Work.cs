@@ -82,7 +82,6 @@ namespace AndroidX.Work
 	{
 		internal WorkerParameters (WorkRequest request, int runAttemptCount) { Request = request; RunAttemptCount = runAttemptCount; }
 		internal WorkRequest Request { get; }
-		public Guid Id => Request.Id;
 		public Data InputData => Request.InputData;
 		public int RunAttemptCount { get; }
 	}

@@ -21,10 +21,6 @@ namespace FieldViewJava
         {
             JavaHost.Register(Class, "parse.(Lcom/obratra/fieldview/model/BarcodeResult;)Lcom/obratra/fieldview/util/EnrollmentCodeParser$EnrollmentCodeParseResult;",
                 (self, args) => Parse((args[0] as JavaObjectState)?.Fields.GetValueOrDefault("barcode") as string));
-            JavaHost.Register(Result, "ForError.(Lcom/obratra/fieldview/util/EnrollmentCodeParser$EnrollmentCodeParseErrorType;)Lcom/obratra/fieldview/util/EnrollmentCodeParser$EnrollmentCodeParseResult;",
-                (self, args) => NewResult(null, (JavaObjectState)args[0]));
-            JavaHost.Register(Result, "ForSuccess.(Lcom/obratra/fieldview/model/EnrollmentCode;)Lcom/obratra/fieldview/util/EnrollmentCodeParser$EnrollmentCodeParseResult;",
-                (self, args) => NewResult((JavaObjectState)args[0], P2D2.EnumConstant(ErrorType, "NONE")));
         }
 
         private static JavaObjectState Parse(string code)

@@ -23,11 +23,8 @@ namespace FieldViewJava
             JavaHost.Register(Class, "<init>.()V", (self, args) => self.Fields["path"] = DefaultPath());
             JavaHost.Register(Class, "<init>.(Ljava/lang/String;)V", (self, args) => self.Fields["path"] = args[0]);
             JavaHost.Register(Class, "parse.()Lcom/obratra/fieldview/model/SyncSettings;", (self, args) => Parse((string)self.Fields["path"]));
-            JavaHost.Register(Class, "getDefaultSyncSettingsFilePath.()Ljava/lang/String;", (self, args) => DefaultPath());
             JavaHost.Register(Class, "saveSyncSettingsFile.(Lcom/obratra/fieldview/model/SyncSettings;)Z",
                 (self, args) => Save((JavaObjectState)args[0], DefaultPath()));
-            JavaHost.Register(Class, "saveSyncSettingsFile.(Lcom/obratra/fieldview/model/SyncSettings;Ljava/io/File;)Z",
-                (self, args) => Save((JavaObjectState)args[0], (string)((JavaObjectState)args[1]).Fields["path"]));
         }
 
         internal static string DefaultPath() => P2D2.FileUtilsPath("getSyncSettingsFile");

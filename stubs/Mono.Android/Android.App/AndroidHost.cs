@@ -286,8 +286,6 @@ namespace Android.App
 			return new ComponentName (PackageName, ClassNameOf (type));
 		}
 
-		public static bool StopService (Intent intent) => Resolve<ServiceAttribute> (intent) is Type t && StopService (t);
-
 		/// <summary>Stops a started service; it is destroyed once nothing is bound to it.</summary>
 		public static bool StopService (Type type)
 		{

@@ -181,7 +181,6 @@ namespace Android.App
 		public bool IsShowing { get; private set; }
 		public void SetContentView (View view) => ContentView = view;
 		public void SetContentView (int layoutResID) => ContentView = LayoutInflater.From (Context).Inflate (layoutResID, null);
-		public View FindViewById (int id) => ContentView?.FindViewById (id);
 		public virtual void OnBackPressed ()
 		{
 			if (Cancelable)
@@ -261,13 +260,11 @@ namespace Android.App
 			public Builder SetMessage (int messageId) => SetMessage (Text (messageId));
 			public Builder SetCancelable (bool cancelable) { dialog.Cancelable = cancelable; return this; }
 			public Builder SetView (View view) { dialog.View = view; return this; }
-			public Builder SetView (int layoutResId) => SetView (LayoutInflater.From (context).Inflate (layoutResId, null));
 			public Builder SetPositiveButton (string text, EventHandler<DialogClickEventArgs> handler) { dialog.Buttons [DialogButtonType.Positive] = (text, handler); return this; }
 			public Builder SetPositiveButton (int textId, EventHandler<DialogClickEventArgs> handler) => SetPositiveButton (Text (textId), handler);
 			public Builder SetNegativeButton (string text, EventHandler<DialogClickEventArgs> handler) { dialog.Buttons [DialogButtonType.Negative] = (text, handler); return this; }
 			public Builder SetNegativeButton (int textId, EventHandler<DialogClickEventArgs> handler) => SetNegativeButton (Text (textId), handler);
 			public Builder SetNeutralButton (string text, EventHandler<DialogClickEventArgs> handler) { dialog.Buttons [DialogButtonType.Neutral] = (text, handler); return this; }
-			public Builder SetNeutralButton (int textId, EventHandler<DialogClickEventArgs> handler) => SetNeutralButton (Text (textId), handler);
 			public AlertDialog Create () => dialog;
 			public AlertDialog Show ()
 			{
@@ -282,8 +279,6 @@ namespace Android.App
 	{
 		public ProgressDialog (Context context) : base (context) { }
 		protected ProgressDialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public bool Indeterminate { get; set; }
 	}
 
 	// ---- the manifest's attributes ----

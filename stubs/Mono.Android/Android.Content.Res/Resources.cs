@@ -31,8 +31,6 @@ namespace Android.Content.Res
 			return strings.TryGetValue (name, out var value) ? value : throw new NotFoundException ($"String resource {name} (#0x{id:x}) has no value");
 		}
 
-		public string GetString (int id, params Java.Lang.Object[] formatArgs) => JavaFormat (GetString (id), formatArgs.Select (a => (object) a?.ToString ()).ToArray ());
-
 		/// <summary>The string named in a layout or manifest attribute value: "@string/name" or the text itself.</summary>
 		internal string Text (string value)
 		{
@@ -54,16 +52,6 @@ namespace Android.Content.Res
 		}
 
 		static string Unescape (string s) => s.Replace ("\\'", "'").Replace ("\\\"", "\"").Replace ("\\n", "\n");
-
-		// %s, %d, %1$s ... as String.format does
-		static string JavaFormat (string format, object[] args)
-		{
-			int next = 0;
-			return global::System.Text.RegularExpressions.Regex.Replace (format, @"%(?:(\d+)\$)?[sd]", m => {
-				int i = m.Groups [1].Success ? int.Parse (m.Groups [1].Value) - 1 : next++;
-				return i < args.Length ? args [i]?.ToString () : m.Value;
-			});
-		}
 
 		[Register ("android/content/res/Resources$NotFoundException", DoNotGenerateAcw = true)]
 		public partial class NotFoundException : Java.Lang.RuntimeException

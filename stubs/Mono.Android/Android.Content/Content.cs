@@ -50,8 +50,6 @@ namespace Android.Content
 	{
 		public ContextWrapper () { }
 		protected ContextWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public Context BaseContext { get; private set; }
 	}
 
 	[Register ("android/view/ContextThemeWrapper", DoNotGenerateAcw = true)]
@@ -167,8 +165,6 @@ namespace Android.Content
 
 		public ComponentName (Context context, Type type) : this (context?.PackageName ?? AndroidHost.PackageName, Java.Lang.Object.JniName (type).Replace ('/', '.')) { }
 		internal ComponentName (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public string PackageName => (string) JavaHost.Deref (Handle).Fields ["package"];
 		public string ClassName => (string) JavaHost.Deref (Handle).Fields ["className"];
 	}
 

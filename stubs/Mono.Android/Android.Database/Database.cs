@@ -25,8 +25,6 @@ namespace Android.Database
 		bool MoveToPosition (int position);
 		[Register ("getString", "(I)Ljava/lang/String;", "")]
 		string GetString (int columnIndex);
-		[Register ("getLong", "(I)J", "")]
-		long GetLong (int columnIndex);
 		[Register ("getBlob", "(I)[B", "")]
 		byte[] GetBlob (int columnIndex);
 		[Register ("getColumnIndex", "(Ljava/lang/String;)I", "")]
@@ -107,18 +105,6 @@ namespace Android.Database
 				__args [0] = new JniArgumentValue (columnIndex);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
-		}
-
-		[Register ("getLong", "(I)J", "")]
-		public unsafe long GetLong (int columnIndex)
-		{
-			const string __id = "getLong.(I)J";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (columnIndex);
-				return _members.InstanceMethods.InvokeAbstractInt64Method (__id, this, __args);
 			} finally {
 			}
 		}
@@ -249,18 +235,6 @@ namespace Android.Database
 			}
 		}
 
-		[Register ("getLong", "(I)J", "")]
-		public virtual unsafe long GetLong (int columnIndex)
-		{
-			const string __id = "getLong.(I)J";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (columnIndex);
-				return _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, __args);
-			} finally {
-			}
-		}
-
 		[Register ("getBlob", "(I)[B", "")]
 		public virtual unsafe byte[] GetBlob (int columnIndex)
 		{
@@ -347,7 +321,6 @@ namespace Android.Database
 			return this.position >= 0 && this.position < rows.Count;
 		}
 		public override string GetString (int columnIndex) => Cell (columnIndex) is object v ? (v is byte[] ? null : Convert.ToString (v is JavaObjectState s ? s.Value : v, System.Globalization.CultureInfo.InvariantCulture)) : null;
-		public override long GetLong (int columnIndex) => Cell (columnIndex) is object v ? Convert.ToInt64 (v, System.Globalization.CultureInfo.InvariantCulture) : 0L;
 		public override byte[] GetBlob (int columnIndex) => Cell (columnIndex) switch { null => null, byte[] b => b, JavaObjectState s when s.Value is byte[] b => b, var v => System.Text.Encoding.UTF8.GetBytes (v.ToString ()) };
 		public override int GetColumnIndex (string columnName) => Array.FindIndex (columns, c => string.Equals (c, columnName, StringComparison.OrdinalIgnoreCase));
 		public override string GetColumnName (int columnIndex) => columns [columnIndex];
@@ -365,12 +338,6 @@ namespace Android.Database
 	public abstract partial class DataSetObserver : Java.Lang.Object
 	{
 		protected DataSetObserver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
-	[Register ("android/database/ContentObserver", DoNotGenerateAcw = true)]
-	public abstract partial class ContentObserver : Java.Lang.Object
-	{
-		protected ContentObserver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
 

@@ -27,18 +27,14 @@ namespace Android.OS
 		public void PutInt (string key, int value) => Map [key] = value;
 		public void PutLong (string key, long value) => Map [key] = value;
 		public void PutBoolean (string key, bool value) => Map [key] = value;
-		public void PutDouble (string key, double value) => Map [key] = value;
 		public void PutStringArray (string key, string[] value) => Map [key] = JavaHost.ToJava (value);
-		public void PutBundle (string key, Bundle value) => Map [key] = JavaHost.ToJava (value);
 
 		public Java.Lang.Object Get (string key) => Value<Java.Lang.Object> (key, null);
 		public string GetString (string key) => Value<string> (key, null);
 		public int GetInt (string key, int defaultValue = 0) => Value (key, defaultValue);
 		public long GetLong (string key, long defaultValue = 0) => Value (key, defaultValue);
 		public bool GetBoolean (string key, bool defaultValue = false) => Value (key, defaultValue);
-		public double GetDouble (string key, double defaultValue = 0) => Value (key, defaultValue);
 		public string[] GetStringArray (string key) => Value<string[]> (key, null);
-		public Bundle GetBundle (string key) => Value<Bundle> (key, null);
 	}
 
 	[Register ("android/os/Parcelable", DoNotGenerateAcw = true)]

@@ -24,10 +24,6 @@ namespace Android.Runtime
 		}
 	}
 
-	public static class OutputStreamAdapter
-	{
-	}
-
 	public static class OutputStreamInvoker
 	{
 		public static Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => InputStreamInvoker.FromJniHandle (handle, transfer);

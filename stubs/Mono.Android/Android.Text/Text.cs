@@ -1,4 +1,2 @@
-// Stand-in for android.text, android.webkit and android.inputmethodservice: the code imports them (part of the Android host stand-in).
-namespace Android.Text { internal static class NamespaceAnchor { } }
-
+// Stand-in for android.inputmethodservice: the code imports it (part of the Android host stand-in).
 namespace Android.InputMethodServices { internal static class NamespaceAnchor { } }

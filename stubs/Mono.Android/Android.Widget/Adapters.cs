@@ -126,10 +126,6 @@ namespace Android
 		{
 			public const int Text1 = 16908308;
 		}
-
-		public sealed partial class Style
-		{
-		}
 	}
 
 	public sealed partial class Manifest

@@ -56,7 +56,6 @@ namespace Android.Widget
 	[Register ("android/widget/ImageView")]
 	public partial class ImageView : View
 	{
-		public ImageView (Context context) : base (context) { }
 		protected ImageView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
@@ -87,12 +86,6 @@ namespace Android.Widget
 	{
 		public LinearLayout (Context context) : base (context) { }
 		protected LinearLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
-	[Register ("android/widget/RelativeLayout")]
-	public partial class RelativeLayout : ViewGroup
-	{
-		protected RelativeLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("android/widget/TableLayout")]

@@ -41,7 +41,6 @@ namespace Java.IO
 		public string Parent => System.IO.Path.GetDirectoryName (AbsolutePath);
 		public File ParentFile => Parent == null ? null : new File (Parent);
 		public bool IsDirectory => System.IO.Directory.Exists (Path);
-		public long FreeSpace => new System.IO.DriveInfo (AbsolutePath).AvailableFreeSpace;
 
 		[Register ("exists", "()Z", "")]
 		public bool Exists () => System.IO.File.Exists (Path) || System.IO.Directory.Exists (Path);

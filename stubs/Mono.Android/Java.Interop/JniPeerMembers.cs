@@ -129,7 +129,6 @@ namespace Java.Interop
 			public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaHost.Result<bool> (Run (encodedMember, self, parameters), 'Z');
 			public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaHost.Result<int> (Run (encodedMember, self, parameters), 'I');
 			public long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaHost.Result<long> (Run (encodedMember, self, parameters), 'J');
-			public double InvokeAbstractDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaHost.Result<double> (Run (encodedMember, self, parameters), 'D');
 			public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Run (encodedMember, self, parameters);
 		}
 

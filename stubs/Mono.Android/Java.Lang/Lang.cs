@@ -32,8 +32,6 @@ namespace Java.Lang
 	{
 		internal Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public string Name => ((string) JavaHost.Deref (Handle).Value).Replace ('/', '.');
-
 		public static Class FromType (Type type) => (Class) GetObject (JNIEnv.FindClass (type), JniHandleOwnership.TransferLocalRef, typeof (Class));
 	}
 

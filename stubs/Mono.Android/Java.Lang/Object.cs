@@ -151,8 +151,6 @@ namespace Java.Lang
 			state.Fields ["message"] = message;
 		}
 
-		public Throwable (string message, Throwable cause) : this (message) { JavaHost.Deref (handle).Fields ["cause"] = JavaHost.ToJava (cause); }
-
 		public Throwable (IntPtr handle, JniHandleOwnership transfer) : base (null)
 		{
 			if (handle != IntPtr.Zero)

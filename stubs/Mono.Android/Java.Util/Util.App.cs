@@ -39,4 +39,3 @@ namespace Java.Util
 }
 
 namespace Java.Util.Zip { internal static class NamespaceAnchor { } }
-namespace Android.Provider { internal static class NamespaceAnchor { } }
