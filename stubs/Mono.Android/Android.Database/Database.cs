@@ -35,129 +35,11 @@ namespace Android.Database
 		void Close ();
 	}
 
+	/// <summary>A Java cursor with no managed peer: its members are AbstractCursor's, which go to its Java side.</summary>
 	[Register ("android/database/Cursor", DoNotGenerateAcw = true)]
-	internal sealed partial class ICursorInvoker : Java.Lang.Object, ICursor
+	internal sealed partial class ICursorInvoker : AbstractCursor
 	{
-		static readonly JniPeerMembers _members = new XAPeerMembers ("android/database/Cursor", typeof (ICursorInvoker));
-		public override JniPeerMembers JniPeerMembers => _members;
 		public ICursorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		public unsafe int Count {
-			[Register ("getCount", "()I", "")]
-			get {
-				const string __id = "getCount.()I";
-				try {
-					return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-				} finally {
-				}
-			}
-		}
-
-		public unsafe int ColumnCount {
-			[Register ("getColumnCount", "()I", "")]
-			get {
-				const string __id = "getColumnCount.()I";
-				try {
-					return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-				} finally {
-				}
-			}
-		}
-
-		[Register ("moveToFirst", "()Z", "")]
-		public unsafe bool MoveToFirst ()
-		{
-			const string __id = "moveToFirst.()Z";
-			try {
-				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
-			} finally {
-			}
-		}
-
-		[Register ("moveToNext", "()Z", "")]
-		public unsafe bool MoveToNext ()
-		{
-			const string __id = "moveToNext.()Z";
-			try {
-				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
-			} finally {
-			}
-		}
-
-		[Register ("moveToPosition", "(I)Z", "")]
-		public unsafe bool MoveToPosition (int position)
-		{
-			const string __id = "moveToPosition.(I)Z";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (position);
-				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
-			} finally {
-			}
-		}
-
-		[Register ("getString", "(I)Ljava/lang/String;", "")]
-		public unsafe string GetString (int columnIndex)
-		{
-			const string __id = "getString.(I)Ljava/lang/String;";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (columnIndex);
-				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
-		}
-
-		[Register ("getBlob", "(I)[B", "")]
-		public unsafe byte[] GetBlob (int columnIndex)
-		{
-			const string __id = "getBlob.(I)[B";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (columnIndex);
-				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return (byte[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
-			} finally {
-			}
-		}
-
-		[Register ("getColumnIndex", "(Ljava/lang/String;)I", "")]
-		public unsafe int GetColumnIndex (string columnName)
-		{
-			const string __id = "getColumnIndex.(Ljava/lang/String;)I";
-			IntPtr native_columnName = JNIEnv.NewString (columnName);
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_columnName);
-				return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, __args);
-			} finally {
-				JNIEnv.DeleteLocalRef (native_columnName);
-			}
-		}
-
-		[Register ("getColumnName", "(I)Ljava/lang/String;", "")]
-		public unsafe string GetColumnName (int columnIndex)
-		{
-			const string __id = "getColumnName.(I)Ljava/lang/String;";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (columnIndex);
-				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
-		}
-
-		[Register ("close", "()V", "")]
-		public unsafe void Close ()
-		{
-			const string __id = "close.()V";
-			try {
-				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
-			} finally {
-			}
-		}
 	}
 
 	[Register ("android/database/AbstractCursor", DoNotGenerateAcw = true)]
@@ -293,7 +175,6 @@ namespace Android.Database
 		readonly string[] columns;
 		readonly List<object[]> rows = new List<object[]> ();
 		int position = -1;
-		bool closed;
 
 		public MatrixCursor (string[] columnNames) : this (columnNames, 16) { }
 		public MatrixCursor (string[] columnNames, int initialCapacity) => columns = columnNames;
@@ -324,7 +205,8 @@ namespace Android.Database
 		public override byte[] GetBlob (int columnIndex) => Cell (columnIndex) switch { null => null, byte[] b => b, JavaObjectState s when s.Value is byte[] b => b, var v => System.Text.Encoding.UTF8.GetBytes (v.ToString ()) };
 		public override int GetColumnIndex (string columnName) => Array.FindIndex (columns, c => string.Equals (c, columnName, StringComparison.OrdinalIgnoreCase));
 		public override string GetColumnName (int columnIndex) => columns [columnIndex];
-		public override void Close () => closed = true;
+		/// <summary>The rows are managed memory: there is nothing to release.</summary>
+		public override void Close () { }
 	}
 
 	[Register ("android/database/CursorIndexOutOfBoundsException", DoNotGenerateAcw = true)]
