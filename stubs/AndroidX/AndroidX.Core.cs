@@ -17,14 +17,12 @@ namespace AndroidX.Core.Content
 	public partial class FileProvider : ContentProvider
 	{
 		readonly Dictionary<string, string> roots = new Dictionary<string, string> ();
-		string authority;
 		public FileProvider () { }
 		protected FileProvider (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public override void AttachInfo (Context context, Android.Content.PM.ProviderInfo info)
 		{
 			base.AttachInfo (context, info);
-			authority = info.Authority.Split (';') [0];
 			var paths = info.MetaData.GetString ("android.support.FILE_PROVIDER_PATHS")?.Replace ("@xml/", "");
 			var file = paths == null ? null : Path.Combine (AndroidHost.ResourcesDir, "xml", paths + ".xml");
 			if (file == null || !File.Exists (file))

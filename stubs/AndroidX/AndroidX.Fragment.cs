@@ -79,7 +79,6 @@ namespace AndroidX.Fragment.App
 		internal LifecycleRegistry Registry => (LifecycleRegistry) Lifecycle;
 		public FragmentActivity Activity { get; internal set; }
 		public Android.Content.Context Context => (Android.Content.Context) Activity ?? Android.App.Application.Context;
-		public string Tag { get; internal set; }
 		public FragmentManager FragmentManager { get; internal set; }
 		public virtual Android.Views.View View { get; internal set; }
 
@@ -109,7 +108,6 @@ namespace AndroidX.Fragment.App
 		public virtual void Show (FragmentManager manager, string tag)
 		{
 			FragmentManager = manager;
-			Tag = tag;
 			Activity = manager.Activity ?? System.Linq.Enumerable.LastOrDefault (Android.App.AndroidHost.Activities) as FragmentActivity;
 			manager.Add (this, tag);
 			OnCreate (null);

@@ -1,7 +1,7 @@
 // Stand-in for AndroidX WorkManager (androidx.work) (part of the Android host stand-in): unique work runs its worker
 // after the request's initial delay, on the executor of the app's Configuration.IProvider (else the thread pool);
-// Replace drops the pending request, AppendOrReplace runs after the current one; a retry runs again after 30 s,
-// doubling. The constraints are kept and logged: the host is always connected and idle.
+// Replace drops the pending request, AppendOrReplace runs after the current one. The constraints are kept and
+// logged: the host is always connected and idle.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -80,25 +80,18 @@ namespace AndroidX.Work
 	[Register ("androidx/work/WorkerParameters")]
 	public sealed partial class WorkerParameters : Java.Lang.Object
 	{
-		internal WorkerParameters (WorkRequest request, int runAttemptCount) { Request = request; RunAttemptCount = runAttemptCount; }
+		internal WorkerParameters (WorkRequest request) => Request = request;
 		internal WorkRequest Request { get; }
 		public Data InputData => Request.InputData;
-		public int RunAttemptCount { get; }
 	}
 
 	[Register ("androidx/work/ListenableWorker", DoNotGenerateAcw = true)]
 	public abstract partial class ListenableWorker : Java.Lang.Object
 	{
-		protected ListenableWorker (Context appContext, WorkerParameters workerParams)
-		{
-			ApplicationContext = appContext;
-			Parameters = workerParams;
-		}
+		protected ListenableWorker (Context appContext, WorkerParameters workerParams) => Parameters = workerParams;
 
-		public Context ApplicationContext { get; }
 		internal WorkerParameters Parameters { get; }
 		public Data InputData => Parameters.InputData;
-		public bool IsStopped { get; internal set; }
 		public virtual void OnStopped () { }
 
 		[Register ("androidx/work/ListenableWorker$Result", DoNotGenerateAcw = true)]
@@ -173,33 +166,29 @@ namespace AndroidX.Work
 
 		async Task Run (string name, WorkRequest work, CancellationToken token)
 		{
-			for (int attempt = 0; ; attempt++) {
-				try {
-					await Task.Delay (attempt == 0 ? work.InitialDelay : TimeSpan.FromSeconds (30 << Math.Min (attempt - 1, 10)), token);
-				} catch (TaskCanceledException) {
-					return;
-				}
-				var worker = (Worker) Activator.CreateInstance (work.WorkerType, context, new WorkerParameters (work, attempt));
-				using var stop = token.Register (() => { worker.IsStopped = true; worker.OnStopped (); });
-				var done = new TaskCompletionSource<ListenableWorker.Result> ();
-				void DoWork ()
-				{
-					try {
-						done.SetResult (worker.DoWork ());
-					} catch (Exception e) {
-						Android.Runtime.HostLog.Write ($"work: {name} threw {e}");
-						done.SetResult (ListenableWorker.Result.InvokeFailure ());
-					}
-				}
-				if (executor != null)
-					executor.Execute (new Java.Lang.Runnable (DoWork));
-				else
-					_ = Task.Run (DoWork);
-				var result = await done.Task;
-				Android.Runtime.HostLog.Write ($"work: {name} {result.Kind}");
-				if (result.Kind != "retry" || token.IsCancellationRequested)
-					return;
+			try {
+				await Task.Delay (work.InitialDelay, token);
+			} catch (TaskCanceledException) {
+				return;
 			}
+			var worker = (Worker) Activator.CreateInstance (work.WorkerType, context, new WorkerParameters (work));
+			using var stop = token.Register (worker.OnStopped);
+			var done = new TaskCompletionSource<ListenableWorker.Result> ();
+			void DoWork ()
+			{
+				try {
+					done.SetResult (worker.DoWork ());
+				} catch (Exception e) {
+					Android.Runtime.HostLog.Write ($"work: {name} threw {e}");
+					done.SetResult (ListenableWorker.Result.InvokeFailure ());
+				}
+			}
+			if (executor != null)
+				executor.Execute (new Java.Lang.Runnable (DoWork));
+			else
+				_ = Task.Run (DoWork);
+			var result = await done.Task;
+			Android.Runtime.HostLog.Write ($"work: {name} {result.Kind}");
 		}
 	}
 

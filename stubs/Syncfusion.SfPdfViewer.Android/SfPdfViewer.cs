@@ -1,5 +1,5 @@
 // Stand-in for Syncfusion.SfPdfViewer.Android.SfPdfViewer (Syncfusion's Xamarin.Android PDF viewer, not served):
-// a plain view. LoadDocument reads the document it is shown into memory, Unload lets it go; nothing is drawn.
+// a plain view: there is no renderer, so the document it is given is neither read nor drawn.
 using Android.Content;
 using Android.Runtime;
 
@@ -14,18 +14,12 @@ namespace Syncfusion.SfPdfViewer.Android
 
         public PdfViewerToolbar Toolbar { get; } = new PdfViewerToolbar();
 
-        private byte[] document;
-
         public void LoadDocument(Stream pdfStream)
         {
-            using var copy = new MemoryStream();
-            pdfStream.CopyTo(copy);
-            document = copy.ToArray();
         }
 
         public void Unload()
         {
-            document = null;
         }
     }
 

@@ -124,7 +124,7 @@ public class PdfGridHeaderCollection : PdfGridRowList
 
 public class PdfGridRow
 {
-    internal PdfGridRow(PdfGrid grid) => Cells = new PdfGridCellCollection(grid, this);
+    internal PdfGridRow(PdfGrid grid) => Cells = new PdfGridCellCollection(grid);
 
     public PdfGridCellCollection Cells { get; }
 
@@ -136,14 +136,9 @@ public class PdfGridRow
 public class PdfGridCellCollection : IEnumerable<PdfGridCell>
 {
     private readonly PdfGrid _grid;
-    private readonly PdfGridRow _row;
     private readonly List<PdfGridCell> _cells = new();
 
-    internal PdfGridCellCollection(PdfGrid grid, PdfGridRow row)
-    {
-        _grid = grid;
-        _row = row;
-    }
+    internal PdfGridCellCollection(PdfGrid grid) => _grid = grid;
 
     public int Count => _grid.Columns.Count;
 

@@ -90,7 +90,7 @@ namespace Android.App
 					HostLog.Write ($"host: no provider class {name}");
 					continue;
 				}
-				var info = new Android.Content.PM.ProviderInfo { Name = name, Authority = ((string) p.Attribute (android + "authorities")).Replace ("${applicationId}", PackageName) };
+				var info = new Android.Content.PM.ProviderInfo { Authority = ((string) p.Attribute (android + "authorities")).Replace ("${applicationId}", PackageName) };
 				foreach (var m in p.Elements ("meta-data"))
 					info.MetaData.PutString ((string) m.Attribute (android + "name"), (string) (m.Attribute (android + "resource") ?? m.Attribute (android + "value")));
 				yield return (type, info);
@@ -134,7 +134,7 @@ namespace Android.App
 			// personal and local application data folders lie.
 			System.Environment.SetEnvironmentVariable ("HOME", Application.FilesDir.AbsolutePath);
 			var declared = components.Where (c => c.attribute is ContentProviderAttribute)
-				.Select (c => (c.type, info: new Android.Content.PM.ProviderInfo { Name = c.type.FullName, Authority = string.Join (";", ((ContentProviderAttribute) c.attribute).Authorities) }))
+				.Select (c => (c.type, info: new Android.Content.PM.ProviderInfo { Authority = string.Join (";", ((ContentProviderAttribute) c.attribute).Authorities) }))
 				.Concat (ManifestProviders ().Where (m => !components.Any (c => c.type == m.Item1))).ToList ();
 			foreach (var (type, info) in declared) {
 				var provider = (ContentProvider) Activator.CreateInstance (type, true);

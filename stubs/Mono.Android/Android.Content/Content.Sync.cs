@@ -38,7 +38,6 @@ namespace Android.Content.PM
 {
 	public partial class PackageInfo : Java.Lang.Object
 	{
-		public string PackageName { get; internal set; }
 		public string VersionName { get; internal set; }
 	}
 
@@ -51,7 +50,7 @@ namespace Android.Content.PM
 			var versionName = File.Exists (manifest)
 				? (string) XDocument.Load (manifest).Root.Attribute (XNamespace.Get ("http://schemas.android.com/apk/res/android") + "versionName")
 				: null;
-			return new PackageInfo { PackageName = packageName, VersionName = versionName ?? AndroidHost.AppAssembly?.GetName ().Version?.ToString () };
+			return new PackageInfo { VersionName = versionName ?? AndroidHost.AppAssembly?.GetName ().Version?.ToString () };
 		}
 	}
 }

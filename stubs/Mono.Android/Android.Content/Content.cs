@@ -357,7 +357,6 @@ namespace Android.Content.PM
 	public partial class ProviderInfo : Java.Lang.Object
 	{
 		public string Authority { get; set; }
-		public string Name { get; set; }
 		public Android.OS.Bundle MetaData { get; set; } = new Android.OS.Bundle ();
 	}
 }

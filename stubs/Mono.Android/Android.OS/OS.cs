@@ -121,7 +121,6 @@ namespace Android.OS
 	{
 		public AsyncTask () { }
 		protected AsyncTask (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public Task<TResult> Running { get; private set; }
 
 		protected abstract TResult RunInBackground (params TParams[] @params);
 		protected virtual void OnPreExecute () { }
@@ -131,7 +130,7 @@ namespace Android.OS
 		public AsyncTask<TParams, TProgress, TResult> Execute (params TParams[] @params)
 		{
 			OnPreExecute ();
-			Running = Task.Run (() => {
+			Task.Run (() => {
 				var result = RunInBackground (@params);
 				OnPostExecute (result);
 				return result;
@@ -156,9 +155,8 @@ namespace Android.OS
 			readonly string tag;
 			internal WakeLock (string tag) => this.tag = tag;
 
-			public bool IsHeld { get; private set; }
-			public void Acquire () { IsHeld = true; HostLog.Write ($"power: wake lock {tag} acquired"); }
-			public void Release () { IsHeld = false; HostLog.Write ($"power: wake lock {tag} released"); }
+			public void Acquire () => HostLog.Write ($"power: wake lock {tag} acquired");
+			public void Release () => HostLog.Write ($"power: wake lock {tag} released");
 		}
 	}
 }

@@ -33,11 +33,11 @@ namespace Android.Views
 		protected Window (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public WindowManagerFlags Flags { get; private set; }
-		public SoftInput SoftInputMode { get; private set; }
 		public void AddFlags (WindowManagerFlags flags) => Flags |= flags;
 		public void ClearFlags (WindowManagerFlags flags) => Flags &= ~flags;
 		public void SetFlags (WindowManagerFlags flags, WindowManagerFlags mask) => Flags = (Flags & ~mask) | (flags & mask);
-		public void SetSoftInputMode (SoftInput mode) => SoftInputMode = mode;
+		/// <summary>There is no soft keyboard.</summary>
+		public void SetSoftInputMode (SoftInput mode) { }
 	}
 
 	[Register ("android/view/View")]
@@ -46,7 +46,6 @@ namespace Android.Views
 		public View (Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			SetHandle (JavaHost.NewRef (JavaHost.New (Java.Lang.Object.JniName (GetType ()))), JniHandleOwnership.TransferLocalRef);
-			Context = context;
 		}
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		protected View () : this (Application.Context) { }
@@ -54,7 +53,6 @@ namespace Android.Views
 		internal Dictionary<string, object> Fields => JavaHost.Deref (Handle).Fields;
 		internal T Field<T> (string name, T defaultValue) => Fields.TryGetValue (name, out var v) && v != null ? (T) JavaHost.ToManaged (v, typeof (T)) : defaultValue;
 
-		public Context Context { get; internal set; }
 		public virtual int Id { get => Field ("id", -1); set => Fields ["id"] = value; }
 		public virtual ViewStates Visibility { get => (ViewStates) Field ("visibility", 0); set => Fields ["visibility"] = (int) value; }
 		public virtual bool Enabled { get => Field ("enabled", true); set => Fields ["enabled"] = value; }
@@ -200,9 +198,7 @@ namespace Android.Views
 			}
 			if (type.GetConstructor (new [] { typeof (Context) }) is ConstructorInfo ctor)
 				return (View) ctor.Invoke (new object [] { Context });
-			var view = (View) Java.Lang.Object.GetObject (JavaHost.NewRef (JavaHost.New (Java.Lang.Object.JniName (type))), JniHandleOwnership.TransferLocalRef, type);
-			view.Context = Context;
-			return view;
+			return (View) Java.Lang.Object.GetObject (JavaHost.NewRef (JavaHost.New (Java.Lang.Object.JniName (type))), JniHandleOwnership.TransferLocalRef, type);
 		}
 	}
 

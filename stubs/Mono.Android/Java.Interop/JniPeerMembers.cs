@@ -66,13 +66,8 @@ namespace Java.Interop
 
 	public sealed class JniType
 	{
-		public JniType (string name)
-		{
-			Name = name;
-			PeerReference = new JniObjectReference (JavaHost.NewRef (JavaHost.ClassObject (name)), JniObjectReferenceType.Global);
-		}
+		public JniType (string name) => PeerReference = new JniObjectReference (JavaHost.NewRef (JavaHost.ClassObject (name)), JniObjectReferenceType.Global);
 
-		public string Name { get; }
 		public JniObjectReference PeerReference { get; }
 	}
 
@@ -87,7 +82,7 @@ namespace Java.Interop
 			JavaHost.Map (jniPeerTypeName, managedPeerType);
 			InstanceMethods = new JniInstanceMethods (this);
 			StaticMethods = new JniStaticMethods (this);
-			InstanceFields = new JniInstanceFields (this);
+			InstanceFields = new JniInstanceFields ();
 			StaticFields = new JniStaticFields (this);
 		}
 
@@ -150,8 +145,6 @@ namespace Java.Interop
 		/// <summary>Fields are entries of the object's field dictionary, keyed by name ("name.type" encodes them).</summary>
 		public sealed class JniInstanceFields
 		{
-			readonly JniPeerMembers m;
-			internal JniInstanceFields (JniPeerMembers members) { m = members; }
 
 			internal static object Get (JavaObjectState target, string encodedMember)
 			{
