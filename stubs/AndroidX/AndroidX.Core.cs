@@ -44,11 +44,11 @@ namespace AndroidX.Core.Content
 
 		public static Android.Net.Uri GetUriForFile (Context context, string authority, Java.IO.File file)
 		{
-			var provider = AndroidHost.Provider (authority) as FileProvider ?? throw new Java.Lang.IllegalArgumentException ("Couldn't find meta-data for provider with authority " + authority);
+			var provider = AndroidHost.Provider (authority) as FileProvider ?? throw new Java.Lang.IllegalArgumentException ($"No FileProvider has the authority {authority}");
 			var path = file.AbsolutePath;
 			var root = provider.roots.Where (r => path.StartsWith (r.Value.TrimEnd ('/') + "/", StringComparison.Ordinal)).OrderByDescending (r => r.Value.Length).FirstOrDefault ();
 			if (root.Key == null)
-				throw new Java.Lang.IllegalArgumentException ("Failed to find configured root that contains " + path);
+				throw new Java.Lang.IllegalArgumentException ($"{path} lies under none of the provider's roots");
 			var relative = path.Substring (root.Value.TrimEnd ('/').Length + 1);
 			return Android.Net.Uri.Parse ($"content://{authority}/{Uri.EscapeDataString (root.Key)}/{string.Join ("/", relative.Split ('/').Select (Uri.EscapeDataString))}");
 		}
@@ -57,7 +57,7 @@ namespace AndroidX.Core.Content
 		{
 			var segments = uri.PathSegments;
 			if (segments.Count < 2 || !roots.TryGetValue (segments [0], out var root))
-				throw new Java.Lang.IllegalArgumentException ("Unable to find configured root for " + uri);
+				throw new Java.Lang.IllegalArgumentException ($"{uri} names none of the provider's roots");
 			return Path.Combine (root, string.Join ("/", segments.Skip (1)));
 		}
 
@@ -78,8 +78,8 @@ namespace AndroidX.Core.Content
 		public override Android.OS.ParcelFileDescriptor OpenFile (Android.Net.Uri uri, string mode)
 			=> Android.OS.ParcelFileDescriptor.Open (new Java.IO.File (FileOf (uri)), mode.Contains ('w') ? Android.OS.ParcelFileMode.ReadWrite : Android.OS.ParcelFileMode.ReadOnly);
 
-		public override Android.Net.Uri Insert (Android.Net.Uri uri, ContentValues values) => throw new Java.Lang.UnsupportedOperationException ("No external inserts");
-		public override int Update (Android.Net.Uri uri, ContentValues values, string selection, string[] selectionArgs) => throw new Java.Lang.UnsupportedOperationException ("No external updates");
+		public override Android.Net.Uri Insert (Android.Net.Uri uri, ContentValues values) => throw new Java.Lang.UnsupportedOperationException ("FileProvider takes no inserts");
+		public override int Update (Android.Net.Uri uri, ContentValues values, string selection, string[] selectionArgs) => throw new Java.Lang.UnsupportedOperationException ("FileProvider takes no updates");
 		public override int Delete (Android.Net.Uri uri, string selection, string[] selectionArgs) => new Java.IO.File (FileOf (uri)).Delete () ? 1 : 0;
 	}
 }

@@ -189,7 +189,7 @@ namespace Android.App
 			var type = Resolve<ActivityAttribute> (intent);
 			if (type == null || !typeof (Activity).IsAssignableFrom (type)) {
 				HostLog.Write ($"activity: no activity handles {intent}");
-				throw new ActivityNotFoundException ($"No Activity found to handle {intent}");
+				throw new ActivityNotFoundException ($"No activity takes {intent}");
 			}
 			Activity below;
 			lock (gate)

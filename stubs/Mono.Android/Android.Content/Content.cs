@@ -229,7 +229,7 @@ namespace Android.Content
 		protected ContentResolver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		ContentProvider Provider (Android.Net.Uri uri)
-			=> AndroidHost.Provider (uri.Authority) ?? throw new Java.Lang.IllegalArgumentException ("Unknown URI " + uri);
+			=> AndroidHost.Provider (uri.Authority) ?? throw new Java.Lang.IllegalArgumentException ($"No provider has the authority of {uri}");
 
 		public Android.Database.ICursor Query (Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder)
 			=> AndroidHost.Provider (uri.Authority)?.Query (uri, projection, selection, selectionArgs, sortOrder);
@@ -267,7 +267,7 @@ namespace Android.Content
 		public abstract int Update (Android.Net.Uri uri, ContentValues values, string selection, string[] selectionArgs);
 
 		/// <summary>Opens a file the provider serves; a provider that serves none throws, as on Android.</summary>
-		public virtual Android.OS.ParcelFileDescriptor OpenFile (Android.Net.Uri uri, string mode) => throw new Java.IO.FileNotFoundException ("No files supported by provider at " + uri);
+		public virtual Android.OS.ParcelFileDescriptor OpenFile (Android.Net.Uri uri, string mode) => throw new Java.IO.FileNotFoundException ($"The provider of {uri} serves no files");
 	}
 
 	public static partial class ContentUris

@@ -186,7 +186,7 @@ namespace Android.Database
 		{
 			var row = columnValues.Select (v => v is Java.Lang.Object o ? JavaHost.ToJava (o) : v).ToArray ();
 			if (row.Length != columns.Length)
-				throw new Java.Lang.IllegalArgumentException ($"columnNames.length = {columns.Length}, columnValues.length = {row.Length}");
+				throw new Java.Lang.IllegalArgumentException ($"{row.Length} values for {columns.Length} columns");
 			rows.Add (row);
 		}
 
@@ -212,7 +212,7 @@ namespace Android.Database
 	[Register ("android/database/CursorIndexOutOfBoundsException", DoNotGenerateAcw = true)]
 	public partial class CursorIndexOutOfBoundsException : Java.Lang.IndexOutOfBoundsException
 	{
-		public CursorIndexOutOfBoundsException (int index, int size) : base ($"Index {index} requested, with a size of {size}") { }
+		public CursorIndexOutOfBoundsException (int index, int size) : base ($"No row {index} in {size} rows") { }
 		protected CursorIndexOutOfBoundsException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 

@@ -72,7 +72,7 @@ namespace Java.Security
 			"SHA256" => System.Security.Cryptography.SHA256.Create (),
 			"SHA384" => System.Security.Cryptography.SHA384.Create (),
 			"SHA512" => System.Security.Cryptography.SHA512.Create (),
-			_ => throw new NoSuchAlgorithmException (algorithm + " MessageDigest not available"),
+			_ => throw new NoSuchAlgorithmException ($"No {algorithm} digest"),
 		});
 
 		public virtual byte[] Digest (byte[] input) => algorithm.ComputeHash (input);

@@ -37,7 +37,7 @@ namespace Java.Lang
 				return double.NegativeInfinity;
 			if (text != null && Regex.IsMatch (text, @"^[+-]?(\d+\.?\d*|\.\d+)([eE][+-]?\d+)?$"))
 				return double.Parse (text, NumberStyles.Float, CultureInfo.InvariantCulture);
-			throw new NumberFormatException (s == null ? "null" : $"For input string: \"{s}\"");
+			throw new NumberFormatException ($"\"{s}\" is no number");
 		}
 	}
 

@@ -58,7 +58,7 @@ namespace Java.Lang
 	{
 		internal Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public Integer (int value) : base (JavaHost.NewRef (value), JniHandleOwnership.TransferLocalRef) { }
-		public static int ParseInt (string text) => int.TryParse (text, System.Globalization.NumberStyles.AllowLeadingSign, System.Globalization.CultureInfo.InvariantCulture, out var i) ? i : throw new NumberFormatException ($"For input string: \"{text}\"");
+		public static int ParseInt (string text) => int.TryParse (text, System.Globalization.NumberStyles.AllowLeadingSign, System.Globalization.CultureInfo.InvariantCulture, out var i) ? i : throw new NumberFormatException ($"\"{text}\" is no number");
 	}
 
 	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
