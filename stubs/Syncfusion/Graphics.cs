@@ -56,9 +56,6 @@ public enum PdfFontStyle
 
 public abstract class PdfFont
 {
-    protected PdfFont(float size, PdfFontStyle style) { Size = size; Style = style; }
-    public float Size { get; }
-    public PdfFontStyle Style { get; }
     internal abstract XFont XFont { get; }
     internal float LineHeight => (float)XFont.GetHeight();
 }
@@ -78,15 +75,13 @@ public class PdfStandardFont : PdfFont
 
     public PdfStandardFont(PdfFontFamily fontFamily, float size) : this(fontFamily, size, PdfFontStyle.Regular) { }
 
-    public PdfStandardFont(PdfFontFamily fontFamily, float size, PdfFontStyle style) : base(size, style)
+    public PdfStandardFont(PdfFontFamily fontFamily, float size, PdfFontStyle style)
     {
-        FontFamily = fontFamily;
         _xFont = new(() => new XFont(SansFamily.Value, size,
             style.HasFlag(PdfFontStyle.Bold) ? XFontStyle.Bold : XFontStyle.Regular,
             new XPdfFontOptions(PdfFontEncoding.Unicode)));
     }
 
-    public PdfFontFamily FontFamily { get; }
     internal override XFont XFont => _xFont.Value;
 }
 
