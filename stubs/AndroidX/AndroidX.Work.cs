@@ -56,7 +56,6 @@ namespace AndroidX.Work
 	[Register ("androidx/work/WorkRequest", DoNotGenerateAcw = true)]
 	public abstract partial class WorkRequest : Java.Lang.Object
 	{
-		public Guid Id { get; } = Guid.NewGuid ();
 		public Type WorkerType { get; internal set; }
 		public TimeSpan InitialDelay { get; internal set; }
 		public Constraints Constraints { get; internal set; } = new Constraints ();

@@ -29,9 +29,8 @@ namespace Android.App
 
 	public partial class ProgressDialog
 	{
-		public ProgressDialogStyle ProgressStyle { get; private set; }
-
-		public void SetProgressStyle (ProgressDialogStyle style) => ProgressStyle = style;
+		/// <summary>The host draws no progress.</summary>
+		public void SetProgressStyle (ProgressDialogStyle style) { }
 	}
 }
 

@@ -177,10 +177,10 @@ namespace Android.App
 
 		public Context Context { get; }
 		public Window Window { get; } = new Window ();
-		public View ContentView { get; private set; }
 		public bool IsShowing { get; private set; }
-		public void SetContentView (View view) => ContentView = view;
-		public void SetContentView (int layoutResID) => ContentView = LayoutInflater.From (Context).Inflate (layoutResID, null);
+		// The host draws no dialog content.
+		public void SetContentView (View view) { }
+		public void SetContentView (int layoutResID) { }
 		public virtual void OnBackPressed ()
 		{
 			if (Cancelable)
@@ -230,8 +230,6 @@ namespace Android.App
 		public AlertDialog (Context context) : base (context) { }
 		protected AlertDialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public View View { get; set; }
-
 		/// <summary>Presses a button: its handler runs, then the dialog closes.</summary>
 		public void Click (DialogButtonType which)
 		{
@@ -259,7 +257,7 @@ namespace Android.App
 			public Builder SetMessage (string message) { dialog.Message = message; return this; }
 			public Builder SetMessage (int messageId) => SetMessage (Text (messageId));
 			public Builder SetCancelable (bool cancelable) { dialog.Cancelable = cancelable; return this; }
-			public Builder SetView (View view) { dialog.View = view; return this; }
+			public Builder SetView (View view) => this;
 			public Builder SetPositiveButton (string text, EventHandler<DialogClickEventArgs> handler) { dialog.Buttons [DialogButtonType.Positive] = (text, handler); return this; }
 			public Builder SetPositiveButton (int textId, EventHandler<DialogClickEventArgs> handler) => SetPositiveButton (Text (textId), handler);
 			public Builder SetNegativeButton (string text, EventHandler<DialogClickEventArgs> handler) { dialog.Buttons [DialogButtonType.Negative] = (text, handler); return this; }

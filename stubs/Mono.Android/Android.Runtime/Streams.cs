@@ -23,9 +23,4 @@ namespace Android.Runtime
 			return stream;
 		}
 	}
-
-	public static class OutputStreamInvoker
-	{
-		public static Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => InputStreamInvoker.FromJniHandle (handle, transfer);
-	}
 }

@@ -123,7 +123,6 @@ namespace Java.Interop
 			public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaHost.ObjectResult (Run (encodedMember, self, parameters));
 			public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaHost.Result<bool> (Run (encodedMember, self, parameters), 'Z');
 			public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaHost.Result<int> (Run (encodedMember, self, parameters), 'I');
-			public long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaHost.Result<long> (Run (encodedMember, self, parameters), 'J');
 			public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Run (encodedMember, self, parameters);
 		}
 
