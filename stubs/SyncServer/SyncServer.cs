@@ -3,7 +3,8 @@
 // and the file transfers of /Obretia.Sync/Transfer.p1s, keeps each device's uploads and downloads in
 // folders under its root, and drives a session through the sync states: after the device's upload
 // it builds the download delta from the uploaded changes (tbl_SNU_* rows become tbl_SND_* updates).
-// It serves no reference database, so a device needs a database of its own before it syncs.
+// It builds no reference database (a session that asks for one goes to Error), so a device needs a database of its
+// own before it syncs.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -23,7 +24,7 @@ namespace SyncServer
     public sealed class SyncServerHost : IDisposable
     {
         // The state numbers of the device's Definitions.SyncState that the server works through.
-        const int MergingChangesOnServer = 9, UpgradeDB = 10, PreparingRefDB = 11, CustomizingRefDB = 12, DownloadRefDb = 13;
+        const int MergingChangesOnServer = 9, UpgradeDB = 10;
         const int CreatingDeltaDB = 15, DownloadDelta = 16, PackageDrawings = 19, DownloadDrawings = 20, Error = 21;
         const int MergingDeviceLogs = 23, ClosingSession = 24;
 
@@ -123,7 +124,8 @@ namespace SyncServer
             };
         }
 
-        /// <summary>Does the server's part of a state and records the state the device goes to next.</summary>
+        /// <summary>Does the server's part of a state and records the state the device goes to next; a state whose part
+        /// the server can't do (such as preparing a reference database) leads to Error.</summary>
         bool ChangeState (JsonElement change)
         {
             var session = change.GetProperty ("SessionId").GetString ();
@@ -131,8 +133,6 @@ namespace SyncServer
             int next;
             switch (change.GetProperty ("SyncStateId").GetInt32 ()) {
             case MergingChangesOnServer: next = UpgradeDB; break;
-            case PreparingRefDB: next = CustomizingRefDB; break;
-            case CustomizingRefDB: next = DownloadRefDb; break;
             case CreatingDeltaDB:
                 BuildDownloadDelta (device, session);
                 next = DownloadDelta;
@@ -191,9 +191,7 @@ namespace SyncServer
             var device = request.Headers ["Device"];
             switch (request.Headers ["Action"]) {
             case "GetDownloadList":
-                // Only the general download has files; the server builds no reference database.
-                var records = request.Headers ["Root"] == "RefDbDownload" ? Array.Empty<string> () :
-                    Directory.GetFiles (DeviceFolder (device, "outbox")).Select (file => "|" + Path.GetFileName (file) + "|" + Path.GetFileName (file) + "|" +
+                var records = Directory.GetFiles (DeviceFolder (device, "outbox")).Select (file => "|" + Path.GetFileName (file) + "|" + Path.GetFileName (file) + "|" +
                         File.GetLastWriteTimeUtc (file).ToString ("u", CultureInfo.InvariantCulture)).ToArray ();
                 Write (response, Encoding.UTF8.GetBytes (string.Join ("\n", records)));
                 break;
