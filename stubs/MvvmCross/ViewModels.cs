@@ -1,7 +1,6 @@
 // Stand-in for MvvmCross.ViewModels (MvxApplication, MvxViewModel) and MvvmCross.Commands (MvxCommand<T>).
 using System.ComponentModel;
 using System.Linq.Expressions;
-using System.Windows.Input;
 
 namespace MvvmCross.ViewModels
 {
@@ -36,7 +35,7 @@ namespace MvvmCross.ViewModels
 
 namespace MvvmCross.Commands
 {
-    public class MvxCommand<T> : ICommand
+    public class MvxCommand<T>
     {
         private readonly Action<T> execute;
 
@@ -44,12 +43,6 @@ namespace MvvmCross.Commands
         {
             this.execute = execute;
         }
-
-        public event EventHandler CanExecuteChanged;
-
-        public bool CanExecute(object parameter) => true;
-
-        public void Execute(object parameter) => execute((T)parameter);
 
         public void Execute(T parameter) => execute(parameter);
     }
