@@ -1,6 +1,5 @@
 // Stand-in for sdk.alsato.io.Alsato of the Alsato SDK's Java library (a product-analytics SDK; nothing is sent): the
-// options builder builds options from what was set on it, and setup keeps the app key and options and records the
-// setup in the host log.
+// options builder builds options from what was set on it, and setup records the app key in the host log.
 using System.Runtime.CompilerServices;
 using Android.Runtime;
 using Java.Interop;
@@ -25,9 +24,6 @@ namespace AlsatoSdk
             JavaHost.Register(Class, "setup.(Landroid/content/Context;Ljava/lang/String;Lsdk/alsato/io/Alsato$AlsatoOptions;Lsdk/alsato/io/AlsatoPhasesCallbackInterface;)V",
                 (self, args) =>
                 {
-                    var sdk = JavaHost.StaticState(Class);
-                    sdk.Fields["appKey"] = args[1];
-                    sdk.Fields["options"] = args[2];
                     HostLog.Write($"alsato: setup {args[1]}");
                     return null;
                 });
