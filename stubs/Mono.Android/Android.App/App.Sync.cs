@@ -9,12 +9,10 @@ namespace Android.App
 
 	public partial class Notification
 	{
-		/// <summary>The sound a notification plays (a resource URI); the host plays nothing.</summary>
-		public Android.Net.Uri Sound { get; private set; }
-
 		public partial class Builder
 		{
-			public Builder SetSound (Android.Net.Uri sound) { n.Sound = sound; return this; }
+			/// <summary>The host plays no sound.</summary>
+			public Builder SetSound (Android.Net.Uri sound) => this;
 		}
 	}
 }

@@ -1,6 +1,6 @@
-// Stand-in for android.app notifications (part of the Android host stand-in): posting one writes it to the host log.
+// Stand-in for android.app notifications (part of the Android host stand-in): posting one writes its title and text
+// to the host log; channels, tickers and content intents have nowhere to show.
 using System;
-using System.Collections.Generic;
 using Android.Content;
 using Android.Runtime;
 using Java.Interop;
@@ -18,11 +18,8 @@ namespace Android.App
 		Notification () { }
 		protected Notification (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public string ChannelId { get; private set; }
 		public string Title { get; private set; }
 		public string Text { get; private set; }
-		public string Ticker { get; private set; }
-		public PendingIntent ContentIntent { get; private set; }
 
 		public override string ToString () => $"{Title}: {Text}";
 
@@ -30,15 +27,15 @@ namespace Android.App
 		{
 			readonly Notification n = new Notification ();
 			public Builder (Context context) { }
-			public Builder (Context context, string channelId) => n.ChannelId = channelId;
+			public Builder (Context context, string channelId) { }
 
 			public Builder SetContentTitle (string title) { n.Title = title; return this; }
 			public Builder SetContentText (string text) { n.Text = text; return this; }
-			public Builder SetTicker (string tickerText) { n.Ticker = tickerText; return this; }
+			public Builder SetTicker (string tickerText) => this;
 			public Builder SetSmallIcon (int icon) => this;
-			public Builder SetContentIntent (PendingIntent intent) { n.ContentIntent = intent; return this; }
+			public Builder SetContentIntent (PendingIntent intent) => this;
 			public Builder SetStyle (Style style) => this;
-			public Builder SetChannelId (string channelId) { n.ChannelId = channelId; return this; }
+			public Builder SetChannelId (string channelId) => this;
 			public Notification Build () => n;
 			public Notification Notification => n;
 		}
@@ -54,22 +51,18 @@ namespace Android.App
 	[Register ("android/app/NotificationChannel")]
 	public sealed partial class NotificationChannel : Java.Lang.Object
 	{
-		public NotificationChannel (string id, string name, NotificationImportance importance) { Id = id; Name = name; Importance = importance; }
+		public NotificationChannel (string id, string name, NotificationImportance importance) { }
 
-		public string Id { get; }
-		public string Name { get; }
-		public NotificationImportance Importance { get; }
 		public void EnableLights (bool lights) { }
 	}
 
 	[Register ("android/app/NotificationManager")]
 	public partial class NotificationManager : Java.Lang.Object
 	{
-		readonly Dictionary<string, NotificationChannel> channels = new Dictionary<string, NotificationChannel> ();
 		internal NotificationManager () { }
 		protected NotificationManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public void CreateNotificationChannel (NotificationChannel channel) => channels [channel.Id] = channel;
+		public void CreateNotificationChannel (NotificationChannel channel) { }
 		public void Notify (int id, Notification notification) => HostLog.Write ($"notification {id}: {notification}");
 		public void CancelAll () { }
 	}
@@ -77,13 +70,10 @@ namespace Android.App
 	[Register ("android/app/PendingIntent")]
 	public sealed partial class PendingIntent : Java.Lang.Object
 	{
-		PendingIntent (Context context, Intent intent, string kind) { Context = context; Intent = intent; Kind = kind; }
+		PendingIntent () { }
 
-		internal Context Context { get; }
-		internal Intent Intent { get; }
-		internal string Kind { get; }
-
-		public static PendingIntent GetActivity (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent (context, intent, "activity");
+		/// <summary>Nothing on the host can tap a notification, so the intent is never sent.</summary>
+		public static PendingIntent GetActivity (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent ();
 	}
 
 	public abstract partial class Service
