@@ -79,7 +79,6 @@ namespace AndroidX.Fragment.App
 		internal LifecycleRegistry Registry => (LifecycleRegistry) Lifecycle;
 		public FragmentActivity Activity { get; internal set; }
 		public Android.Content.Context Context => (Android.Content.Context) Activity ?? Android.App.Application.Context;
-		public string Tag { get; internal set; }
 		public FragmentManager FragmentManager { get; internal set; }
 		public virtual Android.Views.View View { get; internal set; }
 
@@ -95,15 +94,12 @@ namespace AndroidX.Fragment.App
 	public partial class DialogFragment : Fragment
 	{
 		public const int StyleNormal = 0;
-		public const int StyleNoTitle = 1;
-
 		public DialogFragment () { }
 		protected DialogFragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public Android.App.Dialog Dialog { get; private set; }
 		public bool Cancelable { get; set; } = true;
 		public int Theme { get; private set; }
-		public bool ShowsDialog { get; set; } = true;
 
 		public void SetStyle (int style, int theme) => Theme = theme;
 
@@ -112,7 +108,6 @@ namespace AndroidX.Fragment.App
 		public virtual void Show (FragmentManager manager, string tag)
 		{
 			FragmentManager = manager;
-			Tag = tag;
 			Activity = manager.Activity ?? System.Linq.Enumerable.LastOrDefault (Android.App.AndroidHost.Activities) as FragmentActivity;
 			manager.Add (this, tag);
 			OnCreate (null);
@@ -142,8 +137,6 @@ namespace AndroidX.Fragment.App
 			OnDestroy ();
 			manager.Remove (this);
 		}
-
-		public void DismissAllowingStateLoss () => Dismiss ();
 	}
 
 	/// <summary>An activity's fragments by tag.</summary>
@@ -151,8 +144,6 @@ namespace AndroidX.Fragment.App
 	public partial class FragmentManager : Java.Lang.Object
 	{
 		readonly System.Collections.Generic.Dictionary<string, Fragment> fragments = new System.Collections.Generic.Dictionary<string, Fragment> ();
-
-		public FragmentManager () { }
 		internal FragmentManager (FragmentActivity activity) => Activity = activity;
 		protected FragmentManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 

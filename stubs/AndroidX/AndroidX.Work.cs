@@ -1,7 +1,7 @@
 // Stand-in for AndroidX WorkManager (androidx.work) (part of the Android host stand-in): unique work runs its worker
 // after the request's initial delay, on the executor of the app's Configuration.IProvider (else the thread pool);
-// Replace drops the pending request, AppendOrReplace runs after the current one; a retry runs again after 30 s,
-// doubling. The constraints are kept and logged: the host is always connected and idle.
+// Replace drops the pending request, AppendOrReplace runs after the current one. The constraints are kept and
+// logged: the host is always connected and idle.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -13,9 +13,9 @@ using Java.Interop;
 
 namespace AndroidX.Work
 {
-	public enum NetworkType { NotRequired = 0, Connected = 1, Unmetered = 2, NotRoaming = 3, Metered = 4 }
+	public enum NetworkType { Connected = 1 }
 
-	public enum ExistingWorkPolicy { Replace = 0, Keep = 1, Append = 2, AppendOrReplace = 3 }
+	public enum ExistingWorkPolicy { Replace = 0, Keep = 1, AppendOrReplace = 3 }
 
 	[Register ("androidx/work/Constraints")]
 	public sealed partial class Constraints : Java.Lang.Object
@@ -31,7 +31,6 @@ namespace AndroidX.Work
 			readonly Constraints c = new Constraints ();
 			public Builder SetRequiredNetworkType (NetworkType networkType) { c.RequiredNetworkType = networkType; return this; }
 			public Builder SetRequiresDeviceIdle (bool requiresDeviceIdle) { c.RequiresDeviceIdle = requiresDeviceIdle; return this; }
-			public Builder SetRequiresCharging (bool requiresCharging) { c.RequiresCharging = requiresCharging; return this; }
 			public Constraints Build () => c;
 		}
 	}
@@ -45,17 +44,11 @@ namespace AndroidX.Work
 		public static Data Empty { get; } = new Data ();
 
 		public bool GetBoolean (string key, bool defaultValue) => values.TryGetValue (key, out var v) && v is bool b ? b : defaultValue;
-		public int GetInt (string key, int defaultValue) => values.TryGetValue (key, out var v) && v is int i ? i : defaultValue;
-		public long GetLong (string key, long defaultValue) => values.TryGetValue (key, out var v) && v is long l ? l : defaultValue;
-		public string GetString (string key) => values.TryGetValue (key, out var v) ? v as string : null;
 
 		public sealed partial class Builder : Java.Lang.Object
 		{
 			readonly Data d = new Data ();
 			public Builder PutBoolean (string key, bool value) { d.values [key] = value; return this; }
-			public Builder PutInt (string key, int value) { d.values [key] = value; return this; }
-			public Builder PutLong (string key, long value) { d.values [key] = value; return this; }
-			public Builder PutString (string key, string value) { d.values [key] = value; return this; }
 			public Data Build () => d;
 		}
 	}
@@ -63,7 +56,6 @@ namespace AndroidX.Work
 	[Register ("androidx/work/WorkRequest", DoNotGenerateAcw = true)]
 	public abstract partial class WorkRequest : Java.Lang.Object
 	{
-		public Guid Id { get; } = Guid.NewGuid ();
 		public Type WorkerType { get; internal set; }
 		public TimeSpan InitialDelay { get; internal set; }
 		public Constraints Constraints { get; internal set; } = new Constraints ();
@@ -87,28 +79,18 @@ namespace AndroidX.Work
 	[Register ("androidx/work/WorkerParameters")]
 	public sealed partial class WorkerParameters : Java.Lang.Object
 	{
-		internal WorkerParameters (WorkRequest request, int runAttemptCount) { Request = request; RunAttemptCount = runAttemptCount; }
+		internal WorkerParameters (WorkRequest request) => Request = request;
 		internal WorkRequest Request { get; }
-		public Guid Id => Request.Id;
 		public Data InputData => Request.InputData;
-		public int RunAttemptCount { get; }
 	}
 
 	[Register ("androidx/work/ListenableWorker", DoNotGenerateAcw = true)]
 	public abstract partial class ListenableWorker : Java.Lang.Object
 	{
-		protected ListenableWorker (Context appContext, WorkerParameters workerParams)
-		{
-			ApplicationContext = appContext;
-			Parameters = workerParams;
-		}
+		protected ListenableWorker (Context appContext, WorkerParameters workerParams) => Parameters = workerParams;
 
-		public Context ApplicationContext { get; }
 		internal WorkerParameters Parameters { get; }
 		public Data InputData => Parameters.InputData;
-		public Guid Id => Parameters.Id;
-		public int RunAttemptCount => Parameters.RunAttemptCount;
-		public bool IsStopped { get; internal set; }
 		public virtual void OnStopped () { }
 
 		[Register ("androidx/work/ListenableWorker$Result", DoNotGenerateAcw = true)]
@@ -116,9 +98,7 @@ namespace AndroidX.Work
 		{
 			internal abstract string Kind { get; }
 			public static Result InvokeSuccess () => new Outcome ("success");
-			public static Result InvokeSuccess (Data outputData) => new Outcome ("success");
 			public static Result InvokeFailure () => new Outcome ("failure");
-			public static Result InvokeRetry () => new Outcome ("retry");
 
 			sealed class Outcome : Result
 			{
@@ -185,33 +165,29 @@ namespace AndroidX.Work
 
 		async Task Run (string name, WorkRequest work, CancellationToken token)
 		{
-			for (int attempt = 0; ; attempt++) {
-				try {
-					await Task.Delay (attempt == 0 ? work.InitialDelay : TimeSpan.FromSeconds (30 << Math.Min (attempt - 1, 10)), token);
-				} catch (TaskCanceledException) {
-					return;
-				}
-				var worker = (Worker) Activator.CreateInstance (work.WorkerType, context, new WorkerParameters (work, attempt));
-				using var stop = token.Register (() => { worker.IsStopped = true; worker.OnStopped (); });
-				var done = new TaskCompletionSource<ListenableWorker.Result> ();
-				void DoWork ()
-				{
-					try {
-						done.SetResult (worker.DoWork ());
-					} catch (Exception e) {
-						Android.Runtime.HostLog.Write ($"work: {name} threw {e}");
-						done.SetResult (ListenableWorker.Result.InvokeFailure ());
-					}
-				}
-				if (executor != null)
-					executor.Execute (new Java.Lang.Runnable (DoWork));
-				else
-					_ = Task.Run (DoWork);
-				var result = await done.Task;
-				Android.Runtime.HostLog.Write ($"work: {name} {result.Kind}");
-				if (result.Kind != "retry" || token.IsCancellationRequested)
-					return;
+			try {
+				await Task.Delay (work.InitialDelay, token);
+			} catch (TaskCanceledException) {
+				return;
 			}
+			var worker = (Worker) Activator.CreateInstance (work.WorkerType, context, new WorkerParameters (work));
+			using var stop = token.Register (worker.OnStopped);
+			var done = new TaskCompletionSource<ListenableWorker.Result> ();
+			void DoWork ()
+			{
+				try {
+					done.SetResult (worker.DoWork ());
+				} catch (Exception e) {
+					Android.Runtime.HostLog.Write ($"work: {name} threw {e}");
+					done.SetResult (ListenableWorker.Result.InvokeFailure ());
+				}
+			}
+			if (executor != null)
+				executor.Execute (new Java.Lang.Runnable (DoWork));
+			else
+				_ = Task.Run (DoWork);
+			var result = await done.Task;
+			Android.Runtime.HostLog.Write ($"work: {name} {result.Kind}");
 		}
 	}
 

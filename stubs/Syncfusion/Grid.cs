@@ -10,7 +10,6 @@ namespace Syncfusion.Pdf.Grid;
 public enum PdfBorderOverlapStyle
 {
     Overlap,
-    Inside,
 }
 
 public class PdfBorders
@@ -93,8 +92,6 @@ public abstract class PdfGridRowList : IEnumerable<PdfGridRow>
     private protected readonly List<PdfGridRow> Rows = new();
 
     private protected PdfGridRowList(PdfGrid grid) => Grid = grid;
-
-    public int Count => Rows.Count;
     public PdfGridRow this[int index] => Rows[index];
     public IEnumerator<PdfGridRow> GetEnumerator() => Rows.GetEnumerator();
     IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
@@ -127,7 +124,7 @@ public class PdfGridHeaderCollection : PdfGridRowList
 
 public class PdfGridRow
 {
-    internal PdfGridRow(PdfGrid grid) => Cells = new PdfGridCellCollection(grid, this);
+    internal PdfGridRow(PdfGrid grid) => Cells = new PdfGridCellCollection(grid);
 
     public PdfGridCellCollection Cells { get; }
 
@@ -139,14 +136,9 @@ public class PdfGridRow
 public class PdfGridCellCollection : IEnumerable<PdfGridCell>
 {
     private readonly PdfGrid _grid;
-    private readonly PdfGridRow _row;
     private readonly List<PdfGridCell> _cells = new();
 
-    internal PdfGridCellCollection(PdfGrid grid, PdfGridRow row)
-    {
-        _grid = grid;
-        _row = row;
-    }
+    internal PdfGridCellCollection(PdfGrid grid) => _grid = grid;
 
     public int Count => _grid.Columns.Count;
 

@@ -25,13 +25,12 @@ namespace Android.App
 		public void SetTitle (int titleId) => Title = Context.GetString (titleId);
 	}
 
-	public enum ProgressDialogStyle { Spinner = 0, Horizontal = 1 }
+	public enum ProgressDialogStyle { Spinner = 0 }
 
 	public partial class ProgressDialog
 	{
-		public ProgressDialogStyle ProgressStyle { get; private set; }
-
-		public void SetProgressStyle (ProgressDialogStyle style) => ProgressStyle = style;
+		/// <summary>The host draws no progress.</summary>
+		public void SetProgressStyle (ProgressDialogStyle style) { }
 	}
 }
 

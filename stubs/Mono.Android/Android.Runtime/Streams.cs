@@ -23,14 +23,4 @@ namespace Android.Runtime
 			return stream;
 		}
 	}
-
-	public static class OutputStreamAdapter
-	{
-		public static IntPtr ToLocalJniHandle (Stream value) => value == null ? IntPtr.Zero : JavaHost.NewRef (JavaHost.New ("java/io/OutputStream", value));
-	}
-
-	public static class OutputStreamInvoker
-	{
-		public static Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => InputStreamInvoker.FromJniHandle (handle, transfer);
-	}
 }

@@ -18,12 +18,12 @@ namespace Android.Views
 	public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
 
 	[Flags]
-	public enum WindowManagerFlags { KeepScreenOn = 128, Fullscreen = 1024, Secure = 8192, ShowWhenLocked = 524288, TurnScreenOn = 2097152 }
+	public enum WindowManagerFlags { KeepScreenOn = 128, Fullscreen = 1024 }
 
 	[Flags]
-	public enum SoftInput { StateUnspecified = 0, StateUnchanged = 1, StateHidden = 2, StateAlwaysHidden = 3, StateVisible = 4, StateAlwaysVisible = 5, AdjustResize = 16, AdjustPan = 32 }
+	public enum SoftInput { StateHidden = 2, StateAlwaysVisible = 5 }
 
-	public enum WindowFeatures { NoTitle = 1, Progress = 2, ActionBar = 8 }
+	public enum WindowFeatures { NoTitle = 1 }
 
 	/// <summary>An activity's or dialog's window: its flags and soft-input mode (nothing is drawn).</summary>
 	[Register ("android/view/Window")]
@@ -33,12 +33,11 @@ namespace Android.Views
 		protected Window (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public WindowManagerFlags Flags { get; private set; }
-		public SoftInput SoftInputMode { get; private set; }
 		public void AddFlags (WindowManagerFlags flags) => Flags |= flags;
 		public void ClearFlags (WindowManagerFlags flags) => Flags &= ~flags;
 		public void SetFlags (WindowManagerFlags flags, WindowManagerFlags mask) => Flags = (Flags & ~mask) | (flags & mask);
-		public void SetSoftInputMode (SoftInput mode) => SoftInputMode = mode;
-		public bool RequestFeature (WindowFeatures featureId) => true;
+		/// <summary>There is no soft keyboard.</summary>
+		public void SetSoftInputMode (SoftInput mode) { }
 	}
 
 	[Register ("android/view/View")]
@@ -47,7 +46,6 @@ namespace Android.Views
 		public View (Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			SetHandle (JavaHost.NewRef (JavaHost.New (Java.Lang.Object.JniName (GetType ()))), JniHandleOwnership.TransferLocalRef);
-			Context = context;
 		}
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		protected View () : this (Application.Context) { }
@@ -55,7 +53,6 @@ namespace Android.Views
 		internal Dictionary<string, object> Fields => JavaHost.Deref (Handle).Fields;
 		internal T Field<T> (string name, T defaultValue) => Fields.TryGetValue (name, out var v) && v != null ? (T) JavaHost.ToManaged (v, typeof (T)) : defaultValue;
 
-		public Context Context { get; internal set; }
 		public virtual int Id { get => Field ("id", -1); set => Fields ["id"] = value; }
 		public virtual ViewStates Visibility { get => (ViewStates) Field ("visibility", 0); set => Fields ["visibility"] = (int) value; }
 		public virtual bool Enabled { get => Field ("enabled", true); set => Fields ["enabled"] = value; }
@@ -77,12 +74,6 @@ namespace Android.Views
 
 		public virtual View FindViewById (int id) => id == Id ? this : null;
 		public T FindViewById<T> (int id) where T : View => (T) FindViewById (id);
-
-		public bool Post (Action action)
-		{
-			action ();
-			return true;
-		}
 
 		[Register ("android/view/View$OnClickListener", DoNotGenerateAcw = true)]
 		public partial interface IOnClickListener : IJavaObject, IJavaPeerable
@@ -207,9 +198,7 @@ namespace Android.Views
 			}
 			if (type.GetConstructor (new [] { typeof (Context) }) is ConstructorInfo ctor)
 				return (View) ctor.Invoke (new object [] { Context });
-			var view = (View) Java.Lang.Object.GetObject (JavaHost.NewRef (JavaHost.New (Java.Lang.Object.JniName (type))), JniHandleOwnership.TransferLocalRef, type);
-			view.Context = Context;
-			return view;
+			return (View) Java.Lang.Object.GetObject (JavaHost.NewRef (JavaHost.New (Java.Lang.Object.JniName (type))), JniHandleOwnership.TransferLocalRef, type);
 		}
 	}
 
@@ -221,7 +210,6 @@ namespace Android.Views
 		[Register ("android/view/ViewTreeObserver$OnScrollChangedListener", DoNotGenerateAcw = true)]
 		public partial interface IOnScrollChangedListener : IJavaObject, IJavaPeerable
 		{
-			void OnScrollChanged ();
 		}
 	}
 
@@ -234,16 +222,12 @@ namespace Android.Views
 		public virtual bool OnTouchEvent (MotionEvent e) => false;
 	}
 
-	public enum MotionEventActions { Down = 0, Up = 1, Move = 2, Cancel = 3 }
+	public enum MotionEventActions { Down = 0, Up = 1 }
 
 	[Register ("android/view/MotionEvent", DoNotGenerateAcw = true)]
 	public sealed partial class MotionEvent : Java.Lang.Object
 	{
 		internal MotionEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public MotionEventActions Action => (MotionEventActions) (int) JavaHost.Deref (Handle).Fields ["action"];
-		public float GetX () => (float) JavaHost.Deref (Handle).Fields ["x"];
-		public float GetY () => (float) JavaHost.Deref (Handle).Fields ["y"];
 
 		public static MotionEvent Obtain (long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState)
 		{

@@ -7,7 +7,7 @@ using Android.Runtime;
 
 namespace Java.Interop
 {
-	public enum JniObjectReferenceType { Invalid, Local, Global, WeakGlobal }
+	public enum JniObjectReferenceType { Invalid, Local, Global }
 
 	public struct JniObjectReference
 	{
@@ -19,7 +19,6 @@ namespace Java.Interop
 
 		public IntPtr Handle { get; }
 		public JniObjectReferenceType Type { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	[StructLayout (LayoutKind.Explicit)]
@@ -36,15 +35,11 @@ namespace Java.Interop
 		[FieldOffset (0)] IntPtr l;
 
 		public JniArgumentValue (bool value) : this () { z = value; }
-		public JniArgumentValue (sbyte value) : this () { b = value; }
-		public JniArgumentValue (char value) : this () { c = value; }
-		public JniArgumentValue (short value) : this () { s = value; }
 		public JniArgumentValue (int value) : this () { i = value; }
 		public JniArgumentValue (long value) : this () { j = value; }
 		public JniArgumentValue (float value) : this () { f = value; }
 		public JniArgumentValue (double value) : this () { d = value; }
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
-		public JniArgumentValue (JniObjectReference value) : this () { l = value.Handle; }
 		public JniArgumentValue (IJavaPeerable value) : this () { l = value == null ? IntPtr.Zero : value.PeerReference.Handle; }
 
 		/// <summary>The Java value held, read as the JNI type letter says.</summary>
@@ -71,13 +66,8 @@ namespace Java.Interop
 
 	public sealed class JniType
 	{
-		public JniType (string name)
-		{
-			Name = name;
-			PeerReference = new JniObjectReference (JavaHost.NewRef (JavaHost.ClassObject (name)), JniObjectReferenceType.Global);
-		}
+		public JniType (string name) => PeerReference = new JniObjectReference (JavaHost.NewRef (JavaHost.ClassObject (name)), JniObjectReferenceType.Global);
 
-		public string Name { get; }
 		public JniObjectReference PeerReference { get; }
 	}
 
@@ -92,7 +82,7 @@ namespace Java.Interop
 			JavaHost.Map (jniPeerTypeName, managedPeerType);
 			InstanceMethods = new JniInstanceMethods (this);
 			StaticMethods = new JniStaticMethods (this);
-			InstanceFields = new JniInstanceFields (this);
+			InstanceFields = new JniInstanceFields ();
 			StaticFields = new JniStaticFields (this);
 		}
 
@@ -133,8 +123,6 @@ namespace Java.Interop
 			public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaHost.ObjectResult (Run (encodedMember, self, parameters));
 			public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaHost.Result<bool> (Run (encodedMember, self, parameters), 'Z');
 			public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaHost.Result<int> (Run (encodedMember, self, parameters), 'I');
-			public long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaHost.Result<long> (Run (encodedMember, self, parameters), 'J');
-			public double InvokeAbstractDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaHost.Result<double> (Run (encodedMember, self, parameters), 'D');
 			public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Run (encodedMember, self, parameters);
 		}
 
@@ -156,8 +144,6 @@ namespace Java.Interop
 		/// <summary>Fields are entries of the object's field dictionary, keyed by name ("name.type" encodes them).</summary>
 		public sealed class JniInstanceFields
 		{
-			readonly JniPeerMembers m;
-			internal JniInstanceFields (JniPeerMembers members) { m = members; }
 
 			internal static object Get (JavaObjectState target, string encodedMember)
 			{
