@@ -273,6 +273,7 @@ namespace Android.Content
 	public static partial class ContentUris
 	{
 		public static Android.Net.Uri WithAppendedId (Android.Net.Uri contentUri, long id) => Android.Net.Uri.WithAppendedPath (contentUri, id.ToString (System.Globalization.CultureInfo.InvariantCulture));
+		public static long ParseId (Android.Net.Uri contentUri) => long.Parse (contentUri.LastPathSegment, System.Globalization.CultureInfo.InvariantCulture);
 	}
 
 	[Register ("android/content/DialogInterface", DoNotGenerateAcw = true)]

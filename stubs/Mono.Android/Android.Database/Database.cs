@@ -25,8 +25,16 @@ namespace Android.Database
 		bool MoveToPosition (int position);
 		[Register ("getString", "(I)Ljava/lang/String;", "")]
 		string GetString (int columnIndex);
+		[Register ("getLong", "(I)J", "")]
+		long GetLong (int columnIndex);
+		[Register ("getInt", "(I)I", "")]
+		int GetInt (int columnIndex);
+		[Register ("getDouble", "(I)D", "")]
+		double GetDouble (int columnIndex);
 		[Register ("getBlob", "(I)[B", "")]
 		byte[] GetBlob (int columnIndex);
+		[Register ("isNull", "(I)Z", "")]
+		bool IsNull (int columnIndex);
 		[Register ("getColumnIndex", "(Ljava/lang/String;)I", "")]
 		int GetColumnIndex (string columnName);
 		[Register ("getColumnName", "(I)Ljava/lang/String;", "")]
@@ -117,6 +125,54 @@ namespace Android.Database
 			}
 		}
 
+		[Register ("getLong", "(I)J", "")]
+		public virtual unsafe long GetLong (int columnIndex)
+		{
+			const string __id = "getLong.(I)J";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (columnIndex);
+				return _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("getInt", "(I)I", "")]
+		public virtual unsafe int GetInt (int columnIndex)
+		{
+			const string __id = "getInt.(I)I";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (columnIndex);
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("getDouble", "(I)D", "")]
+		public virtual unsafe double GetDouble (int columnIndex)
+		{
+			const string __id = "getDouble.(I)D";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (columnIndex);
+				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+		[Register ("isNull", "(I)Z", "")]
+		public virtual unsafe bool IsNull (int columnIndex)
+		{
+			const string __id = "isNull.(I)Z";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (columnIndex);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
 		[Register ("getBlob", "(I)[B", "")]
 		public virtual unsafe byte[] GetBlob (int columnIndex)
 		{
@@ -202,6 +258,10 @@ namespace Android.Database
 			return this.position >= 0 && this.position < rows.Count;
 		}
 		public override string GetString (int columnIndex) => Cell (columnIndex) is object v ? (v is byte[] ? null : Convert.ToString (v is JavaObjectState s ? s.Value : v, System.Globalization.CultureInfo.InvariantCulture)) : null;
+		public override long GetLong (int columnIndex) => Cell (columnIndex) is object v ? Convert.ToInt64 (v is JavaObjectState s ? s.Value : v, System.Globalization.CultureInfo.InvariantCulture) : 0L;
+		public override int GetInt (int columnIndex) => (int) GetLong (columnIndex);
+		public override double GetDouble (int columnIndex) => Cell (columnIndex) is object v ? Convert.ToDouble (v is JavaObjectState s ? s.Value : v, System.Globalization.CultureInfo.InvariantCulture) : 0d;
+		public override bool IsNull (int columnIndex) => Cell (columnIndex) == null;
 		public override byte[] GetBlob (int columnIndex) => Cell (columnIndex) switch { null => null, byte[] b => b, JavaObjectState s when s.Value is byte[] b => b, var v => System.Text.Encoding.UTF8.GetBytes (v.ToString ()) };
 		public override int GetColumnIndex (string columnName) => Array.FindIndex (columns, c => string.Equals (c, columnName, StringComparison.OrdinalIgnoreCase));
 		public override string GetColumnName (int columnIndex) => columns [columnIndex];
