@@ -86,6 +86,8 @@ namespace Android.Content
 				Fields [f.Key] = f.Value;
 			if (o.Extras != null)
 				Fields ["extras"] = JavaHost.Deref (new Bundle (o.Extras).Handle);
+			if (o.Fields.TryGetValue ("categories", out var c) && c is JavaObjectState s)
+				Fields ["categories"] = JavaHost.New ("java/util/HashSet", new HashSet<object> ((HashSet<object>) s.Value));
 		}
 		protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
