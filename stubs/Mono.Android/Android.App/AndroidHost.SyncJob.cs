@@ -3,9 +3,7 @@
 // stand-in implements, with their intent filters.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Xml.Linq;
 using Android.Content;
 using Android.Runtime;
 
@@ -15,12 +13,10 @@ namespace Android.App
 	{
 		static IEnumerable<(Type, Attribute, IntentFilter[])> ManifestReceivers ()
 		{
-			var manifest = Path.Combine (ResourcesDir, "..", "Properties", "AndroidManifest.xml");
-			if (!File.Exists (manifest))
+			if (Manifest == null)
 				yield break;
-			XNamespace android = "http://schemas.android.com/apk/res/android";
-			foreach (var r in XDocument.Load (manifest).Descendants ("receiver")) {
-				var name = (string) r.Attribute (android + "name");
+			foreach (var r in Manifest.Descendants ("receiver")) {
+				var name = (string) r.Attribute (AndroidNs + "name");
 				var type = Java.Interop.JavaHost.ManagedType (name.Replace ('.', '/'));
 				if (type == null || !typeof (BroadcastReceiver).IsAssignableFrom (type)) {
 					HostLog.Write ($"host: no receiver class {name}");
@@ -29,10 +25,10 @@ namespace Android.App
 				var filters = r.Elements ("intent-filter").Select (f => {
 					var filter = new IntentFilter ();
 					foreach (var a in f.Elements ("action"))
-						filter.AddAction ((string) a.Attribute (android + "name"));
+						filter.AddAction ((string) a.Attribute (AndroidNs + "name"));
 					return filter;
 				}).ToArray ();
-				yield return (type, new BroadcastReceiverAttribute { Name = name, Permission = (string) r.Attribute (android + "permission") }, filters);
+				yield return (type, new BroadcastReceiverAttribute { Name = name, Permission = (string) r.Attribute (AndroidNs + "permission") }, filters);
 			}
 		}
 	}

@@ -47,9 +47,20 @@ namespace Android.App
 			set => resourcesDir = value;
 		}
 
-		/// <summary>The package name in the app's manifest (Properties/AndroidManifest.xml beside Resources).</summary>
+		static readonly Lazy<XDocument> manifest = new Lazy<XDocument> (() => {
+			var file = Path.Combine (ResourcesDir, "..", "Properties", "AndroidManifest.xml");
+			return File.Exists (file) ? XDocument.Load (file) : null;
+		});
+
+		/// <summary>The app's manifest (Properties/AndroidManifest.xml beside Resources), read once; null when it has none.</summary>
+		internal static XDocument Manifest => manifest.Value;
+
+		/// <summary>The namespace of the manifest's android: attributes.</summary>
+		internal static readonly XNamespace AndroidNs = "http://schemas.android.com/apk/res/android";
+
+		/// <summary>The package name in the app's manifest.</summary>
 		public static string PackageName {
-			get => packageName ??= ManifestPackage () ?? AppAssembly?.GetName ().Name;
+			get => packageName ??= (string) Manifest?.Root.Attribute ("package") ?? AppAssembly?.GetName ().Name;
 			set => packageName = value;
 		}
 
@@ -69,30 +80,22 @@ namespace Android.App
 			return null;
 		}
 
-		static string ManifestPackage ()
-		{
-			var manifest = Path.Combine (ResourcesDir, "..", "Properties", "AndroidManifest.xml");
-			return File.Exists (manifest) ? (string) XDocument.Load (manifest).Root.Attribute ("package") : null;
-		}
-
 		/// <summary>The providers that the manifest's &lt;provider&gt; entries name by a bound Java class (such as
 		/// androidx.core.content.FileProvider), with their authorities and meta-data.</summary>
 		static IEnumerable<(Type, Android.Content.PM.ProviderInfo)> ManifestProviders ()
 		{
-			var manifest = Path.Combine (ResourcesDir, "..", "Properties", "AndroidManifest.xml");
-			if (!File.Exists (manifest))
+			if (Manifest == null)
 				yield break;
-			XNamespace android = "http://schemas.android.com/apk/res/android";
-			foreach (var p in XDocument.Load (manifest).Descendants ("provider")) {
-				var name = (string) p.Attribute (android + "name");
+			foreach (var p in Manifest.Descendants ("provider")) {
+				var name = (string) p.Attribute (AndroidNs + "name");
 				var type = name == null ? null : Java.Interop.JavaHost.ManagedType (name.Replace ('.', '/'));
 				if (type == null || !typeof (ContentProvider).IsAssignableFrom (type)) {
 					HostLog.Write ($"host: no provider class {name}");
 					continue;
 				}
-				var info = new Android.Content.PM.ProviderInfo { Authority = ((string) p.Attribute (android + "authorities")).Replace ("${applicationId}", PackageName) };
+				var info = new Android.Content.PM.ProviderInfo { Authority = ((string) p.Attribute (AndroidNs + "authorities")).Replace ("${applicationId}", PackageName) };
 				foreach (var m in p.Elements ("meta-data"))
-					info.MetaData.PutString ((string) m.Attribute (android + "name"), (string) (m.Attribute (android + "resource") ?? m.Attribute (android + "value")));
+					info.MetaData.PutString ((string) m.Attribute (AndroidNs + "name"), (string) (m.Attribute (AndroidNs + "resource") ?? m.Attribute (AndroidNs + "value")));
 				yield return (type, info);
 			}
 		}

@@ -1,7 +1,5 @@
 // Stand-in for the android.content members the sync engine's service, content providers and
 // activities call (part of the Android host stand-in). The host grants every permission.
-using System.IO;
-using System.Xml.Linq;
 using Android.App;
 using Android.Content.PM;
 using Android.Runtime;
@@ -46,10 +44,7 @@ namespace Android.Content.PM
 	{
 		public PackageInfo GetPackageInfo (string packageName, int flags)
 		{
-			var manifest = Path.Combine (AndroidHost.ResourcesDir, "..", "Properties", "AndroidManifest.xml");
-			var versionName = File.Exists (manifest)
-				? (string) XDocument.Load (manifest).Root.Attribute (XNamespace.Get ("http://schemas.android.com/apk/res/android") + "versionName")
-				: null;
+			var versionName = (string) AndroidHost.Manifest?.Root.Attribute (AndroidHost.AndroidNs + "versionName");
 			return new PackageInfo { VersionName = versionName ?? AndroidHost.AppAssembly?.GetName ().Version?.ToString () };
 		}
 	}
