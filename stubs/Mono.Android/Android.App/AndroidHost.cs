@@ -131,7 +131,10 @@ namespace Android.App
 				}
 				components.AddRange (ManifestReceivers ());
 			}
-			Application = appType == null ? new Application () : NewApplication (appType);
+			// A managed [Application] class is made as Android makes one: through its (IntPtr, JniHandleOwnership)
+			// constructor, on a new Java object of its class.
+			Application = appType == null ? new Application ()
+				: (Application) Java.Lang.Object.GetObject (Java.Interop.JavaHost.NewRef (Java.Interop.JavaHost.New (Java.Lang.Object.JniName (appType))), JniHandleOwnership.TransferLocalRef, appType);
 			Application.Context = Application;
 			// As Android's runtime sets it for the app's process: HOME is the app's files folder, under which .NET's
 			// personal and local application data folders lie.
