@@ -75,7 +75,6 @@ namespace Android.App
 			ResultData = data;
 		}
 
-		public override void StartActivity (Intent intent) => AndroidHost.StartActivity (intent, this, -1);
 		public virtual void StartActivityForResult (Intent intent, int requestCode) => AndroidHost.StartActivity (intent, this, requestCode);
 
 		/// <summary>The host grants every permission asked for.</summary>
