@@ -19,7 +19,7 @@ namespace Android.Runtime
 		public static IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 			=> handle == IntPtr.Zero ? null : JavaHost.Deref (handle).Peer as IList ?? new JavaList (handle, transfer);
 
-		public static IntPtr ToLocalJniHandle (IList items) => JavaHost.NewRef (items is JavaList l ? JavaHost.Deref (l.Handle) : JavaHost.ToJava (items));
+		public static IntPtr ToLocalJniHandle (IList items) => JavaHost.NewRef (JavaHost.ToJava (items));
 
 		public object this [int index] { get => JavaHost.ToManaged (Items [index], typeof (object)); set => Items [index] = JavaHost.ToJava (value); }
 		public int Count => Items.Count;
@@ -47,7 +47,7 @@ namespace Android.Runtime
 		public static new IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 			=> handle == IntPtr.Zero ? null : JavaHost.Deref (handle).Peer as IList<T> ?? new JavaList<T> (handle, transfer);
 
-		public static IntPtr ToLocalJniHandle (IList<T> items) => JavaHost.NewRef (items is JavaList l ? JavaHost.Deref (l.Handle) : JavaHost.ToJava (items));
+		public static IntPtr ToLocalJniHandle (IList<T> items) => JavaHost.NewRef (JavaHost.ToJava (items));
 
 		public new T this [int index] { get => (T) JavaHost.ToManaged (Items [index], typeof (T)); set => Items [index] = JavaHost.ToJava (value); }
 		public void Add (T item) => Items.Add (JavaHost.ToJava (item));
@@ -70,7 +70,7 @@ namespace Android.Runtime
 		public static IDictionary FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 			=> handle == IntPtr.Zero ? null : JavaHost.Deref (handle).Peer as IDictionary ?? new JavaDictionary (handle, transfer);
 
-		public static IntPtr ToLocalJniHandle (IDictionary items) => JavaHost.NewRef (items is JavaDictionary d ? JavaHost.Deref (d.Handle) : JavaHost.ToJava (items));
+		public static IntPtr ToLocalJniHandle (IDictionary items) => JavaHost.NewRef (JavaHost.ToJava (items));
 
 		public object this [object key] {
 			get => Map.TryGetValue (JavaHost.ToJava (key), out var v) ? JavaHost.ToManaged (v, typeof (object)) : null;
@@ -102,7 +102,7 @@ namespace Android.Runtime
 		public static new IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 			=> handle == IntPtr.Zero ? null : JavaHost.Deref (handle).Peer as IDictionary<K, V> ?? new JavaDictionary<K, V> (handle, transfer);
 
-		public static IntPtr ToLocalJniHandle (IDictionary<K, V> items) => JavaHost.NewRef (items is JavaDictionary d ? JavaHost.Deref (d.Handle) : JavaHost.ToJava (items));
+		public static IntPtr ToLocalJniHandle (IDictionary<K, V> items) => JavaHost.NewRef (JavaHost.ToJava (items));
 
 		public V this [K key] {
 			get => TryGetValue (key, out var v) ? v : throw new KeyNotFoundException (key?.ToString ());
@@ -138,9 +138,6 @@ namespace Android.Runtime
 
 		internal HashSet<object> Items => (HashSet<object>) JavaHost.Deref (Handle).Value;
 
-		public static ICollection FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-			=> handle == IntPtr.Zero ? null : JavaHost.Deref (handle).Peer as ICollection ?? new JavaSet (handle, transfer);
-
 		public int Count => Items.Count;
 		public bool IsSynchronized => false;
 		public object SyncRoot => Items;
@@ -154,7 +151,7 @@ namespace Android.Runtime
 		public JavaSet () { }
 		public JavaSet (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public static new ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+		public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 			=> handle == IntPtr.Zero ? null : JavaHost.Deref (handle).Peer as ICollection<T> ?? new JavaSet<T> (handle, transfer);
 
 		public static IntPtr ToLocalJniHandle (ICollection<T> items) => JavaHost.NewRef (items is JavaSet s ? JavaHost.Deref (s.Handle) : JavaHost.New ("java/util/HashSet", new HashSet<object> (items.Select (i => JavaHost.ToJava (i)))));
@@ -177,7 +174,7 @@ namespace Android.Runtime
 		public static new ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 			=> handle == IntPtr.Zero ? null : JavaHost.Deref (handle).Peer as ICollection<T> ?? (JavaHost.Deref (handle).Value is HashSet<object> ? new JavaSet<T> (handle, transfer) : new JavaCollection<T> (handle, transfer));
 
-		public static IntPtr ToLocalJniHandle (ICollection<T> items) => JavaHost.NewRef (items is Java.Lang.Object o ? JavaHost.Deref (o.Handle) : JavaHost.ToJava (items));
+		public static IntPtr ToLocalJniHandle (ICollection<T> items) => JavaHost.NewRef (JavaHost.ToJava (items));
 	}
 
 	/// <summary>A Java array seen as a managed list.</summary>
