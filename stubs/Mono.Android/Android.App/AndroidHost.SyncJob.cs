@@ -28,7 +28,7 @@ namespace Android.App
 						filter.AddAction ((string) a.Attribute (AndroidNs + "name"));
 					return filter;
 				}).ToArray ();
-				yield return (type, new BroadcastReceiverAttribute { Name = name, Permission = (string) r.Attribute (AndroidNs + "permission") }, filters);
+				yield return (type, new BroadcastReceiverAttribute (), filters);
 			}
 		}
 	}

@@ -296,8 +296,7 @@ namespace Android.Content
 	{
 		public const int NoMatch = -1;
 
-		public UriMatcher (int code) : base (JavaHost.NewRef (JavaHost.New ("android/content/UriMatcher", new List<object> ())), JniHandleOwnership.TransferLocalRef)
-			=> JavaHost.Deref (Handle).Fields ["code"] = code;
+		public UriMatcher (int code) : base (JavaHost.NewRef (JavaHost.New ("android/content/UriMatcher", new List<object> ())), JniHandleOwnership.TransferLocalRef) { }
 		protected UriMatcher (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		List<object> Table => (List<object>) (JavaHost.Deref (Handle).Value ??= new List<object> ());
@@ -340,8 +339,6 @@ namespace Android.Content
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
 	public sealed partial class BroadcastReceiverAttribute : Attribute
 	{
-		public string Name { get; set; }
-		public string Permission { get; set; }
 	}
 }
 

@@ -25,17 +25,16 @@ namespace Android.Views
 
 	public enum WindowFeatures { NoTitle = 1 }
 
-	/// <summary>An activity's or dialog's window: its flags and soft-input mode (nothing is drawn).</summary>
+	/// <summary>An activity's or dialog's window: nothing is drawn, so its flags and soft-input mode change nothing.</summary>
 	[Register ("android/view/Window")]
 	public partial class Window : Java.Lang.Object
 	{
 		internal Window () { }
 		protected Window (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public WindowManagerFlags Flags { get; private set; }
-		public void AddFlags (WindowManagerFlags flags) => Flags |= flags;
-		public void ClearFlags (WindowManagerFlags flags) => Flags &= ~flags;
-		public void SetFlags (WindowManagerFlags flags, WindowManagerFlags mask) => Flags = (Flags & ~mask) | (flags & mask);
+		public void AddFlags (WindowManagerFlags flags) { }
+		public void ClearFlags (WindowManagerFlags flags) { }
+		public void SetFlags (WindowManagerFlags flags, WindowManagerFlags mask) { }
 		/// <summary>There is no soft keyboard.</summary>
 		public void SetSoftInputMode (SoftInput mode) { }
 	}
@@ -218,7 +217,7 @@ namespace Android.Views
 	{
 		protected TouchDelegate (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		/// <summary>Forwards the event to the delegate view (its Java side).</summary>
+		/// <summary>The host has no touch input: no delegate view takes the event.</summary>
 		public virtual bool OnTouchEvent (MotionEvent e) => false;
 	}
 
@@ -229,16 +228,8 @@ namespace Android.Views
 	{
 		internal MotionEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
+		/// <summary>A new event; nothing reads its time, action or position (no view takes touch input here).</summary>
 		public static MotionEvent Obtain (long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState)
-		{
-			var state = JavaHost.New ("android/view/MotionEvent");
-			state.Fields ["downTime"] = downTime;
-			state.Fields ["eventTime"] = eventTime;
-			state.Fields ["action"] = (int) action;
-			state.Fields ["x"] = x;
-			state.Fields ["y"] = y;
-			state.Fields ["metaState"] = metaState;
-			return new MotionEvent (JavaHost.NewRef (state), JniHandleOwnership.TransferLocalRef);
-		}
+			=> new MotionEvent (JavaHost.NewRef (JavaHost.New ("android/view/MotionEvent")), JniHandleOwnership.TransferLocalRef);
 	}
 }

@@ -7,11 +7,7 @@ namespace Android.Views
 	public partial class View
 	{
 		/// <summary>Takes the input focus; a view that is not enabled cannot have it.</summary>
-		public bool RequestFocus ()
-		{
-			Fields ["focused"] = Enabled;
-			return Enabled;
-		}
+		public bool RequestFocus () => Enabled;
 	}
 }
 

@@ -9,7 +9,8 @@ namespace Android.Widget
 	{
 		public event EventHandler<TimeChangedEventArgs> TimeChanged;
 
-		public virtual void SetIs24HourView (Java.Lang.Boolean is24HourView) => Fields ["is24HourView"] = is24HourView.BooleanValue ();
+		/// <summary>The host draws no clock face.</summary>
+		public virtual void SetIs24HourView (Java.Lang.Boolean is24HourView) { }
 
 		void OnTimeChanged () => TimeChanged?.Invoke (this, new TimeChangedEventArgs (Hour, Minute));
 

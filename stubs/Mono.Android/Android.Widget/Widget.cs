@@ -147,13 +147,11 @@ namespace Android.Widget
 	{
 		string text;
 
-		Toast (string text, ToastLength duration) { this.text = text; Duration = duration; }
+		Toast (string text) => this.text = text;
 		protected Toast (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public ToastLength Duration { get; set; }
-
-		public static Toast MakeText (Context context, string text, ToastLength duration) => new Toast (text, duration);
-		public static Toast MakeText (Context context, int resId, ToastLength duration) => new Toast (context.Resources.GetString (resId), duration);
+		public static Toast MakeText (Context context, string text, ToastLength duration) => new Toast (text);
+		public static Toast MakeText (Context context, int resId, ToastLength duration) => new Toast (context.Resources.GetString (resId));
 		public virtual void Show () => HostLog.Write ($"toast: {text}");
 	}
 }
