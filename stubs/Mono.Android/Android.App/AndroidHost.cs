@@ -42,10 +42,7 @@ namespace Android.App
 
 		/// <summary>The app's Resources folder (layout/, values/): the setting ANDROID_HOST_RESOURCES, else
 		/// 001_FieldViewMobileDroid/Resources in a folder above the running program.</summary>
-		public static string ResourcesDir {
-			get => resourcesDir ??= System.Environment.GetEnvironmentVariable ("ANDROID_HOST_RESOURCES") ?? FindUp (Path.Combine ("001_FieldViewMobileDroid", "Resources")) ?? "Resources";
-			set => resourcesDir = value;
-		}
+		public static string ResourcesDir => resourcesDir ??= System.Environment.GetEnvironmentVariable ("ANDROID_HOST_RESOURCES") ?? FindUp (Path.Combine ("001_FieldViewMobileDroid", "Resources")) ?? "Resources";
 
 		static readonly Lazy<XDocument> manifest = new Lazy<XDocument> (() => {
 			var file = Path.Combine (ResourcesDir, "..", "Properties", "AndroidManifest.xml");
@@ -59,12 +56,9 @@ namespace Android.App
 		internal static readonly XNamespace AndroidNs = "http://schemas.android.com/apk/res/android";
 
 		/// <summary>The package name in the app's manifest.</summary>
-		public static string PackageName {
-			get => packageName ??= (string) Manifest?.Root.Attribute ("package") ?? AppAssembly?.GetName ().Name;
-			set => packageName = value;
-		}
+		public static string PackageName => packageName ??= (string) Manifest?.Root.Attribute ("package") ?? AppAssembly?.GetName ().Name;
 
-		public static Assembly AppAssembly { get; set; }
+		public static Assembly AppAssembly { get; private set; }
 		public static Application Application { get; private set; }
 		public static ContentResolver ContentResolver { get; } = new HostContentResolver ();
 
@@ -135,7 +129,6 @@ namespace Android.App
 			// constructor, on a new Java object of its class.
 			Application = appType == null ? new Application ()
 				: (Application) Java.Lang.Object.GetObject (Java.Interop.JavaHost.NewRef (Java.Interop.JavaHost.New (Java.Lang.Object.JniName (appType))), JniHandleOwnership.TransferLocalRef, appType);
-			Application.Context = Application;
 			// As Android's runtime sets it for the app's process: HOME is the app's files folder, under which .NET's
 			// personal and local application data folders lie.
 			System.Environment.SetEnvironmentVariable ("HOME", Application.FilesDir.AbsolutePath);

@@ -98,8 +98,8 @@ namespace Android.App
 		public Application () { }
 		protected Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		/// <summary>The running application's context (the host sets it when it creates the application).</summary>
-		public static Context Context { get; set; }
+		/// <summary>The running application's context (the one the host made at start).</summary>
+		public static Context Context => AndroidHost.Application;
 
 		public virtual void OnCreate () { }
 	}
