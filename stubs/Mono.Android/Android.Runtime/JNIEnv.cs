@@ -57,8 +57,6 @@ namespace Android.Runtime
 		public JValue (long value) : this () { this.value = new JniArgumentValue (value); }
 		public JValue (IntPtr value) : this () { this.value = new JniArgumentValue (value); }
 		public JValue (IJavaObject value) : this () { this.value = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle); }
-
-		internal object Get (char jniType) => value.Get (jniType);
 	}
 
 	public static unsafe class JNIEnv
@@ -151,19 +149,16 @@ namespace Android.Runtime
 			(string cls, string name, string sig) m;
 			lock (gate)
 				m = methods [(int) methodId - 1];
-			var types = JavaHost.ArgumentTypes (m.sig);
-			var values = new object [types.Length];
-			for (int i = 0; i < types.Length; i++)
-				values [i] = args == null ? JavaHost.Default (types [i]) : args [i].Get (types [i]);
-			return JavaHost.CallVirtual (JavaHost.Deref (handle), m.cls, m.name, m.sig, values);
+			// A JValue is one JniArgumentValue (its only field, at offset 0): the arguments read as Java.Interop's do.
+			return JavaHost.CallVirtual (JavaHost.Deref (handle), m.cls, m.name, m.sig, JavaHost.Arguments (m.sig, (JniArgumentValue*) args));
 		}
 
 		public static IntPtr CallObjectMethod (IntPtr handle, IntPtr methodId) => CallObjectMethod (handle, methodId, null);
 		public static IntPtr CallObjectMethod (IntPtr handle, IntPtr methodId, JValue* args) => JavaHost.NewRef (JavaHost.ToJava (Call (handle, methodId, args)));
 		public static void CallVoidMethod (IntPtr handle, IntPtr methodId) => Call (handle, methodId, null);
 		public static void CallVoidMethod (IntPtr handle, IntPtr methodId, JValue* args) => Call (handle, methodId, args);
-		public static bool CallBooleanMethod (IntPtr handle, IntPtr methodId) => (bool) (Call (handle, methodId, null) ?? false);
-		public static bool CallBooleanMethod (IntPtr handle, IntPtr methodId, JValue* args) => (bool) (Call (handle, methodId, args) ?? false);
+		public static bool CallBooleanMethod (IntPtr handle, IntPtr methodId) => JavaHost.Result<bool> (Call (handle, methodId, null), 'Z');
+		public static bool CallBooleanMethod (IntPtr handle, IntPtr methodId, JValue* args) => JavaHost.Result<bool> (Call (handle, methodId, args), 'Z');
 		public static bool CallBooleanMethod (IntPtr handle, IntPtr methodId, params JValue[] args)
 		{
 			fixed (JValue* p = args)
