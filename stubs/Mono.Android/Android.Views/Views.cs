@@ -42,10 +42,7 @@ namespace Android.Views
 	[Register ("android/view/View")]
 	public partial class View : Java.Lang.Object
 	{
-		public View (Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			SetHandle (JavaHost.NewRef (JavaHost.New (Java.Lang.Object.JniName (GetType ()))), JniHandleOwnership.TransferLocalRef);
-		}
+		public View (Context context) { }
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		protected View () : this (Application.Context) { }
 

@@ -24,12 +24,7 @@ namespace Java.IO
 
 		protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public File (string pathname) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			var state = JavaHost.New ("java/io/File");
-			state.Fields ["path"] = Normalize (pathname ?? throw new ArgumentNullException (nameof (pathname)));
-			SetHandle (JavaHost.NewRef (state), JniHandleOwnership.TransferLocalRef);
-		}
+		public File (string pathname) => JavaHost.Deref (Handle).Fields ["path"] = Normalize (pathname ?? throw new ArgumentNullException (nameof (pathname)));
 		public File (File parent, string child) : this (parent == null ? child : Join (parent.Path, child)) { }
 
 		static string Join (string parent, string child) => parent.Length == 0 ? "/" + child : parent.TrimEnd ('/') + "/" + child.TrimStart ('/');

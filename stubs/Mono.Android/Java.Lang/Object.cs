@@ -145,10 +145,8 @@ namespace Java.Lang
 
 		public Throwable (string message) : base (message)
 		{
-			handle = JavaHost.NewRef (JavaHost.New (Object.JniName (GetType ())));
-			var state = JavaHost.Deref (handle);
-			state.Peer = this;
-			state.Fields ["message"] = message;
+			handle = Object.Attach (this, JavaHost.NewRef (JavaHost.New (Object.JniName (GetType ()))), JniHandleOwnership.TransferLocalRef);
+			JavaHost.Deref (handle).Fields ["message"] = message;
 		}
 
 		public Throwable (IntPtr handle, JniHandleOwnership transfer) : base (null)
