@@ -92,10 +92,7 @@ namespace Android.Runtime
 		{
 			if (handle == IntPtr.Zero)
 				return null;
-			var values = (Array) JavaHost.Deref (handle).Value;
-			var result = Array.CreateInstance (elementType, values.Length);
-			for (int i = 0; i < values.Length; i++)
-				result.SetValue (JavaHost.ToManaged (values.GetValue (i), elementType), i);
+			var result = (Array) JavaHost.ToManaged (JavaHost.Deref (handle), elementType.MakeArrayType ());
 			if (transfer == JniHandleOwnership.TransferLocalRef)
 				DeleteLocalRef (handle);
 			return result;
