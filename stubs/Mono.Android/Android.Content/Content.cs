@@ -306,11 +306,12 @@ namespace Android.Content
 		/// <summary>The code of the first entry whose authority and path segments match ("#" a number, "*" any text).</summary>
 		public int Match (Android.Net.Uri uri)
 		{
+			var authority = uri.Authority;
 			var segments = uri.PathSegments;
 			foreach (string entry in Table) {
 				var parts = entry.Split ('|');
 				var pattern = parts [1].Length == 0 ? new string [0] : parts [1].Split ('/');
-				if (parts [0] != uri.Authority || pattern.Length != segments.Count)
+				if (parts [0] != authority || pattern.Length != segments.Count)
 					continue;
 				if (pattern.Select ((p, i) => p == "*" || p == segments [i] || p == "#" && long.TryParse (segments [i], out _)).All (m => m))
 					return int.Parse (parts [2]);

@@ -39,7 +39,7 @@ namespace Android.Net
 		public static Uri WithAppendedPath (Uri baseUri, string pathSegment) => Parse (baseUri.Text.TrimEnd ('/') + "/" + System.Uri.EscapeDataString (pathSegment));
 
 		public string Scheme => Parts.scheme;
-		public string Authority => string.IsNullOrEmpty (Parts.authority) ? null : Parts.authority;
+		public string Authority => Parts.authority is string authority && authority.Length > 0 ? authority : null;
 		public string Path => Parts.path;
 		public string Query => Parts.query;
 		public IList<string> PathSegments => Path.Split ('/', StringSplitOptions.RemoveEmptyEntries).ToList ();
