@@ -161,7 +161,7 @@ namespace Android.App
 			}
 		}
 
-		static string ClassNameOf (Type t) => Java.Lang.Object.JniName (t).Replace ('/', '.');
+		internal static string ClassNameOf (Type t) => Java.Lang.Object.JniName (t).Replace ('/', '.');
 
 		/// <summary>The component an intent names (its class), else the first one of the kind whose intent filters
 		/// match it (an activity's implicit intent carries the DEFAULT category, as on Android).</summary>

@@ -63,7 +63,7 @@ namespace Android.Content
 		public ComponentName ResolveActivity (Android.Content.PM.PackageManager pm)
 		{
 			var type = Android.App.AndroidHost.Resolve<Android.App.ActivityAttribute> (this);
-			return type == null ? null : new ComponentName (Android.App.AndroidHost.PackageName, Java.Lang.Object.JniName (type).Replace ('/', '.'));
+			return type == null ? null : new ComponentName (Android.App.AndroidHost.PackageName, Android.App.AndroidHost.ClassNameOf (type));
 		}
 	}
 

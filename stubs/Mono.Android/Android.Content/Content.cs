@@ -165,7 +165,7 @@ namespace Android.Content
 			JavaHost.Deref (Handle).Fields ["className"] = className;
 		}
 
-		public ComponentName (Context context, Type type) : this (context?.PackageName ?? AndroidHost.PackageName, Java.Lang.Object.JniName (type).Replace ('/', '.')) { }
+		public ComponentName (Context context, Type type) : this (context?.PackageName ?? AndroidHost.PackageName, AndroidHost.ClassNameOf (type)) { }
 		internal ComponentName (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public string ClassName => (string) JavaHost.Deref (Handle).Fields ["className"];
 	}
