@@ -239,7 +239,7 @@ namespace Android.App
 			Dismiss ();
 		}
 
-		internal override string Describe () => $"{Title} — {Message}" + string.Concat (Buttons.Values.Select (b => $" [{b.text}]"));
+		internal override string Describe () => base.Describe () + string.Concat (Buttons.Values.Select (b => $" [{b.text}]"));
 
 		public partial class Builder : Java.Lang.Object
 		{
