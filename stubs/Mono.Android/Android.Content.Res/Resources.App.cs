@@ -10,7 +10,7 @@ namespace Android.Content.Res
 	{
 		public Stream OpenRawResource (int id)
 		{
-			var name = ResourceTable.Name ("Raw", id) ?? throw new NotFoundException ($"Raw resource ID #0x{id:x}");
+			var name = ResourceTable.Name ("Raw", id);
 			var dir = Path.Combine (AndroidHost.ResourcesDir, "raw");
 			var file = Directory.Exists (dir) ? Directory.EnumerateFiles (dir, name + ".*").FirstOrDefault () : null;
 			return file != null ? File.OpenRead (file) : throw new NotFoundException ($"Raw resource {name} (#0x{id:x}) has no file");

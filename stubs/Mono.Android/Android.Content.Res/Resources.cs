@@ -26,7 +26,7 @@ namespace Android.Content.Res
 
 		public string GetString (int id)
 		{
-			var name = ResourceTable.Name ("String", id) ?? throw new NotFoundException ($"String resource ID #0x{id:x}");
+			var name = ResourceTable.Name ("String", id);
 			strings ??= LoadStrings ();
 			return strings.TryGetValue (name, out var value) ? value : throw new NotFoundException ($"String resource {name} (#0x{id:x}) has no value");
 		}
@@ -73,7 +73,9 @@ namespace Android.Content.Res
 		static IEnumerable<FieldInfo> Fields (string kind)
 			=> Resource?.GetNestedType (kind)?.GetFields (BindingFlags.Public | BindingFlags.Static) ?? Enumerable.Empty<FieldInfo> ();
 
-		public static string Name (string kind, int id) => Fields (kind).FirstOrDefault (f => f.FieldType == typeof (int) && (int) f.GetValue (null) == id)?.Name;
+		/// <summary>The name of a resource id of the kind; Resources.NotFoundException when the app has none.</summary>
+		public static string Name (string kind, int id) => Fields (kind).FirstOrDefault (f => f.FieldType == typeof (int) && (int) f.GetValue (null) == id)?.Name
+			?? throw new Resources.NotFoundException ($"{kind} resource ID #0x{id:x}");
 
 		public static int Id (string kind, string name) => Fields (kind).FirstOrDefault (f => f.Name == name)?.GetValue (null) is int id ? id : 0;
 	}

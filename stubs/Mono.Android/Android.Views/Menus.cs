@@ -58,7 +58,7 @@ namespace Android.Views
 		/// <summary>Adds the items of res/menu/&lt;name&gt;.xml (their id, title, visibility and enabled state).</summary>
 		public void Inflate (int menuRes, IMenu menu)
 		{
-			var name = ResourceTable.Name ("Menu", menuRes) ?? throw new Resources.NotFoundException ($"Menu resource ID #0x{menuRes:x}");
+			var name = ResourceTable.Name ("Menu", menuRes);
 			var file = Path.Combine (AndroidHost.ResourcesDir, "menu", name + ".xml");
 			foreach (var e in XDocument.Load (file).Descendants ("item")) {
 				var id = (string) e.Attribute (XName.Get ("id", Android));

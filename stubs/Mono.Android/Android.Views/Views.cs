@@ -134,7 +134,7 @@ namespace Android.Views
 
 		public View Inflate (int resource, ViewGroup root, bool attachToRoot)
 		{
-			var name = ResourceTable.Name ("Layout", resource) ?? throw new Resources.NotFoundException ($"Layout resource ID #0x{resource:x}");
+			var name = ResourceTable.Name ("Layout", resource);
 			var file = Path.Combine (AndroidHost.ResourcesDir, "layout", name + ".xml");
 			if (!File.Exists (file))
 				throw new Resources.NotFoundException ($"Layout {name} (#0x{resource:x}): no {file}");
