@@ -28,9 +28,6 @@ internal sealed class MobileApiDevice : IDisposable
             SyncTestHost.Execute(database, "INSERT INTO tbl_SET_Setting (SettingID, SettingName, SettingValue) VALUES (@0, @1, @2)", id++, name, value);
     }
 
-    /// <summary>StartedApp.WaitFor, by the name the overnight sync's test calls it.</summary>
-    public static void WaitFor(Func<bool> condition) => StartedApp.WaitFor(condition);
-
     public void Dispose()
     {
         Server.Dispose();

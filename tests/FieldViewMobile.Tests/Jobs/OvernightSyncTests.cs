@@ -43,7 +43,7 @@ public class OvernightSyncTests(StartedApp app)
         var login = AndroidHost.StartActivity(new Intent().SetClassName(Application.Context, "com.obratra.fieldview.activity.LoginActivity"), null, -1);
         java.OpenQAScreen(login);
         ((AlertDialog)AndroidHost.Dialogs.Last(d => d.IsShowing)).Click(DialogButtonType.Neutral);
-        MobileApiDevice.WaitFor(() => Android.Runtime.HostLog.Lines.Contains("work: OvernightSyncDownload success"));
+        StartedApp.WaitFor(() => Android.Runtime.HostLog.Lines.Contains("work: OvernightSyncDownload success"));
         AndroidHost.Activities.OfType<BrowserActivity>().Single().OnBackPressed();
         Assert.InRange(work.Scheduled["OvernightSyncDownload"] - other.AddMinutes(30).ToLocalTime(), TimeSpan.FromSeconds(-1), TimeSpan.FromSeconds(1));
 
