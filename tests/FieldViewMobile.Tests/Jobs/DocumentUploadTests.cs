@@ -17,7 +17,6 @@ public class DocumentUploadTests(StartedApp app)
     {
         using var device = new MobileApiDevice(app, ("DocumentUploadExtensions", "pdf,docx"));
         device.Server.State.Records.Add("forms/F1");
-        device.Server.Save();
         var report = new Java.IO.File(Application.Context.CacheDir, "report.pdf");
         var content = Enumerable.Range(0, 3000).Select(i => (byte)(i * 7)).ToArray();
         File.WriteAllBytes(report.AbsolutePath, content);

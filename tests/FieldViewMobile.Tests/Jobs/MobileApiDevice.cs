@@ -20,7 +20,6 @@ internal sealed class MobileApiDevice : IDisposable
     {
         this.app = app;
         Server.State.Devices.Add(new MobileApiServer.Device { DeviceId = 7, Name = "Tab01", Password = "secret" });
-        Server.Save();
         SyncSettingsParser.SaveSyncSettingsFile(new SyncSettings { ServerAddress = "localhost", DeviceName = "Tab01", DevicePassword = "secret" });
         using var database = app.NewDeviceDatabase();
         var id = 1;

@@ -39,7 +39,6 @@ public class OvernightSyncTests(StartedApp app)
         var other = DateTime.UtcNow;
         device.Server.State.MaxConcurrentOvernightSyncs = 1;
         device.Server.State.OvernightGrants.Add(new OvernightGrant { UniqueId = "another handset", GrantedUtc = other });
-        device.Server.Save();
         var login = AndroidHost.StartActivity(new Intent().SetClassName(Application.Context, "com.obratra.fieldview.activity.LoginActivity"), null, -1);
         java.OpenQAScreen(login);
         ((AlertDialog)AndroidHost.Dialogs.Last(d => d.IsShowing)).Click(DialogButtonType.Neutral);
@@ -50,7 +49,6 @@ public class OvernightSyncTests(StartedApp app)
         // The place is free: SyncNow, and the overnight sync runs for the devices the server names, this one (synced
         // lately) among them; after it the logged-in user has their rights again (here, to edit original tasks).
         device.Server.State.OvernightGrants.Clear();
-        device.Server.Save();
         using (var database = SyncTestHost.OpenDatabase(app.DatabasePath))
             SyncTestHost.Execute(database, "INSERT INTO tbl_DVC_Device (DeviceID, ProjectID, Name, SyncTechnologyID) VALUES (7, 3, 'Tab01', 1);" +
                 $"INSERT INTO tbl_DVC_LastSync (DeviceID, LastSync) VALUES (7, '{DateTime.UtcNow:yyyy-MM-dd HH:mm:ss}'); INSERT INTO tbl_PRJ_Project (ProjectID) VALUES (3);" +

@@ -38,7 +38,6 @@ public class SelfOnboardingTests(StartedApp app)
         login.Authenticate(new Activity(), "https://uk.login.example", 7);
         var original = Mvx.Resolve<ITC1IdLoginService>();
         device.Server.State.AccessTokens.Add((await original.GetCurrentLoginTokens()).AccessToken);
-        device.Server.Save();
         Mvx.RegisterSingleton<ITC1IdLoginService>(new LoopbackApiLoginService(device.Server.Address));
         try
         {

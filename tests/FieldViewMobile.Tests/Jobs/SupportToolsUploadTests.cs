@@ -59,7 +59,6 @@ public class SupportToolsUploadTests(StartedApp app)
     {
         using var device = new MobileApiDevice(app);
         device.Server.State.SupportCodes.Add(new MobileApiServer.SupportCode { Code = "123456", Type = 1, RequestorEmail = "support@example.com" });
-        device.Server.Save();
         var content = WriteLog();
 
         var dialog = OpenSupportTools();
@@ -82,7 +81,6 @@ public class SupportToolsUploadTests(StartedApp app)
     {
         using var device = new MobileApiDevice(app);
         device.Server.State.SupportCodes.Add(new MobileApiServer.SupportCode { Code = "123456", Type = 1, Token = "T0", Chunks = { "/Logs/sync.log.file.1.2" } });
-        device.Server.Save();
         var content = WriteLog();
         // The server holds the first chunk of the earlier session (marked, to tell it from one sent again).
         var first = Enumerable.Repeat((byte)7, TenMiB).ToArray();
