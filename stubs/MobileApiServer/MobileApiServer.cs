@@ -10,7 +10,6 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.Json;
@@ -106,19 +105,13 @@ namespace MobileApiServer
         public string Address { get; }
         public ServerState State { get; }
 
-        /// <summary>Serves on http://127.0.0.1:port (port 0: a free one), with its state under root.</summary>
-        public MobileApiServerHost (string root, int port = 0)
+        /// <summary>Serves on http://127.0.0.1:port, with its state under root.</summary>
+        public MobileApiServerHost (string root, int port)
         {
             Root = Path.GetFullPath (root);
             Directory.CreateDirectory (Root);
             var stateFile = Path.Combine (Root, "state.json");
             State = File.Exists (stateFile) ? JsonSerializer.Deserialize<ServerState> (File.ReadAllText (stateFile), Pascal) : new ServerState ();
-            if (port == 0) {
-                var probe = new TcpListener (IPAddress.Loopback, 0);
-                probe.Start ();
-                port = ((IPEndPoint) probe.LocalEndpoint).Port;
-                probe.Stop ();
-            }
             Address = "http://127.0.0.1:" + port.ToString (CultureInfo.InvariantCulture);
             listener.Prefixes.Add (Address + "/");
             listener.Start ();

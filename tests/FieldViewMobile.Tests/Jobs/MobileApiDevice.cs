@@ -14,7 +14,7 @@ namespace FieldViewMobile.Tests.Jobs;
 internal sealed class MobileApiDevice : IDisposable
 {
     private readonly StartedApp app;
-    public readonly MobileApiServerHost Server = new(Path.Combine(AndroidHost.Root, "mobileapi-" + Guid.NewGuid().ToString("N")));
+    public readonly MobileApiServerHost Server = new(Path.Combine(AndroidHost.Root, "mobileapi-" + Guid.NewGuid().ToString("N")), SyncTestHost.FreePort());
 
     public MobileApiDevice(StartedApp app, params (string Name, string Value)[] settings)
     {
