@@ -30,7 +30,6 @@ internal sealed class MobileApiDevice : IDisposable
     public void Dispose()
     {
         Server.Dispose();
-        Microsoft.Data.Sqlite.SqliteConnection.ClearAllPools();
         app.ClearDeviceData();
     }
 }
