@@ -3,7 +3,6 @@ using Android.Content;
 using AndroidX.Work;
 using Com.Obratra.Fieldview;
 using Com.Obratra.Fieldview.Util;
-using FieldViewMobile.Droid.Bootstraps;
 using FieldViewMobile.Droid.Messages;
 using FieldViewMobile.Droid.Utils;
 using FieldViewMobile.Tests.Sync;
@@ -28,7 +27,7 @@ public class OvernightSyncTests(StartedApp app)
     {
         using var device = new MobileApiDevice(app, ("OvernightSyncSchedule", "Any|Full|01:00|03:00"),
             ("OvernightSyncSchedule", "Android|Upload|22:00|23:00"), ("OvernightSyncSchedule", "iOS|Upload|05:00|06:00"));
-        var java = (BaseOvernightSyncUtil)((IFVResolvableContainer)FVContainer.Instance).Resolve(Java.Lang.Class.FromType(typeof(BaseOvernightSyncUtil)));
+        var java = StartedApp.Resolve<BaseOvernightSyncUtil>();
         var work = WorkManager.GetInstance(Application.Context);
 
         java.ScheduleOvernightSyncs();
