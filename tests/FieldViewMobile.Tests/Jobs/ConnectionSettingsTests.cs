@@ -15,10 +15,12 @@ namespace FieldViewMobile.Tests.Jobs;
 
 /// <summary>The connection settings screen, started by intent and driven through its menu.</summary>
 [Collection("App")]
-public class ConnectionSettingsTests
+public class ConnectionSettingsTests(StartedApp app) : IDisposable
 {
-    private static string DatabaseFolder => Path.Combine(Android.App.Application.Context.NoBackupFilesDir.Path, "BRANELOR", "Database");
-    private static string SettingsFile => Path.Combine(DatabaseFolder, "SyncSettings.xml");
+    private string DatabaseFolder => Path.GetDirectoryName(app.DatabasePath)!;
+    private string SettingsFile => Path.Combine(DatabaseFolder, "SyncSettings.xml");
+
+    public void Dispose() => app.ClearDeviceData();
 
     internal static SyncSettingsActivity OpenScreen() => (SyncSettingsActivity)AndroidHost.StartActivity(
         new Intent().SetClassName(AndroidHost.Application, "com.obratra.fieldview.activity.SyncSettingsActivity"), AndroidHost.Application, -1);
@@ -41,40 +43,33 @@ public class ConnectionSettingsTests
         screen.ViewModel.ServerSelectedCommand.Execute(screen.ViewModel.ServerList[3]);
         screen.ViewModel.DeviceName = "Tab01";
         screen.ViewModel.DevicePassword = "secret";
-        try
-        {
-            Assert.True(AndroidHost.SelectMenuItem(screen, Resource.Id.menu_item_save));
-            Assert.True(screen.IsFinishing);
+        Assert.True(AndroidHost.SelectMenuItem(screen, Resource.Id.menu_item_save));
+        Assert.True(screen.IsFinishing);
 
-            // The file holds the server and the device; the password is kept in secure storage.
-            var settings = XDocument.Load(SettingsFile).Root!;
-            Assert.Equal("anz.sync.example", (string)settings.Element("ServerAddress"));
-            Assert.Equal("Tab01", (string)settings.Element("DeviceName"));
-            Assert.Null(settings.Element("DevicePassword"));
+        // The file holds the server and the device; the password is kept in secure storage.
+        var settings = XDocument.Load(SettingsFile).Root!;
+        Assert.Equal("anz.sync.example", (string)settings.Element("ServerAddress"));
+        Assert.Equal("Tab01", (string)settings.Element("DeviceName"));
+        Assert.Null(settings.Element("DevicePassword"));
 
-            var reopened = OpenScreen();
-            Assert.Equal(("anz.sync.example", "Tab01", "secret"), (reopened.ViewModel.ServerAddress, reopened.ViewModel.DeviceName, reopened.ViewModel.DevicePassword));
-            Assert.False(reopened.ViewModel.ShouldPromptToSave);
+        var reopened = OpenScreen();
+        Assert.Equal(("anz.sync.example", "Tab01", "secret"), (reopened.ViewModel.ServerAddress, reopened.ViewModel.DeviceName, reopened.ViewModel.DevicePassword));
+        Assert.False(reopened.ViewModel.ShouldPromptToSave);
 
-            // A preset region locks the address, a custom address unlocks it, choosing a region asks to save, and a
-            // device database locks the address again.
-            var viewModel = reopened.ViewModel;
-            Assert.Equal("anz.sync.example", viewModel.SelectedServer.Address);
-            Assert.False(viewModel.ServerAddressEnabled);
-            viewModel.LoadSettings(new Com.Obratra.Fieldview.Model.SyncSettings { ServerAddress = "sync.contoso.example", DeviceName = "Tab1", DevicePassword = "secret" });
-            Assert.Null(viewModel.SelectedServer.Address);
-            Assert.True(viewModel.ServerAddressEnabled);
-            viewModel.ServerSelectedCommand.Execute(viewModel.ServerList[1]);
-            Assert.Equal("uk.sync.example", viewModel.ServerAddress);
-            Assert.True(viewModel.ShouldPromptToSave);
-            viewModel.DatabaseExists = true;
-            Assert.False(viewModel.ServerAddressEnabled);
-            reopened.Finish();
-        }
-        finally
-        {
-            File.Delete(SettingsFile);
-        }
+        // A preset region locks the address, a custom address unlocks it, choosing a region asks to save, and a
+        // device database locks the address again.
+        var viewModel = reopened.ViewModel;
+        Assert.Equal("anz.sync.example", viewModel.SelectedServer.Address);
+        Assert.False(viewModel.ServerAddressEnabled);
+        viewModel.LoadSettings(new Com.Obratra.Fieldview.Model.SyncSettings { ServerAddress = "sync.contoso.example", DeviceName = "Tab1", DevicePassword = "secret" });
+        Assert.Null(viewModel.SelectedServer.Address);
+        Assert.True(viewModel.ServerAddressEnabled);
+        viewModel.ServerSelectedCommand.Execute(viewModel.ServerList[1]);
+        Assert.Equal("uk.sync.example", viewModel.ServerAddress);
+        Assert.True(viewModel.ShouldPromptToSave);
+        viewModel.DatabaseExists = true;
+        Assert.False(viewModel.ServerAddressEnabled);
+        reopened.Finish();
     }
 
     [Fact]
@@ -107,7 +102,6 @@ public class ConnectionSettingsTests
         {
             StartedApp.WaitFor(() => !AndroidHost.Services.Any(service => service is BRANELOR.Sync.P1SyncService));
             AndroidHost.UnregisterReceiver(frontEnd);
-            File.Delete(SettingsFile);
         }
     }
 
@@ -116,32 +110,25 @@ public class ConnectionSettingsTests
     {
         var screen = OpenScreen();
         var logged = HostLog.Lines.Count;
-        try
-        {
-            Assert.True(AndroidHost.SelectMenuItem(screen, Resource.Id.menu_item_sample_db));
-            StartedApp.WaitFor(() => screen.IsFinishing);
-            Assert.Contains(HostLog.Lines.Skip(logged), line => line.StartsWith("broadcast: com.obratra.fieldview.SyncService.OPEN_DATABASE"));
-            Assert.True(SyncUtils.CheckForSampleDatabase());
+        Assert.True(AndroidHost.SelectMenuItem(screen, Resource.Id.menu_item_sample_db));
+        StartedApp.WaitFor(() => screen.IsFinishing);
+        Assert.Contains(HostLog.Lines.Skip(logged), line => line.StartsWith("broadcast: com.obratra.fieldview.SyncService.OPEN_DATABASE"));
+        Assert.True(SyncUtils.CheckForSampleDatabase());
 
-            // It holds what the app needs to open it: the device, its table keys, and a user whose password checks.
-            using (var db = new SQLite.SQLiteConnection(Path.Combine(DatabaseFolder, "Obretia.sdf")))
-            {
-                Assert.Equal(1, db.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_DVC_Device JOIN tbl_PRJ_Project USING (ProjectID)"));
-                Assert.True(db.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_DVC_TableKey WHERE DeviceID = 1") > 0);
-                var hash = db.ExecuteScalar<string>("SELECT OfflinePassword FROM tbl_SEC_User WHERE PPCUser = 1 AND Active = 1");
-                Assert.Equal(ValidationResult.Valid, new Validator().Validate("Sample-1", hash));
-            }
-
-            // Settings can't be saved over the sample database.
-            var reopened = OpenScreen();
-            Assert.True(reopened.ViewModel.IsSampleDB);
-            Assert.False(AndroidHost.SelectMenuItem(reopened, Resource.Id.menu_item_save));
-            reopened.Finish();
-        }
-        finally
+        // It holds what the app needs to open it: the device, its table keys, and a user whose password checks.
+        using (var db = new SQLite.SQLiteConnection(Path.Combine(DatabaseFolder, "Obretia.sdf")))
         {
-            File.Delete(Path.Combine(DatabaseFolder, "Obretia.sdf"));
+            Assert.Equal(1, db.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_DVC_Device JOIN tbl_PRJ_Project USING (ProjectID)"));
+            Assert.True(db.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_DVC_TableKey WHERE DeviceID = 1") > 0);
+            var hash = db.ExecuteScalar<string>("SELECT OfflinePassword FROM tbl_SEC_User WHERE PPCUser = 1 AND Active = 1");
+            Assert.Equal(ValidationResult.Valid, new Validator().Validate("Sample-1", hash));
         }
+
+        // Settings can't be saved over the sample database.
+        var reopened = OpenScreen();
+        Assert.True(reopened.ViewModel.IsSampleDB);
+        Assert.False(AndroidHost.SelectMenuItem(reopened, Resource.Id.menu_item_save));
+        reopened.Finish();
     }
 
     private sealed class FrontEndDatabase : BroadcastReceiver
