@@ -97,7 +97,6 @@ namespace MobileApiServer
 
         readonly HttpListener listener = new HttpListener ();
         readonly byte[] signingKey = RandomNumberGenerator.GetBytes (32);
-        readonly object gate = new object ();
         /// <summary>The chunk each upload URL handed out is for, until its PUT arrives.</summary>
         readonly Dictionary<string, (SupportCode support, string chunk)> pendingChunks = new Dictionary<string, (SupportCode, string)> ();
 
@@ -131,8 +130,7 @@ namespace MobileApiServer
         /// <summary>Writes the state to state.json (after a change made through State).</summary>
         public void Save ()
         {
-            lock (gate)
-                File.WriteAllText (Path.Combine (Root, "state.json"), JsonSerializer.Serialize (State, Pascal));
+            File.WriteAllText (Path.Combine (Root, "state.json"), JsonSerializer.Serialize (State, Pascal));
         }
 
         /// <summary>A file the server holds, by its path under the root (e.g. "media/42").</summary>
@@ -147,16 +145,13 @@ namespace MobileApiServer
                 } catch (Exception) {
                     return;
                 }
-                _ = Task.Run (() => {
-                    try {
-                        lock (gate)
-                            Handle (context.Request, context.Response);
-                    } catch (Exception e) {
-                        context.Response.StatusCode = 500;
-                        Write (context.Response, Encoding.UTF8.GetBytes (e.Message));
-                    }
-                    context.Response.Close ();
-                });
+                try {
+                    Handle (context.Request, context.Response);
+                } catch (Exception e) {
+                    context.Response.StatusCode = 500;
+                    Write (context.Response, Encoding.UTF8.GetBytes (e.Message));
+                }
+                context.Response.Close ();
             }
         }
 
