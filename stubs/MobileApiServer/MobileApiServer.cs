@@ -10,7 +10,6 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.Json;
@@ -98,7 +97,6 @@ namespace MobileApiServer
 
         readonly HttpListener listener = new HttpListener ();
         readonly byte[] signingKey = RandomNumberGenerator.GetBytes (32);
-        readonly object gate = new object ();
         /// <summary>The chunk each upload URL handed out is for, until its PUT arrives.</summary>
         readonly Dictionary<string, (SupportCode support, string chunk)> pendingChunks = new Dictionary<string, (SupportCode, string)> ();
 
@@ -106,19 +104,13 @@ namespace MobileApiServer
         public string Address { get; }
         public ServerState State { get; }
 
-        /// <summary>Serves on http://127.0.0.1:port (port 0: a free one), with its state under root.</summary>
-        public MobileApiServerHost (string root, int port = 0)
+        /// <summary>Serves on http://127.0.0.1:port, with its state under root.</summary>
+        public MobileApiServerHost (string root, int port)
         {
             Root = Path.GetFullPath (root);
             Directory.CreateDirectory (Root);
             var stateFile = Path.Combine (Root, "state.json");
             State = File.Exists (stateFile) ? JsonSerializer.Deserialize<ServerState> (File.ReadAllText (stateFile), Pascal) : new ServerState ();
-            if (port == 0) {
-                var probe = new TcpListener (IPAddress.Loopback, 0);
-                probe.Start ();
-                port = ((IPEndPoint) probe.LocalEndpoint).Port;
-                probe.Stop ();
-            }
             Address = "http://127.0.0.1:" + port.ToString (CultureInfo.InvariantCulture);
             listener.Prefixes.Add (Address + "/");
             listener.Start ();
@@ -138,8 +130,7 @@ namespace MobileApiServer
         /// <summary>Writes the state to state.json (after a change made through State).</summary>
         public void Save ()
         {
-            lock (gate)
-                File.WriteAllText (Path.Combine (Root, "state.json"), JsonSerializer.Serialize (State, Pascal));
+            File.WriteAllText (Path.Combine (Root, "state.json"), JsonSerializer.Serialize (State, Pascal));
         }
 
         /// <summary>A file the server holds, by its path under the root (e.g. "media/42").</summary>
@@ -154,16 +145,13 @@ namespace MobileApiServer
                 } catch (Exception) {
                     return;
                 }
-                _ = Task.Run (() => {
-                    try {
-                        lock (gate)
-                            Handle (context.Request, context.Response);
-                    } catch (Exception e) {
-                        context.Response.StatusCode = 500;
-                        Write (context.Response, Encoding.UTF8.GetBytes (e.Message));
-                    }
-                    context.Response.Close ();
-                });
+                try {
+                    Handle (context.Request, context.Response);
+                } catch (Exception e) {
+                    context.Response.StatusCode = 500;
+                    Write (context.Response, Encoding.UTF8.GetBytes (e.Message));
+                }
+                context.Response.Close ();
             }
         }
 

@@ -14,13 +14,12 @@ namespace FieldViewMobile.Tests.Jobs;
 internal sealed class MobileApiDevice : IDisposable
 {
     private readonly StartedApp app;
-    public readonly MobileApiServerHost Server = new(Path.Combine(AndroidHost.Root, "mobileapi-" + Guid.NewGuid().ToString("N")));
+    public readonly MobileApiServerHost Server = new(Path.Combine(AndroidHost.Root, "mobileapi-" + Guid.NewGuid().ToString("N")), SyncTestHost.FreePort());
 
     public MobileApiDevice(StartedApp app, params (string Name, string Value)[] settings)
     {
         this.app = app;
         Server.State.Devices.Add(new MobileApiServer.Device { DeviceId = 7, Name = "Tab01", Password = "secret" });
-        Server.Save();
         SyncSettingsParser.SaveSyncSettingsFile(new SyncSettings { ServerAddress = "localhost", DeviceName = "Tab01", DevicePassword = "secret" });
         using var database = app.NewDeviceDatabase();
         var id = 1;
@@ -28,13 +27,9 @@ internal sealed class MobileApiDevice : IDisposable
             SyncTestHost.Execute(database, "INSERT INTO tbl_SET_Setting (SettingID, SettingName, SettingValue) VALUES (@0, @1, @2)", id++, name, value);
     }
 
-    /// <summary>StartedApp.WaitFor, by the name the overnight sync's test calls it.</summary>
-    public static void WaitFor(Func<bool> condition) => StartedApp.WaitFor(condition);
-
     public void Dispose()
     {
         Server.Dispose();
-        Microsoft.Data.Sqlite.SqliteConnection.ClearAllPools();
         app.ClearDeviceData();
     }
 }

@@ -3,7 +3,6 @@ using Android.Content;
 using AndroidX.Work;
 using Com.Obratra.Fieldview;
 using Com.Obratra.Fieldview.Util;
-using FieldViewMobile.Droid.Bootstraps;
 using FieldViewMobile.Droid.Messages;
 using FieldViewMobile.Droid.Utils;
 using FieldViewMobile.Tests.Sync;
@@ -28,7 +27,7 @@ public class OvernightSyncTests(StartedApp app)
     {
         using var device = new MobileApiDevice(app, ("OvernightSyncSchedule", "Any|Full|01:00|03:00"),
             ("OvernightSyncSchedule", "Android|Upload|22:00|23:00"), ("OvernightSyncSchedule", "iOS|Upload|05:00|06:00"));
-        var java = (BaseOvernightSyncUtil)((IFVResolvableContainer)FVContainer.Instance).Resolve(Java.Lang.Class.FromType(typeof(BaseOvernightSyncUtil)));
+        var java = StartedApp.Resolve<BaseOvernightSyncUtil>();
         var work = WorkManager.GetInstance(Application.Context);
 
         java.ScheduleOvernightSyncs();
@@ -39,18 +38,16 @@ public class OvernightSyncTests(StartedApp app)
         var other = DateTime.UtcNow;
         device.Server.State.MaxConcurrentOvernightSyncs = 1;
         device.Server.State.OvernightGrants.Add(new OvernightGrant { UniqueId = "another handset", GrantedUtc = other });
-        device.Server.Save();
         var login = AndroidHost.StartActivity(new Intent().SetClassName(Application.Context, "com.obratra.fieldview.activity.LoginActivity"), null, -1);
         java.OpenQAScreen(login);
         ((AlertDialog)AndroidHost.Dialogs.Last(d => d.IsShowing)).Click(DialogButtonType.Neutral);
-        MobileApiDevice.WaitFor(() => Android.Runtime.HostLog.Lines.Contains("work: OvernightSyncDownload success"));
+        StartedApp.WaitFor(() => Android.Runtime.HostLog.Lines.Contains("work: OvernightSyncDownload success"));
         AndroidHost.Activities.OfType<BrowserActivity>().Single().OnBackPressed();
         Assert.InRange(work.Scheduled["OvernightSyncDownload"] - other.AddMinutes(30).ToLocalTime(), TimeSpan.FromSeconds(-1), TimeSpan.FromSeconds(1));
 
         // The place is free: SyncNow, and the overnight sync runs for the devices the server names, this one (synced
         // lately) among them; after it the logged-in user has their rights again (here, to edit original tasks).
         device.Server.State.OvernightGrants.Clear();
-        device.Server.Save();
         using (var database = SyncTestHost.OpenDatabase(app.DatabasePath))
             SyncTestHost.Execute(database, "INSERT INTO tbl_DVC_Device (DeviceID, ProjectID, Name, SyncTechnologyID) VALUES (7, 3, 'Tab01', 1);" +
                 $"INSERT INTO tbl_DVC_LastSync (DeviceID, LastSync) VALUES (7, '{DateTime.UtcNow:yyyy-MM-dd HH:mm:ss}'); INSERT INTO tbl_PRJ_Project (ProjectID) VALUES (3);" +
