@@ -1,6 +1,6 @@
 // Stand-in for the MvvmCross Messenger plugin: messages are delivered by type to the subscribers
-// of that type, on the publishing thread, on the main thread (through the dispatcher the platform
-// setup sets) or on a thread-pool thread. Disposing a token ends its subscription.
+// of that type, on the publishing thread (main-thread subscribers too: the host has no separate
+// main thread) or on a thread-pool thread. Disposing a token ends its subscription.
 namespace MvvmCross.Plugin.Messenger
 {
     public abstract class MvxMessage
@@ -39,9 +39,6 @@ namespace MvvmCross.Plugin.Messenger
     {
         private readonly List<(Type Type, Action<MvxMessage> Deliver)> subscriptions = new List<(Type, Action<MvxMessage>)>();
 
-        /// <summary>Runs an action on the main thread; the platform setup sets it, else delivery is inline.</summary>
-        public static Action<Action> MainThreadDispatcher { get; set; } = action => action();
-
         public MvxSubscriptionToken Subscribe<TMessage>(Action<TMessage> deliveryAction) where TMessage : MvxMessage
         {
             return Add<TMessage>(m => deliveryAction((TMessage)m));
@@ -49,7 +46,7 @@ namespace MvvmCross.Plugin.Messenger
 
         public MvxSubscriptionToken SubscribeOnMainThread<TMessage>(Action<TMessage> deliveryAction) where TMessage : MvxMessage
         {
-            return Add<TMessage>(m => MainThreadDispatcher(() => deliveryAction((TMessage)m)));
+            return Subscribe(deliveryAction);
         }
 
         public MvxSubscriptionToken SubscribeOnThreadPoolThread<TMessage>(Action<TMessage> deliveryAction) where TMessage : MvxMessage
