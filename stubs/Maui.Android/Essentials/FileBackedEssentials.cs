@@ -50,17 +50,25 @@ namespace Microsoft.Maui.Essentials
 
 			public JsonStore (string path) => this.path = path;
 
-			public T Use<T> (Func<Dictionary<string, string>, T> action)
+			public T Read<T> (Func<Dictionary<string, string>, T> action)
+			{
+				lock (gate)
+					return action (Load ());
+			}
+
+			public T Write<T> (Func<Dictionary<string, string>, T> action)
 			{
 				lock (gate) {
-					var values = File.Exists (path)
-						? JsonSerializer.Deserialize<Dictionary<string, string>> (File.ReadAllText (path))
-						: new Dictionary<string, string> ();
+					var values = Load ();
 					var result = action (values);
 					File.WriteAllText (path, JsonSerializer.Serialize (values));
 					return result;
 				}
 			}
+
+			Dictionary<string, string> Load () => File.Exists (path)
+				? JsonSerializer.Deserialize<Dictionary<string, string>> (File.ReadAllText (path))
+				: new Dictionary<string, string> ();
 		}
 
 		sealed class JsonSecureStorage : ISecureStorage
@@ -69,13 +77,13 @@ namespace Microsoft.Maui.Essentials
 
 			public JsonSecureStorage (JsonStore store) => this.store = store;
 
-			public Task<string> GetAsync (string key) => Task.FromResult (store.Use (v => v.TryGetValue (key, out var value) ? value : null));
+			public Task<string> GetAsync (string key) => Task.FromResult (store.Read (v => v.TryGetValue (key, out var value) ? value : null));
 
-			public Task SetAsync (string key, string value) => Task.FromResult (store.Use (v => v [key] = value));
+			public Task SetAsync (string key, string value) => Task.FromResult (store.Write (v => v [key] = value));
 
-			public bool Remove (string key) => store.Use (v => v.Remove (key));
+			public bool Remove (string key) => store.Write (v => v.Remove (key));
 
-			public void RemoveAll () => store.Use (v => { v.Clear (); return true; });
+			public void RemoveAll () => store.Write (v => { v.Clear (); return true; });
 		}
 
 		sealed class JsonPreferences : IPreferences
@@ -86,17 +94,17 @@ namespace Microsoft.Maui.Essentials
 
 			JsonStore Store (string sharedName) => new JsonStore (Path.Combine (root, "preferences." + (sharedName ?? "default") + ".json"));
 
-			public bool ContainsKey (string key, string sharedName = null) => Store (sharedName).Use (v => v.ContainsKey (key));
+			public bool ContainsKey (string key, string sharedName = null) => Store (sharedName).Read (v => v.ContainsKey (key));
 
-			public void Remove (string key, string sharedName = null) => Store (sharedName).Use (v => v.Remove (key));
+			public void Remove (string key, string sharedName = null) => Store (sharedName).Write (v => v.Remove (key));
 
-			public void Clear (string sharedName = null) => Store (sharedName).Use (v => { v.Clear (); return true; });
+			public void Clear (string sharedName = null) => Store (sharedName).Write (v => { v.Clear (); return true; });
 
 			public void Set<T> (string key, T value, string sharedName = null) =>
-				Store (sharedName).Use (v => v [key] = JsonSerializer.Serialize (value));
+				Store (sharedName).Write (v => v [key] = JsonSerializer.Serialize (value));
 
 			public T Get<T> (string key, T defaultValue, string sharedName = null) =>
-				Store (sharedName).Use (v => v.TryGetValue (key, out var json) ? JsonSerializer.Deserialize<T> (json) : defaultValue);
+				Store (sharedName).Read (v => v.TryGetValue (key, out var json) ? JsonSerializer.Deserialize<T> (json) : defaultValue);
 		}
 
 		sealed class AndroidFileSystem : IFileSystem
