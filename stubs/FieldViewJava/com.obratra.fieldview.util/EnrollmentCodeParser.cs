@@ -39,10 +39,10 @@ namespace FieldViewJava
             var enrollmentCode = JavaHost.New(EnrollmentCode.Class);
             JavaHost.Call(EnrollmentCode.Class, "<init>.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/util/Calendar;)V", enrollmentCode,
                 server, parts[1], string.Join("|", parts[2..^1]), JavaHost.New("java/util/GregorianCalendar", expiry.UtcDateTime));
-            return NewResult(enrollmentCode, P2D2.EnumConstant(ErrorType, "NONE"));
+            return NewResult(enrollmentCode, JavaHost.EnumConstant(ErrorType, "NONE"));
         }
 
-        private static JavaObjectState Error(string errorType) => NewResult(null, P2D2.EnumConstant(ErrorType, errorType));
+        private static JavaObjectState Error(string errorType) => NewResult(null, JavaHost.EnumConstant(ErrorType, errorType));
 
         private static JavaObjectState NewResult(JavaObjectState enrollmentCode, JavaObjectState errorType)
         {

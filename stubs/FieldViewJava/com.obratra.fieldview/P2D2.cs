@@ -35,22 +35,5 @@ namespace FieldViewJava
                 "com/obratra/fieldview/util/file/BaseFileUtils", getter, "()Ljava/io/File;");
             return (string)file.Fields["path"];
         }
-
-        /// <summary>The Java constant of an enum (the same object the binding reads).</summary>
-        internal static JavaObjectState EnumConstant(string enumClass, string name)
-        {
-            var statics = JavaHost.StaticState(enumClass);
-            lock (statics.Fields)
-            {
-                if (!statics.Fields.TryGetValue(name, out var constant))
-                {
-                    var state = JavaHost.New(enumClass);
-                    state.Fields["name"] = name;
-                    state.Fields["ordinal"] = statics.Fields.Count;
-                    statics.Fields[name] = constant = state;
-                }
-                return (JavaObjectState)constant;
-            }
-        }
     }
 }

@@ -125,6 +125,22 @@ namespace Java.Interop
 			}
 		}
 
+		/// <summary>The constant of a Java enum: the static field of that name in its class's static state, made on
+		/// first use with that name() and the next ordinal.</summary>
+		public static JavaObjectState EnumConstant (string className, string name)
+		{
+			var s = StaticState (className);
+			lock (s.Fields) {
+				if (!s.Fields.TryGetValue (name, out var constant)) {
+					var state = New (className);
+					state.Fields ["name"] = name;
+					state.Fields ["ordinal"] = s.Fields.Count;
+					s.Fields [name] = constant = state;
+				}
+				return (JavaObjectState) constant;
+			}
+		}
+
 		// ---- the Java side of members ----
 
 		/// <summary>Registers the Java side of a member, keyed by Java class (JNI name) and "name.signature",

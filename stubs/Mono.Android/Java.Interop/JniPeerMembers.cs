@@ -185,18 +185,10 @@ namespace Java.Interop
 
 			public JniObjectReference GetObjectValue (string encodedMember)
 			{
-				var name = encodedMember.Substring (0, encodedMember.IndexOf ('.'));
-				var statics = Statics;
-				lock (statics.Fields) {
-					if (!statics.Fields.ContainsKey (name) && encodedMember.EndsWith (".L" + m.JniPeerTypeName + ";", StringComparison.Ordinal)
-							&& typeof (Java.Lang.Enum).IsAssignableFrom (m.ManagedPeerType)) {
-						var constant = JavaHost.New (m.JniPeerTypeName);
-						constant.Fields ["name"] = name;
-						constant.Fields ["ordinal"] = statics.Fields.Count;
-						statics.Fields [name] = constant;
-					}
-				}
-				return JavaHost.ObjectResult (JniInstanceFields.Get (statics, encodedMember));
+				if (encodedMember.EndsWith (".L" + m.JniPeerTypeName + ";", StringComparison.Ordinal)
+						&& typeof (Java.Lang.Enum).IsAssignableFrom (m.ManagedPeerType))
+					JavaHost.EnumConstant (m.JniPeerTypeName, encodedMember.Substring (0, encodedMember.IndexOf ('.')));
+				return JavaHost.ObjectResult (JniInstanceFields.Get (Statics, encodedMember));
 			}
 
 			public int GetInt32Value (string encodedMember) => JavaHost.Result<int> (JniInstanceFields.Get (Statics, encodedMember), 'I');
