@@ -14,16 +14,16 @@ namespace FieldViewJava
         [ModuleInitializer]
         internal static void Register()
         {
-            JavaHost.Register(Class, "show.(Landroid/content/Context;I)V",
-                (self, args) => Show((Context)JavaHost.ToManaged(args[0], typeof(Context)), context => context.Resources.GetString((int)args[1])));
-            JavaHost.Register(Class, "show.(Landroid/content/Context;Ljava/lang/String;)V",
-                (self, args) => Show((Context)JavaHost.ToManaged(args[0], typeof(Context)), context => (string)args[1]));
-        }
-
-        private static object Show(Context context, Func<Context, string> message)
-        {
-            Toast.MakeText(context, message(context), ToastLength.Short).Show();
-            return null;
+            JavaHost.Register(Class, "show.(Landroid/content/Context;I)V", (self, args) =>
+            {
+                Toast.MakeText((Context)JavaHost.ToManaged(args[0], typeof(Context)), (int)args[1], ToastLength.Short).Show();
+                return null;
+            });
+            JavaHost.Register(Class, "show.(Landroid/content/Context;Ljava/lang/String;)V", (self, args) =>
+            {
+                Toast.MakeText((Context)JavaHost.ToManaged(args[0], typeof(Context)), (string)args[1], ToastLength.Short).Show();
+                return null;
+            });
         }
     }
 }
