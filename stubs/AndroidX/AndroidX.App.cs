@@ -13,7 +13,7 @@ namespace AndroidX.AppCompat.App
 		public ActionBar SupportActionBar => supportActionBar ??= new ActionBar (this);
 	}
 
-	/// <summary>An activity's action bar: its title (the activity's) and its home icon.</summary>
+	/// <summary>An activity's action bar: its title (the activity's). Nothing is drawn, so its home icon is not kept.</summary>
 	[Register ("androidx/appcompat/app/ActionBar", DoNotGenerateAcw = true)]
 	public partial class ActionBar : Java.Lang.Object
 	{
@@ -23,11 +23,9 @@ namespace AndroidX.AppCompat.App
 		protected ActionBar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public string Title { get => activity.Title; set => activity.Title = value; }
-		public Android.Graphics.Drawables.Drawable Icon { get; private set; }
-		public bool DisplayShowHomeEnabled { get; private set; }
 
-		public void SetIcon (Android.Graphics.Drawables.Drawable icon) => Icon = icon;
-		public void SetDisplayShowHomeEnabled (bool showHome) => DisplayShowHomeEnabled = showHome;
+		public void SetIcon (Android.Graphics.Drawables.Drawable icon) { }
+		public void SetDisplayShowHomeEnabled (bool showHome) { }
 	}
 }
 

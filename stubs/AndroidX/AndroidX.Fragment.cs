@@ -84,7 +84,6 @@ namespace AndroidX.Fragment.App
 
 		public virtual void OnCreate (Bundle savedInstanceState) { }
 		public virtual Android.Views.View OnCreateView (Android.Views.LayoutInflater inflater, Android.Views.ViewGroup container, Bundle savedInstanceState) => null;
-		public virtual void OnDestroyView () { }
 		public virtual void OnDestroy () { }
 	}
 
@@ -132,7 +131,6 @@ namespace AndroidX.Fragment.App
 			Dialog?.Dismiss ();
 			Registry.HandleLifecycleEvent (AndroidX.Lifecycle.Lifecycle.Event.OnPause);
 			Registry.HandleLifecycleEvent (AndroidX.Lifecycle.Lifecycle.Event.OnStop);
-			OnDestroyView ();
 			Registry.HandleLifecycleEvent (AndroidX.Lifecycle.Lifecycle.Event.OnDestroy);
 			OnDestroy ();
 			manager.Remove (this);

@@ -15,16 +15,15 @@ namespace AndroidX.Work
 {
 	public enum NetworkType { Connected = 1 }
 
-	public enum ExistingWorkPolicy { Replace = 0, Keep = 1, AppendOrReplace = 3 }
+	public enum ExistingWorkPolicy { Replace = 0, AppendOrReplace = 3 }
 
 	[Register ("androidx/work/Constraints")]
 	public sealed partial class Constraints : Java.Lang.Object
 	{
 		public NetworkType RequiredNetworkType { get; private set; }
 		public bool RequiresDeviceIdle { get; private set; }
-		public bool RequiresCharging { get; private set; }
 
-		public override string ToString () => $"network {RequiredNetworkType}{(RequiresDeviceIdle ? ", device idle" : "")}{(RequiresCharging ? ", charging" : "")}";
+		public override string ToString () => $"network {RequiredNetworkType}{(RequiresDeviceIdle ? ", device idle" : "")}";
 
 		public sealed partial class Builder : Java.Lang.Object
 		{
@@ -91,7 +90,6 @@ namespace AndroidX.Work
 
 		internal WorkerParameters Parameters { get; }
 		public Data InputData => Parameters.InputData;
-		public virtual void OnStopped () { }
 
 		[Register ("androidx/work/ListenableWorker$Result", DoNotGenerateAcw = true)]
 		public abstract partial class Result : Java.Lang.Object
@@ -141,8 +139,6 @@ namespace AndroidX.Work
 			lock (gate) {
 				unique.TryGetValue (uniqueWorkName, out var current);
 				bool pending = current.run != null && !current.run.IsCompleted;
-				if (pending && existingWorkPolicy == ExistingWorkPolicy.Keep)
-					return;
 				var cancel = pending && existingWorkPolicy != ExistingWorkPolicy.Replace ? current.cancel : new CancellationTokenSource ();
 				if (pending && existingWorkPolicy == ExistingWorkPolicy.Replace)
 					current.cancel.Cancel ();
@@ -171,7 +167,6 @@ namespace AndroidX.Work
 				return;
 			}
 			var worker = (Worker) Activator.CreateInstance (work.WorkerType, context, new WorkerParameters (work));
-			using var stop = token.Register (worker.OnStopped);
 			var done = new TaskCompletionSource<ListenableWorker.Result> ();
 			void DoWork ()
 			{
