@@ -1,5 +1,5 @@
 // Stand-in for sdk.alsato.io.Alsato of the Alsato SDK's Java library (a product-analytics SDK; nothing is sent): the
-// options builder builds options from what was set on it, and setup records the app key in the host log.
+// options builder builds an options object, which nothing reads, and setup records the app key in the host log.
 using System.Runtime.CompilerServices;
 using Android.Runtime;
 using Java.Interop;
@@ -13,14 +13,8 @@ namespace AlsatoSdk
         [ModuleInitializer]
         internal static void Register()
         {
-            JavaHost.Register(Class + "$AlsatoOptions$Builder", "build.()Lsdk/alsato/io/Alsato$AlsatoOptions;", (self, args) =>
-            {
-                var options = JavaHost.New(Class + "$AlsatoOptions");
-                lock (self.Fields)
-                    foreach (var field in self.Fields)
-                        options.Fields[field.Key] = field.Value;
-                return options;
-            });
+            JavaHost.Register(Class + "$AlsatoOptions$Builder", "build.()Lsdk/alsato/io/Alsato$AlsatoOptions;",
+                (self, args) => JavaHost.New(Class + "$AlsatoOptions"));
             JavaHost.Register(Class, "setup.(Landroid/content/Context;Ljava/lang/String;Lsdk/alsato/io/Alsato$AlsatoOptions;Lsdk/alsato/io/AlsatoPhasesCallbackInterface;)V",
                 (self, args) =>
                 {
