@@ -24,7 +24,7 @@ namespace FieldViewJava
                 SetOnline(false);
                 try
                 {
-                    JavaHost.CallVirtual(P2D2.Resolve("com/obratra/fieldview/util/BaseDatabaseWrapper"), "com/obratra/fieldview/util/BaseDatabaseWrapper", "resetConnections", "()V");
+                    P2D2.ResetConnections();
                 }
                 catch (Exception)
                 {
@@ -38,7 +38,7 @@ namespace FieldViewJava
 
         private static JavaObjectState Provider => JavaHost.StaticState("com/obratra/fieldview/provider/DataProvider");
 
-        private static object SetOnline(bool online)
+        internal static object SetOnline(bool online)
         {
             lock (Provider.Fields)
                 Provider.Fields["databaseOnline"] = online;

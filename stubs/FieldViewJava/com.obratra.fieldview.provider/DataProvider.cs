@@ -83,7 +83,11 @@ namespace FieldViewJava
         [ModuleInitializer]
         internal static void Register()
         {
-            JavaHost.Register(Class, "onCreate.()Z", (self, args) => JavaHost.StaticState(Class).Fields["databaseOnline"] = true);
+            JavaHost.Register(Class, "onCreate.()Z", (self, args) =>
+            {
+                DatabaseUtil.SetOnline(true);
+                return true;
+            });
             JavaHost.Register(Class, "getNullSafeCursor.()Landroid/database/Cursor;", (self, args) => JavaHost.ToJava(new MatrixCursor(new string[0])));
             JavaHost.Register(Class, "query.(Landroid/net/Uri;[Ljava/lang/String;Ljava/lang/String;[Ljava/lang/String;Ljava/lang/String;)Landroid/database/Cursor;",
                 (self, args) => Query((Android.Net.Uri)JavaHost.ToManaged(args[0], typeof(Android.Net.Uri))));

@@ -17,7 +17,7 @@ namespace FieldViewJava
         {
             if (intent.Action == "com.obratra.fieldview.SyncService.CLOSE_DATABASE")
             {
-                JavaHost.CallVirtual(P2D2.Resolve("com/obratra/fieldview/util/BaseDatabaseWrapper"), "com/obratra/fieldview/util/BaseDatabaseWrapper", "resetConnections", "()V");
+                P2D2.ResetConnections();
                 context.SendBroadcast(new Intent("com.obratra.fieldview.SyncService.DATABASE_CLOSED"), Permission);
             }
         }

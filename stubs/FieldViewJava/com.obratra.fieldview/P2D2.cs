@@ -28,6 +28,12 @@ namespace FieldViewJava
                 JavaHost.ClassObject(javaClass));
         }
 
+        /// <summary>Drops the app's open database connections (its BaseDatabaseWrapper's resetConnections).</summary>
+        internal static void ResetConnections()
+        {
+            JavaHost.CallVirtual(Resolve("com/obratra/fieldview/util/BaseDatabaseWrapper"), "com/obratra/fieldview/util/BaseDatabaseWrapper", "resetConnections", "()V");
+        }
+
         /// <summary>A file of BaseFileUtils (getSyncSettingsFile, getDatabaseFile), as a path.</summary>
         internal static string FileUtilsPath(string getter)
         {
