@@ -23,10 +23,13 @@ namespace FieldViewJava
         internal const int OvernightSyncScheduleSettings = 264;
         internal const int FormTemplateBlobForOwner = 269;
 
+        // The matcher stored in URI_MATCHER (which nothing replaces), kept to match the stand-in's own queries against.
+        private static Android.Content.UriMatcher matcher;
+
         [ModuleInitializer]
         internal static void Register()
         {
-            var matcher = new Android.Content.UriMatcher(Android.Content.UriMatcher.NoMatch);
+            matcher = new Android.Content.UriMatcher(Android.Content.UriMatcher.NoMatch);
             matcher.AddURI(Authority, "custom_variable_simple", CustomVariableSimple);
             matcher.AddURI(Authority, "custom_variable_complex", CustomVariableComplex);
             matcher.AddURI(Authority, "custom_variable_column_lookup", CustomVariableColumnLookup);
@@ -41,7 +44,6 @@ namespace FieldViewJava
             statics["FORM_TEMPLATE_BLOB_URI"] = JavaHost.ToJava(Android.Net.Uri.Parse("content://com.obratra.fieldview.FormTemplateBlobDataProvider"));
         }
 
-        internal static int Match(Android.Net.Uri uri) =>
-            ((Android.Content.UriMatcher)JavaHost.ToManaged(JavaHost.StaticState(Class).Fields["URI_MATCHER"], typeof(Android.Content.UriMatcher))).Match(uri);
+        internal static int Match(Android.Net.Uri uri) => matcher.Match(uri);
     }
 }

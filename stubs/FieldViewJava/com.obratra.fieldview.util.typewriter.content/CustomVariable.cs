@@ -9,7 +9,7 @@ namespace FieldViewJava
     internal static class CustomVariable
     {
         private const string Class = "com/obratra/fieldview/util/typewriter/content/CustomVariable";
-        private const string DataProvider = "content://com.obratra.fieldview.DataProvider/";
+        private const string DataProvider = "content://" + UriFactory.Authority + "/";
 
         [ModuleInitializer]
         internal static void Register()

@@ -31,7 +31,7 @@ namespace FieldViewJava
         private static JavaObjectState OvernightSyncScheduleSettings()
         {
             var settings = new List<object>();
-            var uri = Android.Net.Uri.Parse("content://com.obratra.fieldview.DataProvider/overnight_sync_schedule_settings");
+            var uri = Android.Net.Uri.Parse("content://" + UriFactory.Authority + "/overnight_sync_schedule_settings");
             using (var cursor = Android.App.Application.Context.ContentResolver.Query(uri, null, null, null, null))
             {
                 while (cursor != null && cursor.MoveToNext())
