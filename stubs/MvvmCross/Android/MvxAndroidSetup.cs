@@ -60,23 +60,16 @@ namespace MvvmCross.Platforms.Android.Core
 
         private Type FindSetupType()
         {
-            var assemblies = new[] { applicationContext.GetType().Assembly }
-                .Concat(AppDomain.CurrentDomain.GetAssemblies());
-            foreach (var assembly in assemblies)
+            Type[] types;
+            try
             {
-                Type[] types;
-                try
-                {
-                    types = assembly.GetTypes();
-                }
-                catch (ReflectionTypeLoadException e)
-                {
-                    types = e.Types.Where(t => t != null).ToArray();
-                }
-                var setup = types.FirstOrDefault(t => typeof(MvxAndroidSetup).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null);
-                if (setup != null) return setup;
+                types = applicationContext.GetType().Assembly.GetTypes();
             }
-            return null;
+            catch (ReflectionTypeLoadException e)
+            {
+                types = e.Types.Where(t => t != null).ToArray();
+            }
+            return types.FirstOrDefault(t => typeof(MvxAndroidSetup).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null);
         }
     }
 }
