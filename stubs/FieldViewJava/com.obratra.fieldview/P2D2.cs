@@ -28,29 +28,18 @@ namespace FieldViewJava
                 JavaHost.ClassObject(javaClass));
         }
 
+        /// <summary>Drops the app's open database connections (its BaseDatabaseWrapper's resetConnections).</summary>
+        internal static void ResetConnections()
+        {
+            JavaHost.CallVirtual(Resolve("com/obratra/fieldview/util/BaseDatabaseWrapper"), "com/obratra/fieldview/util/BaseDatabaseWrapper", "resetConnections", "()V");
+        }
+
         /// <summary>A file of BaseFileUtils (getSyncSettingsFile, getDatabaseFile), as a path.</summary>
         internal static string FileUtilsPath(string getter)
         {
             var file = (JavaObjectState)JavaHost.CallVirtual(Resolve("com/obratra/fieldview/util/file/BaseFileUtils"),
                 "com/obratra/fieldview/util/file/BaseFileUtils", getter, "()Ljava/io/File;");
             return (string)file.Fields["path"];
-        }
-
-        /// <summary>The Java constant of an enum (the same object the binding reads).</summary>
-        internal static JavaObjectState EnumConstant(string enumClass, string name)
-        {
-            var statics = JavaHost.StaticState(enumClass);
-            lock (statics.Fields)
-            {
-                if (!statics.Fields.TryGetValue(name, out var constant))
-                {
-                    var state = JavaHost.New(enumClass);
-                    state.Fields["name"] = name;
-                    state.Fields["ordinal"] = statics.Fields.Count;
-                    statics.Fields[name] = constant = state;
-                }
-                return (JavaObjectState)constant;
-            }
         }
     }
 }
