@@ -1,6 +1,5 @@
 using System;
 using FieldViewSync.Net;
-using HttpMethod = FieldViewSync.Net.HttpMethod;
 
 namespace FieldViewSync.Dependencies
 {

@@ -12,7 +12,6 @@ using System.Globalization;
 using Britetec.FieldView.Sync.Exceptions;
 using FieldViewSync.Client;
 using FieldViewSync.Net;
-using HttpMethod = FieldViewSync.Net.HttpMethod;
 
 namespace FiledViewSync.Client
 {

@@ -7,7 +7,6 @@ using FieldViewSync.Core;
 using FieldViewSync.Core.Utils;
 using FieldViewSync.Io;
 using FieldViewSync.Net;
-using HttpMethod = FieldViewSync.Net.HttpMethod;
 using BRANELOR.Data;
 using BRANELOR.Framework;
 using static BRANELOR.Sync.FileTransfer;

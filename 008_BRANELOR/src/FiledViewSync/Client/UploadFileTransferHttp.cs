@@ -10,7 +10,6 @@ using Britetec.FieldView.Sync.Exceptions;
 using FieldViewMobile.Shared.Enums;
 using FieldViewSync.Client;
 using FieldViewSync.Net;
-using HttpMethod = FieldViewSync.Net.HttpMethod;
 
 namespace FiledViewSync.Client
 {
