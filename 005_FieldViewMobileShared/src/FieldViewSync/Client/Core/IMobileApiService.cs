@@ -1,10 +1,3 @@
-namespace FieldViewSync.Client.Core
-{
-    /// <summary>
-    /// The media download cache, as the sync engine registers and clears it.
-    /// </summary>
-    public interface IMobileApiService
-    {
-        void DumpCache();
-    }
-}
+// The media download cache's interface, as the sync engine registers and clears it: the shared core's own
+// IMobileApiService (Client/MobileApi), under the name the sync code uses.
+global using IMobileApiService = FieldViewMobile.Shared.Client.MobileApi.IMobileApiService;
