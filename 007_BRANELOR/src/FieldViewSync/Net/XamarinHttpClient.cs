@@ -10,22 +10,20 @@ using FieldViewSync.Client;
 namespace FieldViewSync.Net
 {
     /// <summary>
-    /// IHttpClient over System.Net.Http.HttpClient; a platform subclass (AndroidHttpClient) may
-    /// create the client its own way.
+    /// IHttpClient over System.Net.Http.HttpClient; the platform subclass (AndroidHttpClient)
+    /// creates the client and sets its User-Agent header.
     /// </summary>
-    public class XamarinHttpClient : Disposable, IHttpClient
+    public abstract class XamarinHttpClient : Disposable, IHttpClient
     {
         protected HttpClient _httpClient;
 
-        public XamarinHttpClient()
+        protected XamarinHttpClient()
         {
             CreateHttpClient();
         }
 
         protected virtual void CreateHttpClient()
         {
-            _httpClient = new HttpClient();
-            SetUserAgentHeader();
         }
 
         protected void SetUserAgentHeader()
