@@ -5,6 +5,7 @@ using FieldViewMobile.Shared.Enums;
 using FieldViewSync.Client;
 using FieldViewSync.Core.Interfaces;
 using BRANELOR.Sync.Client;
+using BRANELOR.Utils;
 
 namespace BRANELOR.Sync
 {
@@ -47,7 +48,7 @@ namespace BRANELOR.Sync
                     VALUES (@0, @1, @2, @3, @4, @5, @6, @7, @8, @9, @10)",
                     GetNextLogId(), DiContainer.Resolve<IFieldViewSettings>().DeviceName, (int)logEntryType,
                     DateTime.UtcNow.ToString("yyyy-MM-dd HH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture), (int)severity,
-                    syncSessionId, syncTable, syncPrimaryKey, Truncate(message, MessageLength), Truncate(additionalInfo, AdditionalInfoLength),
+                    syncSessionId, syncTable, syncPrimaryKey, StringUtils.Truncate(message, MessageLength), StringUtils.Truncate(additionalInfo, AdditionalInfoLength),
                     (int)DiContainer.Resolve<ISyncManager>().GetState())
                     .ExecuteNonQuery();
                 return true;
@@ -61,11 +62,6 @@ namespace BRANELOR.Sync
         protected override string GetNextLogId()
         {
             return Guid.NewGuid().ToString();
-        }
-
-        private static string Truncate(string text, int length)
-        {
-            return text == null || text.Length <= length ? text : text.Substring(0, length);
         }
     }
 }
