@@ -44,16 +44,16 @@ namespace BRANELOR.Sync
 
             var destination = GetDestinationConnection();
             string schemaVersion = DiContainer.Resolve<IVersions>().GetSchemaVersion(destination.GetDbConnection());
-            var tableClasses = SchemaVersion.GetTableClasses(schemaVersion, SchemaVersion.Table.DeviceMergeProcessingOrder, DbEngineType.SQLite);
+            var tables = TableDefinitionDevice.GetDeviceTableList(SchemaVersion.GetOrderedTableClasses(schemaVersion, SchemaVersion.Table.DeviceMergeProcessingOrder, DbEngineType.SQLite));
 
-            for (int i = 0; i < tableClasses.Length; i++)
+            for (int i = 0; i < tables.Count; i++)
             {
                 CancelSync.Check();
-                var table = (TableDefinitionDevice)Activator.CreateInstance(tableClasses[i]);
+                var table = tables[i];
                 string downloadTableName = downloadTableNames.FirstOrDefault(name => name.Equals(table.GetDownloadTableName(), StringComparison.OrdinalIgnoreCase));
                 if (downloadTableName != null)
                 {
-                    SetProgress(table.GetTableName(), i * 100 / tableClasses.Length, -1);
+                    SetProgress(table.GetTableName(), i * 100 / tables.Count, -1);
                     MergeTable(table, downloadTableName, destination);
                 }
                 table.OnDeviceTableMerged(destination, _progressDelegate);
