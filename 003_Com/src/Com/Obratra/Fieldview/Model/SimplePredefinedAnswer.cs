@@ -36,21 +36,5 @@ namespace Com.Obratra.Fieldview.Model {
 
 		protected SimplePredefinedAnswer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		[Register (".ctor", "()V", "")]
-		public unsafe SimplePredefinedAnswer () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			const string __id = "()V";
-
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-				return;
-
-			try {
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
-				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
-			} finally {
-			}
-		}
-
 	}
 }
