@@ -20,11 +20,9 @@ namespace MigrationHelpers
             return Task.FromResult(Preferences.Default.Get<string>(key, null, Alias));
         }
 
-        public static bool Remove(string key)
+        public static void Remove(string key)
         {
-            var found = Preferences.Default.ContainsKey(key, Alias);
             Preferences.Default.Remove(key, Alias);
-            return found;
         }
     }
 }
