@@ -71,9 +71,10 @@ public class OvernightSyncTests(StartedApp app)
         login.Finish();
     }
 
+    /// <summary>The run falls in the hours of the window whose start is the next one after now.</summary>
     private static void AssertInWindow(DateTime scheduled, params int[] hours)
     {
         Assert.Contains(scheduled.Hour, hours);
-        Assert.InRange(scheduled - DateTime.Now, TimeSpan.Zero, TimeSpan.FromDays(1));
+        Assert.InRange(scheduled.Date.AddHours(hours[0]) - DateTime.Now, TimeSpan.Zero, TimeSpan.FromDays(1));
     }
 }
