@@ -21,11 +21,12 @@ public class AppStartTests
     [Fact]
     public void EachRegistrationResolves()
     {
-        // Java fetches the twelve Java-facing services from FVContainer by their Java class.
+        // Java fetches the thirteen Java-facing services from FVContainer by their Java class.
         IFVResolvableContainer java = FVContainer.Instance;
         foreach (var type in new[] { typeof(IPasswordHashAlgorithm), typeof(IFieldViewEvaluator.Factory), typeof(BaseFileUtils),
             typeof(BaseFileStructure), typeof(BaseProjectFolderUtil), typeof(BaseSecureStorageService), typeof(BaseOvernightSyncUtil),
-            typeof(BaseDatabaseWrapper), typeof(BaseBlobUtil), typeof(IJavaMvxMessenger), typeof(IJavaLoginService), typeof(IJavaDeviceSelfOnboardingService) })
+            typeof(BaseDatabaseWrapper), typeof(BaseBlobUtil), typeof(IJavaMvxMessenger), typeof(IJavaLoginService), typeof(IJavaDeviceSelfOnboardingService),
+            typeof(IMauiContentService) })
             Assert.IsAssignableFrom(type, java.Resolve(Java.Lang.Class.FromType(type)));
 
         // SharedContainer answers for the shared services that SharedContainer.Setup and App.Initialize register.

@@ -9,7 +9,7 @@ using Application = Android.App.Application;
 
 namespace FieldViewMobile.Tests;
 
-/// <summary>Photo metadata: Java's camera screen has the app's P2D2Sync carry a photo's metadata over to its watermarked copy.</summary>
+/// <summary>Photo metadata: Java's camera screen has the app's P2D2Sync carry a photo's metadata, with the device's position, over to its watermarked copy.</summary>
 [Collection("App")]
 public class PhotoMetadataTests
 {
@@ -22,7 +22,7 @@ public class PhotoMetadataTests
     }
 
     [Fact]
-    public void ThePhotosDateAndTheGivenGpsReachTheWatermarkedCopy()
+    public void ThePhotosDateAndTheDevicesGpsReachTheWatermarkedCopy()
     {
         var taken = new DateTime(2024, 5, 6, 7, 8, 9);
         var metadata = PhotoMetadataPreserver.GetMetadata(BlankJpeg());
@@ -31,8 +31,21 @@ public class PhotoMetadataTests
         File.WriteAllBytes(photo.AbsolutePath, PhotoMetadataPreserver.ApplyMetadata(metadata, BlankJpeg()));
         var uri = FileProvider.GetUriForFile(Application.Context, "com.obratra.fieldview.fileprovider", photo);
 
-        var watermarked = P2D2Sync.Instance.PreserveMetadata(Application.Context, uri, BlankJpeg(),
-            new MediaMetadata { GpsLatitude = new Java.Lang.Double(51.5074), GpsLongitude = new Java.Lang.Double(-0.1278) });
+        // The camera screen asks for the device's position (the GPS stand-in's setting FIELDVIEW_LOCATION) first.
+        var extra = new MediaMetadata();
+        var location = Environment.GetEnvironmentVariable("FIELDVIEW_LOCATION");
+        Environment.SetEnvironmentVariable("FIELDVIEW_LOCATION", "51.5074,-0.1278");
+        try
+        {
+            P2D2Sync.Instance.AddGPSMetadata(extra);
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("FIELDVIEW_LOCATION", location);
+        }
+        Assert.Equal((51.5074, -0.1278), ((double)extra.GpsLatitude, (double)extra.GpsLongitude));
+
+        var watermarked = P2D2Sync.Instance.PreserveMetadata(Application.Context, uri, BlankJpeg(), extra);
         var copy = P2D2Sync.Instance.PreserveMetadata(Application.Context, watermarked, BlankJpeg());
         File.Delete(photo.AbsolutePath);
 

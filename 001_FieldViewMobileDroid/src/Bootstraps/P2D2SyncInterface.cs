@@ -71,6 +71,7 @@ namespace FieldViewMobile.Droid.Bootstraps
                 .Register<IJavaMvxMessenger>(JavaMvxMessenger.Instance)
                 .Register<IJavaLoginService>(JavaLoginService.Instance)
                 .Register<IJavaDeviceSelfOnboardingService>(Utils.JavaDeviceSelfOnboardingService.Instance)
+                .Register<IMauiContentService>(FieldViewMobile.Maui.Utils.MauiContentService.Instance)
                 .Seal();
         }
 

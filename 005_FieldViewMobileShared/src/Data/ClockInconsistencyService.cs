@@ -1,5 +1,7 @@
 using System.Threading.Tasks;
+using FieldViewMobile.Droid.Messages;
 using FieldViewMobile.Shared.Services.Interfaces;
+using MvvmCross.Plugin.Messenger;
 
 namespace FieldViewMobile.Shared.Data
 {
@@ -44,11 +46,12 @@ namespace FieldViewMobile.Shared.Data
         }
 
         /// <summary>
-        /// No platform code in the build takes the user back to the login, so the inconsistency is
-        /// only recorded (ClockInconsistencyDetected).
+        /// Publishes ClockInconsistencyDetectedMessage through the app's messenger; the screens
+        /// subscribed to it (Java's, through JavaMvxMessenger) return to the login.
         /// </summary>
         public void PlatformReturnToLoginAndShowToast()
         {
+            SharedContainer.Container.Resolve<IMvxMessenger>().Publish(new ClockInconsistencyDetectedMessage(this));
         }
     }
 }

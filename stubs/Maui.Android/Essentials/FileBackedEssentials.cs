@@ -3,7 +3,8 @@
 // storage and preferences kept in JSON files under the app's NoBackupFilesDir, app package files read from beside
 // the app's assembly (its MAUI raw assets), and a web authenticator with a plain stand-in of the identity sign-in: it
 // mints the tokens (no identity provider is asked) and sends the browser's redirect to the app's callback URI, and it
-// completes when that redirect reaches WebAuthenticatorCallbackActivity; and connectivity (Connectivity.MobileApi.cs).
+// completes when that redirect reaches WebAuthenticatorCallbackActivity; connectivity (Connectivity.MobileApi.cs); and
+// the GPS (Geolocation.cs).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -31,6 +32,7 @@ namespace Microsoft.Maui.Essentials
 			Set (typeof (FileSystem), "SetCurrent", new AndroidFileSystem (application));
 			Set (typeof (WebAuthenticator), "SetDefault", webAuthenticator);
 			Set (typeof (Microsoft.Maui.Networking.Connectivity), "SetCurrent", new HostConnectivity ());
+			Set (typeof (Microsoft.Maui.Devices.Sensors.Geolocation), "SetDefault", new HostGeolocation ());
 		}
 
 		/// <summary>The browser's redirect to the app's callback scheme.</summary>

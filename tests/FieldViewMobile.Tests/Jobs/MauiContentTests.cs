@@ -2,8 +2,8 @@ using Android.App;
 using Android.Content;
 using Android.Runtime;
 using Com.Obratra.Fieldview;
+using Com.Obratra.Fieldview.Util;
 using FieldViewMobile.Maui;
-using FieldViewMobile.Maui.Utils;
 using Microsoft.Maui.Controls;
 using Xunit;
 
@@ -23,7 +23,7 @@ public class MauiContentTests(StartedApp app) : IDisposable
         var form = AndroidHost.StartActivity(new Intent().SetClassName(AndroidHost.PackageName, "com.obratra.fieldview.activity.FormActivity"), AndroidHost.Application, -1);
         P2D2Sync.Instance.InitXamarin(form, null);
 
-        Assert.True(MauiContentService.Instance.LaunchContentView("//PdfView", new Dictionary<string, string> { ["PDFFormId"] = "F7.9", ["PDFFormTitle"] = "Site Check" }));
+        Assert.True(StartedApp.Resolve<IMauiContentService>().LaunchContentView("//PdfView", new Dictionary<string, string> { ["PDFFormId"] = "F7.9", ["PDFFormTitle"] = "Site Check" }));
 
         var main = Assert.IsType<MainActivity>(AndroidHost.Activities.Last());
         var page = Assert.IsType<PdfView>(Shell.Current.CurrentPage);

@@ -1,7 +1,9 @@
+using FieldViewMobile.Droid.Messages;
 using FieldViewMobile.Shared;
 using FieldViewMobile.Shared.Models;
 using FieldViewMobile.Shared.Services.Interfaces;
 using FieldViewMobile.Tests.Sync;
+using MvvmCross.Plugin.Messenger;
 using SQLite;
 using Xunit;
 
@@ -55,8 +57,11 @@ public class SharedServicesTests(StartedApp app) : IDisposable
             SyncTestHost.Execute(device, "INSERT INTO tbl_DVC_TableKey (TableKeyID, TableName, DeviceID, NextID, CleanNextID, DirtyFlag, SyncUTC) VALUES (40, 'tbl_CMT_Comment', 7, 12, 12, 0, '2999-01-01 00:00:00')");
         var comments = SharedContainer.Container.Resolve<ICommentService>();
         var user = new User { UserID = 2, OrganisationID = 5 };
-
-        await Assert.ThrowsAsync<FieldViewMobile.Shared.Utils.ClockInconsistencyException>(() => comments.SaveComment("Gate left open", 1, user, "F7.9"));
+        // The app's screens are told, to return to the login.
+        var told = 0;
+        using (SharedContainer.Container.Resolve<IMvxMessenger>().Subscribe<ClockInconsistencyDetectedMessage>(m => told++))
+            await Assert.ThrowsAsync<FieldViewMobile.Shared.Utils.ClockInconsistencyException>(() => comments.SaveComment("Gate left open", 1, user, "F7.9"));
+        Assert.Equal(1, told);
 
         using var db = new SQLiteConnection(app.DatabasePath);
         Assert.Equal(12, db.ExecuteScalar<int>("SELECT NextID FROM tbl_DVC_TableKey WHERE TableKeyID = 40"));
