@@ -1,7 +1,6 @@
 using Android.App;
 using Android.Content;
 using Com.Obratra.Fieldview.Util;
-using FieldViewMobile.Shared.Services.Implementations;
 using FieldViewMobile.Shared.Services.Interfaces;
 using MobileApiServer;
 using MvvmCross;
@@ -18,15 +17,6 @@ namespace FieldViewMobile.Tests.Jobs;
 [Collection("App")]
 public class SelfOnboardingTests(StartedApp app)
 {
-    /// <summary>
-    /// The login service with the self-onboarding API on loopback: TC1IdLoginService maps each login server to a fixed
-    /// API host and offers no setting for it, so only GetCurrentApiUrl is answered here; the tokens are the service's.
-    /// </summary>
-    private sealed class LoopbackApiLoginService(string apiUrl) : TC1IdLoginService, ITC1IdLoginService
-    {
-        public new Task<string> GetCurrentApiUrl() => Task.FromResult(apiUrl);
-    }
-
     [Fact]
     public async Task ProjectsAreListedAndTheChosenOneEnrollsTheDevice()
     {
@@ -36,9 +26,9 @@ public class SelfOnboardingTests(StartedApp app)
         var java = StartedApp.Resolve<IJavaDeviceSelfOnboardingService>();
         var login = StartedApp.Resolve<IJavaLoginService>();
         login.Authenticate(new Activity(), "https://uk.login.example", 7);
-        var original = Mvx.Resolve<ITC1IdLoginService>();
-        device.Server.State.AccessTokens.Add((await original.GetCurrentLoginTokens()).AccessToken);
-        Mvx.RegisterSingleton<ITC1IdLoginService>(new LoopbackApiLoginService(device.Server.Address));
+        device.Server.State.AccessTokens.Add((await Mvx.Resolve<ITC1IdLoginService>().GetCurrentLoginTokens()).AccessToken);
+        var apiUrl = Environment.GetEnvironmentVariable("FIELDVIEW_API_URL");
+        Environment.SetEnvironmentVariable("FIELDVIEW_API_URL", device.Server.Address);
         try
         {
             var projects = java.Projects!;
@@ -57,7 +47,7 @@ public class SelfOnboardingTests(StartedApp app)
         }
         finally
         {
-            Mvx.RegisterSingleton(original);
+            Environment.SetEnvironmentVariable("FIELDVIEW_API_URL", apiUrl);
             login.Logout();
         }
     }

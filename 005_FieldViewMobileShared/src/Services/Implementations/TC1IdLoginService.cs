@@ -135,8 +135,9 @@ namespace FieldViewMobile.Shared.Services.Implementations
         }
 
         /// <summary>
-        /// Returns null when no login server has been chosen. Otherwise the stored base URL must be
-        /// one of the mapped login addresses, or the dictionary lookup throws KeyNotFoundException.
+        /// Returns null when no login server has been chosen. Otherwise the setting FIELDVIEW_API_URL
+        /// when it is set; else the stored base URL must be one of the mapped login addresses, or the
+        /// dictionary lookup throws KeyNotFoundException.
         /// </summary>
         public async Task<string> GetCurrentApiUrl()
         {
@@ -146,7 +147,7 @@ namespace FieldViewMobile.Shared.Services.Implementations
                 return null;
             }
 
-            return apiForLoginServers[currentBaseUrl];
+            return Environment.GetEnvironmentVariable("FIELDVIEW_API_URL") ?? apiForLoginServers[currentBaseUrl];
         }
 
         /// <summary>
