@@ -1,10 +1,10 @@
-// Stand-in for Syncfusion.Licensing (not served): keeps the licence key the app registers.
-// It checks nothing and unlocks nothing.
+// Stand-in for Syncfusion.Licensing (not served): takes the licence key the app registers and
+// keeps nothing. It checks nothing and unlocks nothing.
 namespace Syncfusion.Licensing;
 
 public static class SyncfusionLicenseProvider
 {
-    internal static string LicenseKey { get; private set; }
-
-    public static void RegisterLicense(string licenseKey) => LicenseKey = licenseKey;
+    public static void RegisterLicense(string licenseKey)
+    {
+    }
 }

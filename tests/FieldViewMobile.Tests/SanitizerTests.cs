@@ -18,6 +18,7 @@ public class SanitizerTests
     [Theory]
     [InlineData("server", "fv-eus-p-dbs-01", "FV-eus-P-DBS-1")]
     [InlineData("server", "p-fv-ue-db-7", "P-FV-UE-DB-07")]
+    [InlineData("server", "p-fv-ue-db-a1", "P-FV-UE-DB-A1")]
     [InlineData("database", "fieldview_sync", "FieldView_Sync")]
     [InlineData("device", "Tab01", "Tab01")]
     [InlineData("session", "Tab01$20240101120000", "Tab01$20240101120000")]

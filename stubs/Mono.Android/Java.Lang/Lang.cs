@@ -88,7 +88,6 @@ namespace Java.Lang
 		internal Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public Boolean (bool value) : base (JavaHost.NewRef (value), JniHandleOwnership.TransferLocalRef) { }
 		public static Boolean True => new Boolean (true);
-		public bool BooleanValue () => (bool) JavaHost.Deref (Handle).Value;
 	}
 }
 

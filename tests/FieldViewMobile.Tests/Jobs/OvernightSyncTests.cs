@@ -50,10 +50,10 @@ public class OvernightSyncTests(StartedApp app)
         device.Server.State.OvernightGrants.Clear();
         using (var database = SyncTestHost.OpenDatabase(app.DatabasePath))
             SyncTestHost.Execute(database, "INSERT INTO tbl_DVC_Device (DeviceID, ProjectID, Name, SyncTechnologyID) VALUES (7, 3, 'Tab01', 1);" +
-                $"INSERT INTO tbl_DVC_LastSync (DeviceID, LastSync) VALUES (7, '{DateTime.UtcNow:yyyy-MM-dd HH:mm:ss}'); INSERT INTO tbl_PRJ_Project (ProjectID) VALUES (3);" +
+                "INSERT INTO tbl_DVC_LastSync (DeviceID, LastSync) VALUES (7, @0); INSERT INTO tbl_PRJ_Project (ProjectID) VALUES (3);" +
                 "INSERT INTO tbl_SEC_User (UserID, PPCUser, Active) VALUES (1, 1, 1); INSERT INTO tbl_SEC_UserRole (RoleID, UserID) VALUES (4, 1);" +
                 "INSERT INTO tbl_SEC_Right (RightID) VALUES (178); INSERT INTO tbl_SEC_RightRole (RightRoleID, RightID, RoleID, Enabled) VALUES (1, 178, 4, 1);" +
-                "INSERT INTO tbl_TSK_Task (TaskID, UserID, TaskDate) VALUES ('T1', 1, '2024-01-01')");
+                "INSERT INTO tbl_TSK_Task (TaskID, UserID, TaskDate) VALUES ('T1', 1, '2024-01-01')", DateTime.UtcNow.ToString("yyyy-MM-dd HH:mm:ss"));
         P2D2.Project = ProjectUtil.GetCurrentProject(Application.Context);
         P2D2.SetCurrentUser(Application.Context, UserUtil.GetUserById(Application.Context, 1));
         var messages = new List<MvxMessage>();

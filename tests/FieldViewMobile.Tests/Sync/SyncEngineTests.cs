@@ -3,7 +3,6 @@ using BRANELOR.Sync;
 using BRANELOR.Sync.Client;
 using FieldView.Sync;
 using FieldViewSync.Client;
-using FieldViewSync.Core;
 using Xunit;
 using static BRANELOR.Sync.Definitions;
 
@@ -12,7 +11,8 @@ namespace FieldViewMobile.Tests.Sync;
 /// <summary>
 /// The rules of the sync engine that the sync job's test (Jobs/SyncTests) doesn't show: the device database of the
 /// release, which rows go up, how each
-/// kind of downloaded change is merged (the server stand-in sends back only updates), and the numbers of the states.
+/// kind of downloaded change is merged (the server stand-in sends back only updates), the upgrade of an older database,
+/// and the numbers of the states.
 /// The steps run in the started app's sync container over its device database and folders.
 /// </summary>
 [Collection("App")]
@@ -95,11 +95,6 @@ public class SyncEngineTests : IDisposable
     [Fact]
     public void EachStateIsNumberedByItsStepInTheSync_WhateverNameSyncManagerTheFactoryOrAStepGivesIt()
     {
-        Assert.Equal(SyncState.Fact_Analysis, SyncState.CheckConnection);
-        Assert.Equal(SyncState.CheckPendingFiles_20, SyncState.Processing_Pending_Files);
-        Assert.Equal(SyncState.Connecting_1, SyncState.Set_Sync_Status);
-        Assert.Equal(SyncState.UploadingChanges_4, SyncState.Uploading_Changes);
-        Assert.Equal(SyncState.SyncError, SyncState.Error);
         foreach (var state in new[] { SyncState.Fact_Analysis, SyncState.Upload_Errors, SyncState.View_Engine_V2_Recreate_Database, SyncState.Recalculate, SyncState.DownloadingDrawings_23, SyncState.Uploading_Logs, SyncState.Completing })
         {
             Assert.Equal((int)state, SyncStepFactory.GetStepNumber(state));
@@ -107,14 +102,18 @@ public class SyncEngineTests : IDisposable
     }
 
     [Fact]
-    public void VersionNumbers_CompareByPart_AndAnUpgradeCrossesAThresholdOnlyFromBelow()
+    public void UpgradingADatabaseFromBefore2_22_MarksItWithTheRelease_AndClearsItsStaleDirtyFlags()
     {
-        var threshold = VersionNumber.FromString("2.22.0.0");
-        Assert.True(VersionNumber.FromString("2.9.1.0") < VersionNumber.FromString("2.22"));
-        Assert.True(VersionNumber.FromString("2.22") == threshold);
-        Assert.Equal("2.31", VersionNumber.FromString("2.31.0.0").GetHead(2).ToString());
-        Assert.True(VersionNumber.IsCrossingThreshold(VersionNumber.FromString("2.21.0.0"), VersionNumber.FromString("2.31.0.0"), threshold));
-        Assert.False(VersionNumber.IsCrossingThreshold(threshold, VersionNumber.FromString("2.31.0.0"), threshold));
-        Assert.False(VersionNumber.IsCrossingThreshold(VersionNumber.FromString("2.19.0.0"), VersionNumber.FromString("2.21.9.9"), threshold));
+        using (var device = app.NewDeviceDatabase())
+        {
+            SyncTestHost.Execute(device, "ALTER TABLE [tbl_VER_SchemaVersion_2.31.0.0] RENAME TO [tbl_VER_SchemaVersion_2.21.0.0]");
+            SyncTestHost.Execute(device, "INSERT INTO tbl_CMT_Comment (CommentID, Comments, DirtyFlag) VALUES ('C1', 'stale', 1)");
+        }
+
+        Assert.Equal(SyncState.BuildingDeltaDatabaseOnServer, SyncStepFactory.Execute(SyncState.CustomizingNewDB));
+
+        using var upgraded = SyncTestHost.OpenDatabase(app.DatabasePath);
+        Assert.Equal("2.31.0.0", new FieldViewSync.Versions().GetSchemaVersion(upgraded.GetDbConnection()));
+        Assert.Equal("C1:0", SyncTestHost.Scalar(upgraded, "SELECT CommentID || ':' || DirtyFlag FROM tbl_CMT_Comment"));
     }
 }

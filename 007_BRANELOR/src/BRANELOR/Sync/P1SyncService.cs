@@ -310,9 +310,10 @@ namespace BRANELOR.Sync
         {
             var syncManager = (Client.SyncManager)FieldView.Sync.DiContainer.Resolve<Client.ISyncManager>();
 
-            // The sync manager is the container's single instance, used again by the next sync, so
-            // it is not disposed here.
+            using (syncManager)
             {
+                // Acquired inside the using so the finally releases it before the sync manager is
+                // disposed.
                 wakeLock.Acquire();
 
                 CheckBuildVersionsMatch();

@@ -16,7 +16,7 @@ namespace FieldViewSync.Shared.Security.Sanitizers
         private static readonly String[] ValidDatabaseAppNames = new[]{"DB", "DBS"};
         private static readonly String[] ValidAvailabilityZone = new[]{"A", "B", "C", "D"};
         private static readonly String[] ValidLocalServers = new[]{"LTDEVWORKSTATION\\FVSERVER", "fv-core-sql"};
-        private static readonly Regex InstanceRegex = new Regex(@"^([A-D]?)(\d+)$");
+        private static readonly Regex InstanceRegex = new Regex(@"^([A-D]?)(\d+)$", RegexOptions.IgnoreCase);
     
         public static string? DatabaseServerNameCleanser(string serverName) {
             // A known local server name is returned in its listed spelling and skips the pattern

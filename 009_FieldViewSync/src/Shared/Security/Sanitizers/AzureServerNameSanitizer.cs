@@ -15,7 +15,7 @@ namespace FieldViewSync.Shared.Security.Sanitizers
         private static readonly String[] ValidRegions = new[]{"wus", "uks", "eus", "ae", "sea", "weu"};
         private static readonly String[] ValidDatabaseAppNames = new[]{"DBS"};
         private static readonly String[] ValidLocalServers = new[]{"LTDEVWORKSTATION\\FVSERVER", "fv-core-sql"};
-        private static readonly Regex InstanceRegex = new Regex(@"^([A-D]?)(\d+)$");
+        private static readonly Regex InstanceRegex = new Regex(@"^([A-D]?)(\d+)$", RegexOptions.IgnoreCase);
     
         public static string? DatabaseServerNameCleanser(string serverName) {
             var correspondingLocalDbMachineName = SanitizerUtils.ConsiderThisCleansedForSqlQuery(ValidLocalServers.FirstOrDefault(o => o.Equals(serverName, StringComparison.OrdinalIgnoreCase)));
