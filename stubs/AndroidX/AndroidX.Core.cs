@@ -1,6 +1,6 @@
 // Stand-in for AndroidX Core's FileProvider (androidx.core.content) (part of the Android host stand-in): it serves the
 // files under the roots its paths XML names (res/xml, from the manifest's FILE_PROVIDER_PATHS meta-data) as
-// content://<authority>/<root name>/<relative path>.
+// content://<authority>/<root name>/<relative path>, typed by their extension through MimeTypeMap.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -71,9 +71,9 @@ namespace AndroidX.Core.Content
 			return cursor;
 		}
 
-		public override string GetType (Android.Net.Uri uri) => Path.GetExtension (FileOf (uri)).ToLowerInvariant () switch {
-			".pdf" => "application/pdf", ".jpg" or ".jpeg" => "image/jpeg", ".png" => "image/png", ".txt" => "text/plain", _ => "application/octet-stream",
-		};
+		/// <summary>The type MimeTypeMap gives the file's extension, else application/octet-stream.</summary>
+		public override string GetType (Android.Net.Uri uri)
+			=> Android.Webkit.MimeTypeMap.Singleton.GetMimeTypeFromExtension (Path.GetExtension (FileOf (uri)).TrimStart ('.')) ?? "application/octet-stream";
 
 		public override Android.OS.ParcelFileDescriptor OpenFile (Android.Net.Uri uri, string mode)
 			=> Android.OS.ParcelFileDescriptor.Open (new Java.IO.File (FileOf (uri)), mode.Contains ('w') ? Android.OS.ParcelFileMode.ReadWrite : Android.OS.ParcelFileMode.ReadOnly);

@@ -1,6 +1,8 @@
 using Com.Obratra.Fieldview.Model;
 using Com.Obratra.Fieldview.Util;
 using Com.Obratra.Fieldview.Util.File;
+using FieldViewMobile.Tests.Sync;
+using Java.Interop;
 using Xunit;
 
 namespace FieldViewMobile.Tests.Jobs;
@@ -44,5 +46,13 @@ public class JavaServicesTests(StartedApp app)
         token.Unsubscribe();
         messenger.Publish("ClockInconsistencyDetectedMessage", null);
         Assert.Equal(1, action.Runs);
+
+        // A form template's blobs reach Java as BlobFileInfos whose getters read their hash and file name.
+        using (var device = app.NewDeviceDatabase())
+            SyncTestHost.Execute(device, "INSERT INTO tbl_FRM_FormTemplateBlob (FormTemplateBlobID, OwnerFormTemplateID, FileHash, FileName, Extension, MIMEType) VALUES (1, 100, 'h1', 'guide.pdf', 'pdf', 'application/pdf')");
+        var info = (JavaObjectState)JavaHost.ToJava(Assert.Single(StartedApp.Resolve<BaseBlobUtil>().GetBlobFileInfoForFormTemplateOwner(100)));
+        Assert.Equal(("h1", "guide.pdf"), ((string)JavaHost.CallVirtual(info, "com/obratra/fieldview/model/BlobFileInfo", "getFileHash", "()Ljava/lang/String;"),
+            (string)JavaHost.CallVirtual(info, "com/obratra/fieldview/model/BlobFileInfo", "getFileName", "()Ljava/lang/String;")));
+        app.ClearDeviceData();
     }
 }

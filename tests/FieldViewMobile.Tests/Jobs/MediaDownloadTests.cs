@@ -3,7 +3,8 @@ using Xunit;
 
 namespace FieldViewMobile.Tests.Jobs;
 
-/// <summary>Media download: the MediaContentProvider's query downloads the file from the mobile API once and then serves it from the document cache.</summary>
+/// <summary>Media download: the MediaContentProvider's query downloads the file from the mobile API once and then serves it from the document cache;
+/// a document is offered to the apps that view it.</summary>
 [Collection("App")]
 public class MediaDownloadTests(StartedApp app)
 {
@@ -33,5 +34,14 @@ public class MediaDownloadTests(StartedApp app)
         using var served = new MemoryStream();
         AndroidHost.ContentResolver.OpenInputStream(Android.Net.Uri.Parse(second))!.CopyTo(served);
         Assert.Equal(photo, served.ToArray());
+
+        // A document opens too: the system's chooser offers to view the downloaded PDF.
+        Directory.CreateDirectory(device.Server.FilePath("documents"));
+        File.WriteAllBytes(device.Server.FilePath("documents/43"), photo);
+        query = Android.Net.Uri.Parse($"content://com.obratra.fieldview.MediaContentProvider/media?MediaId=43&MediaType=D&MimeType=application/pdf&Guid={Guid.NewGuid()}&FileExtension=pdf&Host={Uri.EscapeDataString(device.Server.Address)}");
+        var document = Download();
+        var view = Assert.IsType<ChooserActivity>(AndroidHost.Activities.Last()).Target;
+        Assert.Equal((Android.Content.Intent.ActionView, document, "application/pdf"), (view.Action, view.Data?.ToString(), view.Type));
+        AndroidHost.Activities.Last().Finish();
     }
 }

@@ -1,5 +1,6 @@
 using Android.App;
 using Android.Content;
+using Android.Runtime;
 using Com.Obratra.Fieldview.Util;
 using FieldViewMobile.Shared.Services.Implementations;
 using FieldViewMobile.Shared.Services.Interfaces;
@@ -45,7 +46,18 @@ public class SelfOnboardingTests(StartedApp app)
             Assert.Equal(new[] { (11L, "Tower", true, 3L, "North", 1L, "Acme"), (12L, "Bridge", false, 0L, null, 0L, null) },
                 projects.Select(p => (p.ProjectID, p.ProjectName, p.IsEligible, p.BusinessUnitOrganisationID, p.BusinessUnitName, p.EnterpriseOrganisationID, p.EnterpriseName)));
 
-            var screen = AndroidHost.StartActivity(new Intent().SetClassName(Application.Context, "com.obratra.fieldview.activity.SyncSettingsActivity").PutExtra("onboardingProjectId", projects[0].ProjectID), null, -1);
+            Activity Onboard(long projectId) => AndroidHost.StartActivity(new Intent().SetClassName(Application.Context, "com.obratra.fieldview.activity.SyncSettingsActivity").PutExtra("onboardingProjectId", projectId), null, -1);
+
+            // The server refuses the ineligible project: a toast, nothing is saved, and the screen gives way to the switch-project screen.
+            var refused = Onboard(projects[1].ProjectID);
+            Assert.Contains("toast: " + refused.GetString(FieldViewMobile.Droid.Resource.String.available_project_enrollment_error), HostLog.Lines);
+            Assert.True(refused.IsFinishing);
+            Assert.Equal("com.obratra.fieldview.activity.SwitchProjectActivity", AndroidHost.Activities.Last().Intent.Component!.ClassName);
+            AndroidHost.Activities.Last().Finish();
+            Assert.Empty(device.Server.State.Devices.Where(d => d.ProjectId == 12));
+            Assert.Equal("Tab01", new SyncSettingsParser().Parse()!.DeviceName);
+
+            var screen = Onboard(projects[0].ProjectID);
 
             var enrolled = device.Server.State.Devices.Single(d => d.ProjectId == 11);
             var settings = new SyncSettingsParser().Parse()!;
