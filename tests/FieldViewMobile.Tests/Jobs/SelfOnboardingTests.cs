@@ -44,7 +44,7 @@ public class SelfOnboardingTests(StartedApp app)
             Assert.True(refused.IsFinishing);
             Assert.Equal("com.obratra.fieldview.activity.SwitchProjectActivity", AndroidHost.Activities.Last().Intent.Component!.ClassName);
             AndroidHost.Activities.Last().Finish();
-            Assert.Empty(device.Server.State.Devices.Where(d => d.ProjectId == 12));
+            Assert.DoesNotContain(device.Server.State.Devices, d => d.ProjectId == 12);
             Assert.Equal("Tab01", new SyncSettingsParser().Parse()!.DeviceName);
 
             var screen = Onboard(projects[0].ProjectID);
