@@ -88,6 +88,7 @@ namespace FieldViewMobile.Droid.Activities
             if (Intent.Extras != null && Intent.Extras.ContainsKey(extraName))
             {
                 var projectId = Intent.Extras.GetLong(extraName);
+                Intent.RemoveExtra(extraName);
                 if (!viewHasDrawn)
                 {
                     // store project ID for after permission is granted in CreateView
