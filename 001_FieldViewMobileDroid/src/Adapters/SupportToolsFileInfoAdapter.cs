@@ -12,11 +12,13 @@ namespace FieldViewMobile.Droid.Adapters
 	public class SupportToolsFileInfoAdapter : ArrayAdapter<SupportToolsFileInfo>
 	{
 		WeakReference<Func<SupportToolsFileInfo, Task>> onDeleteFile;
+		private readonly Func<SupportToolsFileInfo, Task> onDeleteFileTarget;
 
 		public SupportToolsFileInfoAdapter(Context context, List<SupportToolsFileInfo> items, Func<SupportToolsFileInfo, Task> onDeleteFile)
 			: base(context, Android.Resource.Layout.SimpleListItemMultipleChoice, items.Where(x => x.IsUploadable).ToList()) {
-			// The callback is held weakly, so the adapter and its rows do not keep the owner of
-			// the callback alive. Once that owner is collected, delete clicks do nothing.
+			// The rows hold the callback weakly; the adapter keeps it alive for as long as the
+			// adapter itself lives, so delete clicks keep working while the list is shown.
+			this.onDeleteFileTarget = onDeleteFile;
 			this.onDeleteFile = new WeakReference<Func<SupportToolsFileInfo, Task>>(onDeleteFile);
 		}
 
