@@ -7,6 +7,7 @@ using FieldViewMobile.Droid.ViewModels;
 using MvvmCross.WeakSubscription;
 using System;
 using System.Collections.Generic;
+using System.Threading;
 
 namespace FieldViewMobile.Droid.DroidServices
 {
@@ -26,11 +27,13 @@ namespace FieldViewMobile.Droid.DroidServices
 		NotificationManager notificationManager;
 		IBinder binder;
 		StorageMigrator migrator;
+		private readonly ManualResetEventSlim migrationEnded = new ManualResetEventSlim(false);
 
 		private BaseFileStructure FileStructure => Utils.FileStructure.Instance;
 
 		protected override void OnHandleIntent(Intent intent)
 		{
+			migrationEnded.Wait();
 		}
 
 		public override void OnCreate()
@@ -65,6 +68,7 @@ namespace FieldViewMobile.Droid.DroidServices
 			migrator.MigrationFailureEvent = null;
 			migrator.MigrationErrorEvent = null;
 			migrator.MigrationCanceledEvent = null;
+			migrationEnded.Set();
 		}
 
 		private void OnServiceMessageChange(object sender, EventArgs e)
@@ -191,12 +195,14 @@ namespace FieldViewMobile.Droid.DroidServices
 		private void OnMigrateComplete(object sender, StorageMigrator.MigrationCompleteEventArgs eventArgs)
 		{
 			ViewModel.MigrationComplete = true;
+			migrationEnded.Set();
 			Com.Obratra.Fieldview.Util.Telemetry.TelemetryEvents.Successful.TrackForViewOrActorAndTarget("migration", "Complete");
 		}
 
 		private void OnMigrateFailure(object sender, StorageMigrator.MigrationFailureEventArgs eventArgs)
 		{
 			ViewModel.MigrationFailed = true;
+			migrationEnded.Set();
 			// Exception.Message and StackTrace are read without a null check, so a failure event
 			// must always carry an exception.
 			Dictionary<string, string> properties = new Dictionary<string, string>
@@ -219,6 +225,7 @@ namespace FieldViewMobile.Droid.DroidServices
 		private void OnMigrateCancel(object sender, StorageMigrator.MigrationCanceledEventArgs eventArgs)
 		{
 			Com.Obratra.Fieldview.Util.Telemetry.TelemetryEvents.Cancel.TrackForViewOrActor("migration");
+			migrationEnded.Set();
 		}
 	}
 
