@@ -227,6 +227,7 @@ namespace FieldViewMobile.Droid.MvxServices
                         !user.IsPpcUser ||
                         user.OfflinePassword != previousUser.OfflinePassword ||
                         user.MobilePinHash != previousUser.MobilePinHash ||
+                        previousProject == null ||
                         project.ProjectId != previousProject.ProjectId)
                     {
                         p2d2.ClearCurrentUserId(p2d2.Context);

@@ -71,6 +71,26 @@ public class OvernightSyncTests(StartedApp app)
         login.Finish();
     }
 
+    /// <summary>A user logged in with no project selected: after the run the device's project is current, so the project
+    /// has changed and the user is signed out, and the project's completion is still announced.</summary>
+    [Fact]
+    public async Task AUserWithNoProjectIsSignedOutAfterTheRun()
+    {
+        using var device = new MobileApiDevice(app, ("OvernightSyncSchedule", "Any|Full|01:00|03:00"));
+        using (var database = SyncTestHost.OpenDatabase(app.DatabasePath))
+            SyncTestHost.Execute(database, "INSERT INTO tbl_DVC_Device (DeviceID, ProjectID, Name, SyncTechnologyID) VALUES (7, 3, 'Tab01', 1);" +
+                "INSERT INTO tbl_DVC_LastSync (DeviceID, LastSync) VALUES (7, @0); INSERT INTO tbl_PRJ_Project (ProjectID) VALUES (3);" +
+                "INSERT INTO tbl_SEC_User (UserID, PPCUser, Active) VALUES (1, 1, 1)", DateTime.UtcNow.ToString("yyyy-MM-dd HH:mm:ss"));
+        P2D2.Project = null;
+        P2D2.SetCurrentUser(Application.Context, UserUtil.GetUserById(Application.Context, 1));
+        var messages = new List<MvxMessage>();
+        using var completed = Mvx.Resolve<IMvxMessenger>().Subscribe<OvernightSyncSelectedProjectCompletedMessage>(messages.Add);
+        await OvernightSyncUtils.RunOvernightSync(false);
+
+        Assert.Single(messages);
+        Assert.False(P2D2.IsUserLoggedIn);
+    }
+
     /// <summary>The run falls in the hours of the window whose start is the next one after now.</summary>
     private static void AssertInWindow(DateTime scheduled, params int[] hours)
     {

@@ -223,6 +223,7 @@ namespace FieldViewMobile.Droid.MvxServices
 					!user.IsPpcUser ||
 					user.OfflinePassword != previousUser.OfflinePassword ||
 					user.MobilePinHash != previousUser.MobilePinHash ||
+					previousProject == null ||
 					project.ProjectId != previousProject.ProjectId)
 				{
 					// This is going to clear the user, as well, due to constraints.
