@@ -35,6 +35,7 @@ namespace FieldViewMobile.Droid.Utils
                 blobData = cursor.GetBlob(1);
             }
 
+            cursor.Close();
             return blobData;
         }
 
@@ -57,6 +58,7 @@ namespace FieldViewMobile.Droid.Utils
                 }
             }
 
+            cursor.Close();
             return blobFileInfos.ToArray();
         }
 
