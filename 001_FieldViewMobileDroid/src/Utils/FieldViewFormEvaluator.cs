@@ -402,8 +402,9 @@ namespace FieldViewMobile.Droid.Utils
         }
 
         /// <summary>
-        /// Adds only the missing ends, e.g. abc gives 'abc' and 'abc stays 'abc'; empty input gives
-        /// an empty quoted string.
+        /// Takes a quote off each end that has one, escapes backslashes and the quotes left inside,
+        /// and wraps the text in quotes, e.g. abc and 'abc give 'abc', it's gives 'it\'s'; empty
+        /// input gives an empty quoted string.
         /// </summary>
         public string WrapQuotes(string expression)
         {
@@ -412,17 +413,18 @@ namespace FieldViewMobile.Droid.Utils
                 return "''";
             }
 
-            if ((expression[0].ToString() ?? "") != QuoteCharacter)
+            if ((expression[0].ToString() ?? "") == QuoteCharacter)
             {
-                expression = QuoteCharacter + expression;
+                expression = expression.Substring(1);
             }
 
-            if ((expression[expression.Length - 1].ToString() ?? "") != QuoteCharacter)
+            if (expression.Length > 0 && (expression[expression.Length - 1].ToString() ?? "") == QuoteCharacter)
             {
-                expression = expression + QuoteCharacter;
+                expression = expression.Substring(0, expression.Length - 1);
             }
 
-            return expression;
+            expression = expression.Replace("\\", "\\\\").Replace(QuoteCharacter, "\\" + QuoteCharacter);
+            return QuoteCharacter + expression + QuoteCharacter;
         }
        
         private string WrapColumnNamesInQuotes(string expression)
@@ -495,7 +497,7 @@ namespace FieldViewMobile.Droid.Utils
                 // Matches Q(id) and the four-argument CV form, capturing the row question id and
                 // the fourth argument; no spaces are allowed inside the parentheses, and CV(id) is
                 // not matched.
-                var regex = new Regex($@"{QuestionLookupFunction}\((\d+)\)|{CustomVariableFunction}\(\d+,\d+,(\d+),(\d+|\w+)\)", RegexOptions.IgnoreCase);
+                var regex = new Regex($@"{QuestionLookupFunction}\((\d+)\)|{CustomVariableFunction}\(\d+,\d+,(\d+),(\d+|'?\w+'?)\)", RegexOptions.IgnoreCase);
                 var matches = regex.Matches(expression);
                 foreach (Match match in matches)
                 {
