@@ -46,9 +46,9 @@ namespace FieldViewMobile.Droid.Utils
                 System.IO.FileStream fileInputStream = System.IO.File.OpenRead(file.AbsolutePath);
                 return InputStreamToByteArray(fileInputStream);
             }
-            catch (FileNotFoundException e)
+            catch (System.IO.IOException e)
             {
-                e.PrintStackTrace();
+                System.Console.WriteLine(e);
             }
 
             return null;
