@@ -1,6 +1,7 @@
 // Stand-in for the MvvmCross Messenger plugin: messages are delivered by type to the subscribers
 // of that type, on the publishing thread (main-thread subscribers too: the host has no separate
-// main thread) or on a thread-pool thread. Disposing a token ends its subscription.
+// main thread) or on a thread-pool thread. Disposing a token ends its subscription; until then the
+// hub holds every subscription, weak or strong.
 namespace MvvmCross.Plugin.Messenger
 {
     public abstract class MvxMessage
@@ -11,6 +12,12 @@ namespace MvvmCross.Plugin.Messenger
         }
 
         public object Sender { get; }
+    }
+
+    public enum MvxReference
+    {
+        Weak,
+        Strong
     }
 
     public sealed class MvxSubscriptionToken : IDisposable
@@ -27,9 +34,9 @@ namespace MvvmCross.Plugin.Messenger
 
     public interface IMvxMessenger
     {
-        MvxSubscriptionToken Subscribe<TMessage>(Action<TMessage> deliveryAction) where TMessage : MvxMessage;
-        MvxSubscriptionToken SubscribeOnMainThread<TMessage>(Action<TMessage> deliveryAction) where TMessage : MvxMessage;
-        MvxSubscriptionToken SubscribeOnThreadPoolThread<TMessage>(Action<TMessage> deliveryAction) where TMessage : MvxMessage;
+        MvxSubscriptionToken Subscribe<TMessage>(Action<TMessage> deliveryAction, MvxReference reference = MvxReference.Weak) where TMessage : MvxMessage;
+        MvxSubscriptionToken SubscribeOnMainThread<TMessage>(Action<TMessage> deliveryAction, MvxReference reference = MvxReference.Weak) where TMessage : MvxMessage;
+        MvxSubscriptionToken SubscribeOnThreadPoolThread<TMessage>(Action<TMessage> deliveryAction, MvxReference reference = MvxReference.Weak) where TMessage : MvxMessage;
         void Publish<TMessage>(TMessage message) where TMessage : MvxMessage;
         /// <summary>The callers pass false; delivery is the same as Publish(message).</summary>
         void Publish<TMessage>(TMessage message, bool flag) where TMessage : MvxMessage;
@@ -39,17 +46,17 @@ namespace MvvmCross.Plugin.Messenger
     {
         private readonly List<(Type Type, Action<MvxMessage> Deliver)> subscriptions = new List<(Type, Action<MvxMessage>)>();
 
-        public MvxSubscriptionToken Subscribe<TMessage>(Action<TMessage> deliveryAction) where TMessage : MvxMessage
+        public MvxSubscriptionToken Subscribe<TMessage>(Action<TMessage> deliveryAction, MvxReference reference = MvxReference.Weak) where TMessage : MvxMessage
         {
             return Add<TMessage>(m => deliveryAction((TMessage)m));
         }
 
-        public MvxSubscriptionToken SubscribeOnMainThread<TMessage>(Action<TMessage> deliveryAction) where TMessage : MvxMessage
+        public MvxSubscriptionToken SubscribeOnMainThread<TMessage>(Action<TMessage> deliveryAction, MvxReference reference = MvxReference.Weak) where TMessage : MvxMessage
         {
-            return Subscribe(deliveryAction);
+            return Subscribe(deliveryAction, reference);
         }
 
-        public MvxSubscriptionToken SubscribeOnThreadPoolThread<TMessage>(Action<TMessage> deliveryAction) where TMessage : MvxMessage
+        public MvxSubscriptionToken SubscribeOnThreadPoolThread<TMessage>(Action<TMessage> deliveryAction, MvxReference reference = MvxReference.Weak) where TMessage : MvxMessage
         {
             return Add<TMessage>(m => Task.Run(() => deliveryAction((TMessage)m)));
         }

@@ -37,7 +37,7 @@ namespace FieldViewMobile.Droid.Utils
             lazyMessenger.Value.Subscribe<TMessage>(
             m => {
                 javaAction.Action();
-            }));
+            }, MvxReference.Strong));
         }
 
         public IJavaMvxSubscriptionToken SubscribeOnMainThreadGeneric<TMessage>(Com.Obratra.Fieldview.Util.IJavaAction javaAction) where TMessage : MvxMessage
@@ -46,7 +46,7 @@ namespace FieldViewMobile.Droid.Utils
             lazyMessenger.Value.SubscribeOnMainThread<TMessage>(
             m => {
                 javaAction.Action();
-            }));
+            }, MvxReference.Strong));
         }
 
 
@@ -56,7 +56,7 @@ namespace FieldViewMobile.Droid.Utils
             lazyMessenger.Value.SubscribeOnThreadPoolThread<TMessage>(
             m => {
                 javaAction.Action();
-            }));
+            }, MvxReference.Strong));
         }
 
         /// <summary>

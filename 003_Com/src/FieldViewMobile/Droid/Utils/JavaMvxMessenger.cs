@@ -45,19 +45,19 @@ namespace FieldViewMobile.Droid.Utils
         public Com.Obratra.Fieldview.Util.IJavaMvxSubscriptionToken SubscribeGeneric<TMessage>(Com.Obratra.Fieldview.Util.IJavaAction javaAction) where TMessage : MvxMessage
         {
             // The message itself is dropped; the Java action runs with no arguments.
-            var token = lazyMessenger.Value.Subscribe<TMessage>(m => javaAction.Action());
+            var token = lazyMessenger.Value.Subscribe<TMessage>(m => javaAction.Action(), MvxReference.Strong);
             return new JavaMvxSubscriptionTokenWrapper(token);
         }
 
         public Com.Obratra.Fieldview.Util.IJavaMvxSubscriptionToken SubscribeOnMainThreadGeneric<TMessage>(Com.Obratra.Fieldview.Util.IJavaAction javaAction) where TMessage : MvxMessage
         {
-            var token = lazyMessenger.Value.SubscribeOnMainThread<TMessage>(m => javaAction.Action());
+            var token = lazyMessenger.Value.SubscribeOnMainThread<TMessage>(m => javaAction.Action(), MvxReference.Strong);
             return new JavaMvxSubscriptionTokenWrapper(token);
         }
 
         public Com.Obratra.Fieldview.Util.IJavaMvxSubscriptionToken SubscribeOnThreadPoolThreadGeneric<TMessage>(Com.Obratra.Fieldview.Util.IJavaAction javaAction) where TMessage : MvxMessage
         {
-            var token = lazyMessenger.Value.SubscribeOnThreadPoolThread<TMessage>(m => javaAction.Action());
+            var token = lazyMessenger.Value.SubscribeOnThreadPoolThread<TMessage>(m => javaAction.Action(), MvxReference.Strong);
             return new JavaMvxSubscriptionTokenWrapper(token);
         }
 
