@@ -98,7 +98,7 @@ namespace FieldViewMobile.Droid.Utils
                     {
                         taskSource.SetCanceled();
                     }
-                    else if (lifecycleOwner.Lifecycle.CurrentState.IsAtLeast(Lifecycle.State.Destroyed))
+                    else if (!lifecycleOwner.Lifecycle.CurrentState.IsAtLeast(Lifecycle.State.Initialized))
                     {
                         taskSource.SetResult(true);
                     }
