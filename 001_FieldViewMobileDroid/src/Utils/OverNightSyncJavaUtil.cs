@@ -80,7 +80,7 @@ namespace FieldViewMobile.Droid.Utils
 
         public override void OpenQAScreen(Context context)
         {
-            var builder = new AlertDialog.Builder(Android.App.Application.Context);
+            var builder = new AlertDialog.Builder(context);
             LayoutInflater inflater = (LayoutInflater)Android.App.Application.Context.GetSystemService(Context.LayoutInflaterService);
             View view = inflater.Inflate(Resource.Layout.DelayedOvernightSyncLayout, null);
 
@@ -110,7 +110,10 @@ namespace FieldViewMobile.Droid.Utils
                 uploadOnly = args.IsChecked;
             };
 
-            builder.SetView(checkBoxView);
+            var container = new LinearLayout(context) { Orientation = Orientation.Vertical };
+            container.AddView(view);
+            container.AddView(checkBoxView);
+            builder.SetView(container);
             builder.SetPositiveButton("Sync At This Time", (sender, args) =>
             {
                 OnAtTimeTapped(uploadOnly, time);

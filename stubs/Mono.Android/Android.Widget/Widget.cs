@@ -86,7 +86,11 @@ namespace Android.Widget
 	{
 		public LinearLayout (Context context) : base (context) { }
 		protected LinearLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public Orientation Orientation { get; set; }
 	}
+
+	public enum Orientation { Horizontal = 0, Vertical = 1 }
 
 	[Register ("android/widget/TableLayout")]
 	public partial class TableLayout : LinearLayout
