@@ -163,6 +163,10 @@ namespace FieldViewMobile.Droid.Utils
             {
                 e.PrintStackTrace();
             }
+            catch (Exception e)
+            {
+                System.Diagnostics.Debug.WriteLine(e);
+            }
             finally
             {
                 try
@@ -175,6 +179,10 @@ namespace FieldViewMobile.Droid.Utils
                 catch (IOException e)
                 {
                     e.PrintStackTrace();
+                }
+                catch (System.IO.IOException e)
+                {
+                    System.Diagnostics.Debug.WriteLine(e);
                 }
             }
             return lastSyncStatus;

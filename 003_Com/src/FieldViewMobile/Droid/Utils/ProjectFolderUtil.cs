@@ -185,6 +185,10 @@ namespace FieldViewMobile.Droid.Utils
 			{
 				e.PrintStackTrace();
 			}
+			catch (System.Exception e)
+			{
+				System.Diagnostics.Debug.WriteLine(e);
+			}
 			finally
 			{
 				try
@@ -197,6 +201,10 @@ namespace FieldViewMobile.Droid.Utils
 				catch (Java.IO.IOException e)
 				{
 					e.PrintStackTrace();
+				}
+				catch (System.IO.IOException e)
+				{
+					System.Diagnostics.Debug.WriteLine(e);
 				}
 			}
 			return syncStatus;
