@@ -323,7 +323,7 @@ namespace FieldViewMobile.Droid.Utils
             // if there are existing chunks, delete extra chunks if new chunk count is higher than existing chunk count, otherwise use existing chunk count
             // instead of migrating the file again. Basically never happens with new chunk algorithm.
             var existingChunks = Directory.GetFiles(Path.GetDirectoryName(migratedFile))
-                .Where(f => f.Contains(@".hunk") && f.Contains(Path.GetFileName(migratedFile))).ToList();
+                .Where(f => f.EndsWith(@".hunk") && GetDestFileForChunk(f) == migratedFile).ToList();
             // Chunks are written from the highest index down, and the source is cut only after a
             // chunk is complete. On a resume, existing chunks plus the chunks still needed for the
             // source exceed the recorded count only when the last chunk written was never cut from
@@ -480,8 +480,8 @@ namespace FieldViewMobile.Droid.Utils
             // Migrated file is never deleted/truncated here - no risk of loss, and only a need to track and resume one file,
             // so lower risk of partially migrated data not completing or being deleted before the source file was ready to be.
             var migratedFile = GetDestFileForChunk(chunks[0]);
-            // CreateNew throws if the destination file already exists.
-            using (var migratedFileStream = new FileStream(migratedFile, FileMode.CreateNew, FileAccess.Write))
+            // Append keeps any bytes a previous run already wrote to the destination file.
+            using (var migratedFileStream = new FileStream(migratedFile, FileMode.Append, FileAccess.Write))
             {
                 var buffer = new byte[BufferSize];
                 for (int chunkIndex = chunks.Count - 1; chunkIndex >= 0; --chunkIndex)
