@@ -82,7 +82,7 @@ namespace Com.Obratra.Fieldview.Util {
 		public global::System.Collections.Generic.IList<global::Com.Obratra.Fieldview.Util.JavaDeviceSelfOnboardingServiceDeviceSelfOnboardingProject>? Projects {
 			get {
 				if (id_GetProjects == IntPtr.Zero)
-					id_GetProjects = JNIEnv.GetMethodID (class_ref, "GetProjects", "()Ljava/util/List;");
+					id_GetProjects = JNIEnv.GetMethodID (class_ref, "getProjects", "()Ljava/util/List;");
 				// The local reference returned by the call is handed to the wrapper through
 				// TransferLocalRef.
 				return JavaList<global::Com.Obratra.Fieldview.Util.JavaDeviceSelfOnboardingServiceDeviceSelfOnboardingProject>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_GetProjects), JniHandleOwnership.TransferLocalRef);
@@ -109,7 +109,7 @@ namespace Com.Obratra.Fieldview.Util {
 		public unsafe global::Com.Obratra.Fieldview.Util.JavaDeviceSelfOnboardingServiceDeviceSelfOnboardingEnrollment? GetEnrollmentForProject (long p0)
 		{
 			if (id_GetEnrollmentForProject_J == IntPtr.Zero)
-				id_GetEnrollmentForProject_J = JNIEnv.GetMethodID (class_ref, "GetEnrollmentForProject", "(J)Lcom/obratra/fieldview/util/JavaDeviceSelfOnboardingService$DeviceSelfOnboardingEnrollment;");
+				id_GetEnrollmentForProject_J = JNIEnv.GetMethodID (class_ref, "getEnrollmentForProject", "(J)Lcom/obratra/fieldview/util/JavaDeviceSelfOnboardingService$DeviceSelfOnboardingEnrollment;");
 			// One slot for the single long argument, matching the "(J)" signature.
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);

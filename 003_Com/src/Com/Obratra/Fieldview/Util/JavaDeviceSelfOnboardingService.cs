@@ -456,7 +456,7 @@ namespace Com.Obratra.Fieldview.Util
         public global::System.Collections.Generic.IList<global::Com.Obratra.Fieldview.Util.IJavaDeviceSelfOnboardingService.DeviceSelfOnboardingProject> Projects {
             get {
                 if (id_GetProjects == IntPtr.Zero)
-                    id_GetProjects = JNIEnv.GetMethodID(class_ref, "GetProjects", "()Ljava/util/List;");
+                    id_GetProjects = JNIEnv.GetMethodID(class_ref, "getProjects", "()Ljava/util/List;");
                 // Each read makes a new call into Java. Callers that read the list in a loop
                 // should keep the result in a variable.
                 return global::Android.Runtime.JavaList<global::Com.Obratra.Fieldview.Util.IJavaDeviceSelfOnboardingService.DeviceSelfOnboardingProject>.FromJniHandle(JNIEnv.CallObjectMethod(((global::Java.Lang.Object)this).Handle, id_GetProjects), JniHandleOwnership.TransferLocalRef);
@@ -483,7 +483,7 @@ namespace Com.Obratra.Fieldview.Util
         public unsafe global::Com.Obratra.Fieldview.Util.IJavaDeviceSelfOnboardingService.DeviceSelfOnboardingEnrollment GetEnrollmentForProject(long p0)
         {
             if (id_GetEnrollmentForProject_J == IntPtr.Zero)
-                id_GetEnrollmentForProject_J = JNIEnv.GetMethodID(class_ref, "GetEnrollmentForProject", "(J)Lcom/obratra/fieldview/util/JavaDeviceSelfOnboardingService$DeviceSelfOnboardingEnrollment;");
+                id_GetEnrollmentForProject_J = JNIEnv.GetMethodID(class_ref, "getEnrollmentForProject", "(J)Lcom/obratra/fieldview/util/JavaDeviceSelfOnboardingService$DeviceSelfOnboardingEnrollment;");
             // The argument array lives on the stack, so the call allocates nothing on the managed
             // heap. It holds one slot for the 64-bit id.
             JValue* __args = stackalloc JValue[1];
