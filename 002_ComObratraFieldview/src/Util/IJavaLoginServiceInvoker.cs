@@ -70,7 +70,7 @@ namespace Com.Obratra.Fieldview.Util {
 		public string? CurrentBaseUrl {
 			get {
 				if (id_GetCurrentBaseUrl == IntPtr.Zero)
-					id_GetCurrentBaseUrl = JNIEnv.GetMethodID (class_ref, "GetCurrentBaseUrl", "()Ljava/lang/String;");
+					id_GetCurrentBaseUrl = JNIEnv.GetMethodID (class_ref, "getCurrentBaseUrl", "()Ljava/lang/String;");
 				// TransferLocalRef frees the returned string reference after conversion; a Java
 				// null gives null.
 				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_GetCurrentBaseUrl), JniHandleOwnership.TransferLocalRef);
@@ -97,7 +97,7 @@ namespace Com.Obratra.Fieldview.Util {
 		public bool HasValidToken {
 			get {
 				if (id_HasValidToken == IntPtr.Zero)
-					id_HasValidToken = JNIEnv.GetMethodID (class_ref, "HasValidToken", "()Z");
+					id_HasValidToken = JNIEnv.GetMethodID (class_ref, "hasValidToken", "()Z");
 				return JNIEnv.CallBooleanMethod (Handle, id_HasValidToken);
 			}
 		}
@@ -126,7 +126,7 @@ namespace Com.Obratra.Fieldview.Util {
 		public unsafe void Authenticate (global::Android.App.Activity? p0, string? p1, int p2)
 		{
 			if (id_Authenticate_Landroid_app_Activity_Ljava_lang_String_I == IntPtr.Zero)
-				id_Authenticate_Landroid_app_Activity_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "Authenticate", "(Landroid/app/Activity;Ljava/lang/String;I)V");
+				id_Authenticate_Landroid_app_Activity_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "authenticate", "(Landroid/app/Activity;Ljava/lang/String;I)V");
 			// The string needs its own local reference for the call; it is deleted after the call
 			// returns.
 			IntPtr native_p1 = JNIEnv.NewString (p1);
@@ -161,7 +161,7 @@ namespace Com.Obratra.Fieldview.Util {
 		{
 			// Looked up on the first call only, then reused for this instance.
 			if (id_Logout == IntPtr.Zero)
-				id_Logout = JNIEnv.GetMethodID (class_ref, "Logout", "()V");
+				id_Logout = JNIEnv.GetMethodID (class_ref, "logout", "()V");
 			JNIEnv.CallVoidMethod  (Handle, id_Logout);
 		}
 

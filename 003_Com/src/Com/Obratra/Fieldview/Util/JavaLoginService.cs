@@ -126,7 +126,7 @@ namespace Com.Obratra.Fieldview.Util
         public unsafe string CurrentBaseUrl {
             get {
                 if (id_GetCurrentBaseUrl == IntPtr.Zero)
-                    id_GetCurrentBaseUrl = JNIEnv.GetMethodID(class_ref, "GetCurrentBaseUrl", "()Ljava/lang/String;");
+                    id_GetCurrentBaseUrl = JNIEnv.GetMethodID(class_ref, "getCurrentBaseUrl", "()Ljava/lang/String;");
                 // The text is copied and the local reference is released. A null from Java gives
                 // null.
                 return JNIEnv.GetString(JNIEnv.CallObjectMethod(Handle, id_GetCurrentBaseUrl), JniHandleOwnership.TransferLocalRef);
@@ -153,7 +153,7 @@ namespace Com.Obratra.Fieldview.Util
         public unsafe bool HasValidToken {
             get {
                 if (id_HasValidToken == IntPtr.Zero)
-                    id_HasValidToken = JNIEnv.GetMethodID(class_ref, "HasValidToken", "()Z");
+                    id_HasValidToken = JNIEnv.GetMethodID(class_ref, "hasValidToken", "()Z");
                 return JNIEnv.CallBooleanMethod(Handle, id_HasValidToken);
             }
         }
@@ -184,7 +184,7 @@ namespace Com.Obratra.Fieldview.Util
         public unsafe void Authenticate(global::Android.App.Activity p0, string p1, int p2)
         {
             if (id_Authenticate_Landroid_app_Activity_Ljava_lang_String_I == IntPtr.Zero)
-				id_Authenticate_Landroid_app_Activity_Ljava_lang_String_I = JNIEnv.GetMethodID(class_ref, "Authenticate", "(Landroid/app/Activity;Ljava/lang/String;I)V");
+				id_Authenticate_Landroid_app_Activity_Ljava_lang_String_I = JNIEnv.GetMethodID(class_ref, "authenticate", "(Landroid/app/Activity;Ljava/lang/String;I)V");
             // Only the string needs a new local reference. The Activity goes over as its existing
             // handle, and a null Activity reaches Java as null.
             IntPtr native_p1 = JNIEnv.NewString(p1);
@@ -218,7 +218,7 @@ namespace Com.Obratra.Fieldview.Util
         public unsafe void Logout()
         {
             if (id_Logout == IntPtr.Zero)
-                id_Logout = JNIEnv.GetMethodID(class_ref, "Logout", "()V");
+                id_Logout = JNIEnv.GetMethodID(class_ref, "logout", "()V");
             JNIEnv.CallVoidMethod(Handle, id_Logout);
         }
     }
