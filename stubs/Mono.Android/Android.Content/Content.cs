@@ -140,6 +140,7 @@ namespace Android.Content
 		public Intent PutExtra (string name, Android.OS.IParcelable value) { ExtrasForWrite ().Put (name, value); return this; }
 
 		public bool HasExtra (string name) => Extras?.ContainsKey (name) == true;
+		public void RemoveExtra (string name) => Extras?.Remove (name);
 		public string GetStringExtra (string name) => Extras?.GetString (name);
 		public string[] GetStringArrayExtra (string name) => Extras?.GetStringArray (name);
 		public int GetIntExtra (string name, int defaultValue) => Extras?.GetInt (name, defaultValue) ?? defaultValue;

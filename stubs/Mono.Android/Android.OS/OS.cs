@@ -20,6 +20,7 @@ namespace Android.OS
 		T Value<T> (string key, T defaultValue) => Map.TryGetValue (key, out var v) && v != null ? (T) JavaHost.ToManaged (v, typeof (T)) : defaultValue;
 		public bool ContainsKey (string key) => Map.ContainsKey (key);
 		public void PutAll (Bundle bundle) { foreach (var e in bundle.Map) Map [e.Key] = e.Value; }
+		public void Remove (string key) => Map.Remove (key);
 
 		public void Put (string key, Java.Lang.Object value) => Map [key] = JavaHost.ToJava (value);
 		public void Put (string key, IParcelable value) => Map [key] = JavaHost.ToJava (value);

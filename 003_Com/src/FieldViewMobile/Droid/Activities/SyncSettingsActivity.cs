@@ -119,11 +119,12 @@ namespace FieldViewMobile.Droid.Activities
             // Check whether this activity was started with the intent to enroll a project for
             // device onboarding.
             string projectIdExtraKey = "onboardingProjectId";
-            // Checked on every resume rather than in OnCreate because of SingleTop: a relaunch
-            // with the same extras re-runs onboarding each time the screen returns.
+            // Checked on resume rather than in OnCreate because of SingleTop; the extra is removed
+            // once read so onboarding runs only once per launch.
             if (Intent.Extras is not null && Intent.Extras.ContainsKey(projectIdExtraKey))
             {
                 long projectId = Intent.Extras.GetLong(projectIdExtraKey);
+                Intent.RemoveExtra(projectIdExtraKey);
                 HandleOnboardingForProjectId(projectId);
             }
         }
