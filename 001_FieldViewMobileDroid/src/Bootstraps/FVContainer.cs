@@ -79,7 +79,7 @@ namespace FieldViewMobile.Droid.Bootstraps
         public FVContainer Register<T>(Resolver creator)
         {
             builder
-                .Register(c => creator(null))
+                .Register(c => creator(this))
                 .As<T>();
 
             count++;

@@ -56,7 +56,7 @@ namespace FieldViewMobile.Droid.Bootstraps
         public FVContainer Register<T>(Resolver creator)
         {
             // With Autofac's default lifetime, the creator runs again on every resolve.
-            this.builder !.Register(c => creator(null!)).As<T>();
+            this.builder !.Register(c => creator(this)).As<T>();
             this.count++;
 
             return this;
