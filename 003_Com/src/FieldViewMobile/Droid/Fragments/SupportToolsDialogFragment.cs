@@ -156,7 +156,7 @@ namespace FieldViewMobile.Droid.Fragments
 			}
 
 			// Try to establish connection
-			string apiHost = this.apiHost ?? GetApiHostAddressDictionary()[spinnerSelection];
+			string apiHost = string.IsNullOrEmpty(this.apiHost) ? GetApiHostAddressDictionary()[spinnerSelection] : this.apiHost;
 			code.Enabled = false;
 			server.Enabled = false;
 			connectButton.Enabled = false;
