@@ -51,6 +51,8 @@ namespace FieldViewMobile.Droid.MvxServices
                 canvas.DrawColor(Color.White); 
                 canvas.DrawBitmap(source, 0, 0, null);
                 await bitmap.CompressAsync(Bitmap.CompressFormat.Jpeg, 0, stream);
+                source.Recycle();
+                bitmap.Recycle();
                 var result = stream.ToArray();
                 return result;
             }

@@ -15,6 +15,8 @@ namespace Android.Graphics
 
 		internal Bitmap (SKBitmap pixels) => Pixels = pixels;
 
+		public void Recycle () => Pixels.Dispose ();
+
 		public int Width => Pixels.Width;
 		public int Height => Pixels.Height;
 

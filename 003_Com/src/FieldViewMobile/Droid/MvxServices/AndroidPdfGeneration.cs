@@ -30,11 +30,11 @@ namespace FieldViewMobile.Droid.MvxServices
 			
 			using var stream = new MemoryStream();
 			
-			var bitmapImage = await BitmapFactory.DecodeByteArrayAsync(imageBytes, 0, imageBytes.Length);
+			using var bitmapImage = await BitmapFactory.DecodeByteArrayAsync(imageBytes, 0, imageBytes.Length);
 			
 			// ref: http://stackoverflow.com/a/5446870/3423124
 			// this is necessary because jpeg doesn't support an alpha channel
-			var bitmap = Bitmap.CreateBitmap(bitmapImage.Width, bitmapImage.Height, bitmapImage.GetConfig());
+			using var bitmap = Bitmap.CreateBitmap(bitmapImage.Width, bitmapImage.Height, bitmapImage.GetConfig());
 			// Transparent pixels would not survive JPEG, so the image is composited over an opaque
 			// white background first.
 			var canvas = new Canvas(bitmap);
@@ -43,6 +43,8 @@ namespace FieldViewMobile.Droid.MvxServices
 			
 			// Quality 0 is the lowest JPEG quality, giving the smallest output.
 			await bitmap.CompressAsync(Bitmap.CompressFormat.Jpeg, 0, stream);
+			bitmapImage.Recycle();
+			bitmap.Recycle();
 			return stream.ToArray();
 		}
 
