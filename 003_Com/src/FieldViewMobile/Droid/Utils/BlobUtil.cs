@@ -29,6 +29,7 @@ namespace FieldViewMobile.Droid.Utils
             {
                 blobData = cursor.GetBlob(1);
             }
+            cursor.Close();
 
             return blobData;
         }
@@ -47,6 +48,7 @@ namespace FieldViewMobile.Droid.Utils
                     list.Add(new BlobFileInfo(cursor.GetString(0), cursor.GetString(1), cursor.GetString(2)));
                 }
             }
+            cursor.Close();
             return list.ToArray();
         }
 
