@@ -75,6 +75,15 @@ namespace FieldViewMobile.Tests.App
         }
 
         [Fact]
+        public void ATextAnswerWithAnApostropheIsText_AndANamedColumnStillDependsOnItsRowQuestion()
+        {
+            reader.Questions[101] = Question("Inspector", "O'Brien");
+
+            Assert.Equal("O'Brien", evaluator.Evaluate("Q(101)").Result);
+            Assert.Equal(new long[] { 102 }, evaluator.ParseDepdendantQuestionIds("CV(7,1,102,Column2)"));
+        }
+
+        [Fact]
         public void AnUnansweredQuestionOrAnUnknownCustomVariableRowIsAnError()
         {
             reader.Questions[101] = Question("Width", "");

@@ -467,15 +467,16 @@ namespace FieldViewMobile.Droid.Utils
             
             // It is assumed that string (text) answers to questions are not quoted, and that numeric answers are always numbers and not quoted.
             // We will attempt to validate quotes in already-quoted answers here.
-            if (expression[0].ToString() != QuoteCharacter)
+            if (expression[0].ToString() == QuoteCharacter)
             {
-                expression = QuoteCharacter + expression;
+                expression = expression.Substring(1);
             }
-            if (expression[expression.Length - 1].ToString() != QuoteCharacter)
+            if (expression.Length > 0 && expression[expression.Length - 1].ToString() == QuoteCharacter)
             {
-                expression = expression + QuoteCharacter;
+                expression = expression.Substring(0, expression.Length - 1);
             }
-            return expression;
+            expression = expression.Replace("\\", "\\\\").Replace(QuoteCharacter, "\\" + QuoteCharacter);
+            return QuoteCharacter + expression + QuoteCharacter;
         }
 
         private string WrapColumnNamesInQuotes(string expression)
@@ -551,7 +552,7 @@ namespace FieldViewMobile.Droid.Utils
             {
                 // Q(1234)
                 // CV(1234,0,5678,<some other expression as a text or a dependent id>
-                var regex = new Regex(@"Q\((\d+)\)|CV\(\d+,\d+,(\d+),(\d+|\w+)\)", RegexOptions.IgnoreCase);
+                var regex = new Regex(@"Q\((\d+)\)|CV\(\d+,\d+,(\d+),(\d+|'?\w+'?)\)", RegexOptions.IgnoreCase);
                 MatchCollection matches = regex.Matches(expression);
 
                 foreach (Match match in matches)
