@@ -55,4 +55,10 @@ public class JavaServicesTests(StartedApp app)
             (string)JavaHost.CallVirtual(info, "com/obratra/fieldview/model/BlobFileInfo", "getFileName", "()Ljava/lang/String;")));
         app.ClearDeviceData();
     }
+
+    [Fact]
+    public void AFileThatIsMissingReadsAsNull()
+    {
+        Assert.Null(StartedApp.Resolve<BaseFileUtils>().FileToByteArray(new Java.IO.File(Path.Combine(app.Root, "missing.bin"))));
+    }
 }

@@ -32,7 +32,7 @@ namespace FieldViewMobile.Droid.Utils
         private BaseFileStructure _FileStructure { get { return FileStructure.Instance; } }
 
         /// <summary>
-        /// Returns null when opening fails with a Java FileNotFoundException.
+        /// Returns null when the file does not exist or cannot be opened.
         /// InputStreamToByteArray closes the opened stream.
         /// </summary>
         public override byte[] FileToByteArray(Java.IO.File file)
@@ -45,6 +45,10 @@ namespace FieldViewMobile.Droid.Utils
             catch (Java.IO.FileNotFoundException e)
             {
                 e.PrintStackTrace();
+            }
+            catch (System.Exception e) when (e is System.IO.IOException || e is System.UnauthorizedAccessException)
+            {
+                System.Diagnostics.Debug.WriteLine(e);
             }
             return null;
         }
