@@ -13,7 +13,7 @@ namespace FieldViewMobile.Droid.Utils.Validator
     {
         public ProgressDialog(Activity activity) : base(activity)
         {
-            SetMessage(activity.GetString(Resource.String.INCORRECT_PASSWORD));
+            SetMessage(activity.GetString(Resource.String.SETTINGS_VERIFYING));
             SetCancelable(false);
             SetProgressStyle(ProgressDialogStyle.Spinner);
             SetTitle(Resource.String.SETTINGS_VERIFYING);
