@@ -71,7 +71,7 @@ public class MauiContentService : Java.Lang.Object, Com.Obratra.Fieldview.Util.I
             mauiAppBuilder.UseMauiEmbedding<App>();
 
             var mauiApp = mauiAppBuilder.Build();
-            var localMauiContext = new MauiContext(mauiApp.Services, (Android.Content.Context)Microsoft.Maui.ApplicationModel.Platform.CurrentActivity);
+            var localMauiContext = new MauiContext(mauiApp.Services, context ?? (Android.Content.Context)Microsoft.Maui.ApplicationModel.Platform.CurrentActivity);
 
             return new MauiEmbeddingFactory()
             {
