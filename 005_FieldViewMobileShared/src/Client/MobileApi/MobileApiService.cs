@@ -78,9 +78,8 @@ namespace FieldViewMobile.Shared.Client.MobileApi
             var mediaDocument = GetMediaDocument(fieldViewSettings, host, mediaId, mediaType, guid, oldGuids, extension);
 
             // Goes through the cache, fetching via the delegate on a miss. The stream is copied
-            // but never disposed here.
-            var stream = await documentCache.GetFileStreamAsync(mediaDocument);
-
+            // and then disposed here.
+            using (var stream = await documentCache.GetFileStreamAsync(mediaDocument))
             using (var ms = new MemoryStream())
             {
                 stream.CopyTo(ms);
