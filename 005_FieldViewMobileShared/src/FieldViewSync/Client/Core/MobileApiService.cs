@@ -72,9 +72,10 @@ namespace FieldViewSync.Client.Core
         {
             MediaDocument mediaDocument = GetMediaDocument(fieldViewSettings, host, mediaId, mediaType, guid, oldGuids, extension);
             Stream stream = await documentCache.GetFileStreamAsync(mediaDocument);
+            using (stream)
             using (MemoryStream memoryStream = new MemoryStream())
             {
-                // The cache stream is read through to the end and copied, but it is not disposed
+                // The cache stream is read through to the end and copied, then disposed
                 // here.
                 stream.CopyTo(memoryStream);
                 return memoryStream.ToArray();
