@@ -74,4 +74,22 @@ public class FormPdfTests(StartedApp app) : IDisposable
         Assert.Equal(File.ReadAllBytes(pdf), new BinaryReader(shared).ReadBytes(1 << 20));
         AndroidHost.Activities.Last().Finish();
     }
+
+    [Fact]
+    public async Task AnOtherAnswerWithoutAnswerText_IsPrinted()
+    {
+        DatabaseWithAForm(app);
+        using (var db = SyncTestHost.OpenDatabase(app.DatabasePath))
+        {
+            SyncTestHost.Execute(db, "INSERT INTO tbl_FRM_FormTemplate (FormTemplateID, ShortQuestion, ParentID, SortOrder, FormTemplateNodeTypeID, QuestionTypeID, FormTitle, AnswerReadOnly, UseThumbnailMediaOnDevice) VALUES (106, 'Guard', 101, 3, 4, 9, 0, 0, 0)");
+            SyncTestHost.Execute(db, "INSERT INTO tbl_FRM_FormTemplateTree (FormTemplateTreeID, FormTemplateID, ParentID) VALUES (106, 106, 100)");
+            SyncTestHost.Execute(db, "INSERT INTO tbl_FRM_FormAnswer (FormAnswerID, FormID, FormTemplateID, AnswerText, OtherAnswer, Date, Deleted) VALUES ('7.23', 'F7.9', 106, NULL, 'Rail missing', '2024-03-01 08:34:00', 0)");
+        }
+
+        var pdf = (await FieldViewMobile.Shared.PDF.PdfGeneration.GeneratePdfAsync(app.DatabasePath, "F7.9")).LocalPath;
+
+        using (var document = PdfDocument.Open(pdf))
+            Assert.Contains("Rail missing", string.Join(" ", document.GetPages().SelectMany(p => p.GetWords()).Select(w => w.Text)));
+        File.Delete(pdf);
+    }
 }

@@ -117,7 +117,7 @@ public class CellFactory
 								// Contains check is to support the 
 								// multi-select questions which already append the other answer to
 								// the answer text
-								cellText = question.AnswerText.Contains(question.OtherAnswer) ?
+								cellText = question.AnswerText?.Contains(question.OtherAnswer) == true ?
 										question.AnswerText.Replace(question.OtherAnswer, $"Other Answer: {question.OtherAnswer}") :
 										$"{question.AnswerText}: {question.OtherAnswer}";
 							}
