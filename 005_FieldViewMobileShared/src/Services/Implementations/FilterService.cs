@@ -242,7 +242,7 @@ namespace FieldViewMobile.Shared.Services.Implementations
                 )
                 AND  
                 (  
-                    ({currentUserOrgId} <> tbl_FRM_FormTemplate.OrganisationID)  
+                    ({currentUserOrgId} = tbl_FRM_FormTemplate.OrganisationID)  
                     AND  
                     (  
                         ( 
