@@ -42,11 +42,10 @@ namespace FieldViewMobile.Shared.Services.Implementations
                 foreach (var detail in filterDetails)
                 {
                     // Each detail draws its ID from the tile table's sequence, not the detail
-                    // table's. That value goes into FilterTileDetailID and overwrites
-                    // detail.FilterTileID on the passed-in object.
-                    detail.FilterTileID = await GetNextRecordId(TABLE_FILTERTILE).ConfigureAwait(false);
+                    // table's. That value goes into FilterTileDetailID.
+                    var filterTileDetailId = await GetNextRecordId(TABLE_FILTERTILE).ConfigureAwait(false);
                     ContentValues valuesFilterTileDetail = new ContentValues();
-                    valuesFilterTileDetail.Put("FilterTileDetailID", detail.FilterTileID);
+                    valuesFilterTileDetail.Put("FilterTileDetailID", filterTileDetailId);
                     // This links the detail to its parent tile by the ID assigned above.
                     valuesFilterTileDetail.Put("FilterTileID", filterTile.FilterTileID);
                     valuesFilterTileDetail.Put("FilterName", detail.FilterName);
