@@ -167,9 +167,9 @@ namespace FieldViewMobile.Shared.Services.Implementations
             // Re-saving with question.Date keeps the original answer date. SaveFormAnswer sends an
             // audit entry through the update path.
             await SaveFormAnswer(question, question.UserID, question.AnswerText, question.AnswerValue, question.Date).ConfigureAwait(false);
-            // The audit entry written by the re-save above is removed by one of these two calls.
-            // Each call removes the newest entry for the answer. If no entry is found,
-            // auditLogEntry is null and the call throws.
+            // The audit entry written by the re-save above is removed by one of these two calls,
+            // and the entry of the reverted save by the other. Each call removes the newest entry
+            // for the answer. If no entry is found, the call removes nothing.
             await DeleteLastAuditLog(question).ConfigureAwait(false);
             await DeleteLastAuditLog(question).ConfigureAwait(false);
             return FormAnswerRevertResult.Reverted;
@@ -225,6 +225,10 @@ namespace FieldViewMobile.Shared.Services.Implementations
                 LIMIT 1;";
 
             AuditLog auditLogEntry = await GetItemAsync<AuditLog>(getFormAuditLog, questionBeingUpdated.FormAnswerID, 3);
+            if (auditLogEntry == null)
+            {
+                return;
+            }
             // The lookup uses OwnerTypeID 3, the same owner type that GetAuditLog writes for form
             // answers.
             await Delete("tbl_LOG_AuditLog", "AuditLogID = ?", auditLogEntry.AuditLogID);
