@@ -2091,9 +2091,12 @@ namespace FieldViewMobile.Shared.Services.Implementations
         {
             var createGoodAnswerStatements = await BuildCreateDefaultAnswerStatements(formId, userId, goodAnswersToCreate);
 
-            // Every required good answer is marked answered, and these statements run in the same
-            // transaction as the answer inserts.
-            var unansweredRequiredQuestions = goodAnswersToCreate.Where(goodAnswer => goodAnswer.AnswerRequired).ToList();
+            // Every required good answer that produced an answer is marked answered, and these
+            // statements run in the same transaction as the answer inserts.
+            var createdFormTemplateIds = createGoodAnswerStatements.Item2.Select(formAnswer => formAnswer.FormTemplateID).ToList();
+            var unansweredRequiredQuestions = goodAnswersToCreate
+                .Where(goodAnswer => goodAnswer.AnswerRequired && createdFormTemplateIds.Contains(goodAnswer.FormTemplateID))
+                .ToList();
             
             List<BindableSqlStatement> setRequiredQuestionsAnsweredStatements = unansweredRequiredQuestions
                 .Select(goodAnswer => BuildSetRequiredQuestionAnsweredStatement(formId, goodAnswer.FormTemplateID, true))
