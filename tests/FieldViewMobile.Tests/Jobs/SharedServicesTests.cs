@@ -50,6 +50,47 @@ public class SharedServicesTests(StartedApp app) : IDisposable
     }
 
     [Fact]
+    public async Task RequiredQuestions_AreAnsweredOnlyByAnswersWritten_AndEachNewTableRowGetsItsOwnRecords()
+    {
+        using (var device = app.NewDeviceDatabase())
+        {
+            SyncTestHost.Execute(device, "INSERT INTO tbl_DVC_Device (DeviceID, ProjectID, Name, SyncTechnologyID) VALUES (7, 3, 'Tab01', 1)");
+            SyncTestHost.Execute(device, "INSERT INTO tbl_DVC_TableKey (TableKeyID, TableName, DeviceID, NextID, CleanNextID, DirtyFlag, SyncUTC) VALUES " +
+                "(2, 'tbl_FRM_FormAnswer', 7, 20, 20, 0, '2020-01-01 00:00:00'), (3, 'tbl_LOG_AuditLog', 7, 30, 30, 0, '2020-01-01 00:00:00'), " +
+                "(5, 'tbl_FRM_RequiredQuestion', 7, 100, 100, 0, '2020-01-01 00:00:00')");
+            // Template 100: a group (101) of a required date question and a required text question, both with a good
+            // answer, then a dynamic table group (104) of two required columns.
+            SyncTestHost.Execute(device, "INSERT INTO tbl_FRM_FormTemplate (FormTemplateID, ShortQuestion, ParentID, SortOrder, FormTemplateNodeTypeID, QuestionTypeID, AnswerRequired, GoodAnswer, FormTitle, AnswerReadOnly, UseThumbnailMediaOnDevice) VALUES " +
+                "(100, 'Site Check', 0, 0, 1, NULL, 0, NULL, 0, 0, 0), (101, 'Safety', 100, 1, 3, NULL, 0, NULL, 0, 0, 0), " +
+                "(102, 'Inspected on', 101, 2, 4, 2, 1, '2024-05-01', 0, 0, 0), (103, 'Scaffold tagged?', 101, 3, 4, 9, 1, 'Yes', 0, 0, 0), " +
+                "(104, 'Defects', 100, 4, 6, NULL, 0, NULL, 0, 0, 0), (105, 'Defect', 104, 5, 4, 9, 1, NULL, 0, 0, 0), (106, 'Action', 104, 6, 4, 9, 1, NULL, 0, 0, 0)");
+            SyncTestHost.Execute(device, "INSERT INTO tbl_FRM_FormTemplateTree (FormTemplateTreeID, FormTemplateID, ParentID) SELECT FormTemplateID, FormTemplateID, 100 FROM tbl_FRM_FormTemplate WHERE FormTemplateID > 100");
+            SyncTestHost.Execute(device, "INSERT INTO tbl_FRM_RequiredQuestionTemplate (RequiredQuestionTemplateID, FormTemplateID, TopFormTemplateID) VALUES (1, 105, 100), (2, 106, 100)");
+            SyncTestHost.Execute(device, "INSERT INTO tbl_WKF_WorkFlowTemplateDetail (WorkFlowTemplateDetailID, Description, ReadOnlyAttachments) VALUES (4, 'Open', 0)");
+            SyncTestHost.Execute(device, "INSERT INTO tbl_WKF_WorkFlow (WorkFlowID, WorkFlowTemplateDetailID) VALUES ('7.1', 4)");
+            SyncTestHost.Execute(device, "INSERT INTO tbl_FRM_Form (FormID, FormTemplateID, Description, CurrentWorkFlowID, TotalQuestionCount, RequiredQuestionCount, RequiredQuestionsAnsweredCount) VALUES ('F7.9', 100, 'Scaffold Inspection', '7.1', 6, 6, 0)");
+            SyncTestHost.Execute(device, "INSERT INTO tbl_TSK_Task (TaskID, UserID, TaskDate) VALUES ('F7.9', 2, '2024-05-01 08:00:00')");
+            SyncTestHost.Execute(device, "INSERT INTO tbl_FRM_RequiredQuestion (RequiredQuestionID, FormID, FormTemplateID, Answered, Enabled, Deleted) VALUES ('7.1', 'F7.9', 102, 0, 1, 0), ('7.2', 'F7.9', 103, 0, 1, 0)");
+            // Two rows of the table, each with an answer in the first column.
+            SyncTestHost.Execute(device, "INSERT INTO tbl_FRM_FormAnswer (FormAnswerID, FormID, FormTemplateID, AnswerText, AnswerValue, Deleted, FormAnswerLinkID) VALUES " +
+                "('7.11', 'F7.9', 105, 'Loose clamp', 'Loose clamp', 0, '7.11'), ('7.12', 'F7.9', 105, 'Bent tube', 'Bent tube', 0, '7.12')");
+        }
+        var forms = SharedContainer.Container.Resolve<IFormService>();
+
+        // A date question's good answer other than "now" writes no answer, so its required question stays open.
+        var good = await forms.CreateGoodAnswers("F7.9", 2, await forms.GetGoodAnswers("F7.9"));
+        await SharedContainer.Container.Resolve<ITableGroupDataService>().PopulateRequiredQuestionsForDynamicTableGroup("F7.9", 104);
+
+        Assert.Equal(103, Assert.Single(good.Item).FormTemplateID);
+        using var db = new SQLiteConnection(app.DatabasePath);
+        Assert.Equal("102:0,103:1", db.ExecuteScalar<string>("SELECT group_concat(FormTemplateID || ':' || Answered) FROM (SELECT * FROM tbl_FRM_RequiredQuestion WHERE FormTemplateID < 104 ORDER BY FormTemplateID)"));
+        // Each row's records take new ids from the table key: two records a column, the answered column's stamped.
+        Assert.Equal("105:2:2,106:2:0", db.ExecuteScalar<string>(
+            "SELECT group_concat(Counts) FROM (SELECT FormTemplateID || ':' || COUNT(DISTINCT RequiredQuestionID) || ':' || SUM(Answered) AS Counts FROM tbl_FRM_RequiredQuestion WHERE FormTemplateID > 104 GROUP BY FormTemplateID ORDER BY FormTemplateID)"));
+        Assert.Equal(106, db.ExecuteScalar<int>("SELECT NextID FROM tbl_DVC_TableKey WHERE TableKeyID = 5"));
+    }
+
+    [Fact]
     public async Task NoRecordIdIsHandedOut_WhileATableKeyIsStampedLaterThanNow()
     {
         // A table key stamped later than now means the clock went back.

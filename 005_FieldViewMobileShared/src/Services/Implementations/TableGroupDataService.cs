@@ -137,12 +137,15 @@ public class TableGroupDataService : BaseService, ITableGroupDataService
         List<BindableSqlStatement> statements = new List<BindableSqlStatement>();
         if (rowsToCreate > 0)
         {
-            // Each row's statements fetch the next ID range again; these stay apart only because
-            // the table key is bumped as a statement inside the later transaction.
+            // Each row runs in its own transaction, so the next row's ID range is read after the
+            // table key has been bumped by the previous row.
             for (int i = 0; i < rowsToCreate; i++)
             {
                 List<BindableSqlStatement> creationStatements = await BuildCreateRequiredQuestionsForDynamicTableGroupRowStatements(formId, tableGroupFormTemplateId);
-                statements.AddRange(creationStatements);
+                if (!(await ExecuteMultipleStatementsInTransaction(creationStatements)).Success)
+                {
+                    return false;
+                }
             }
         }
         else if (rowsToDelete > 0)
