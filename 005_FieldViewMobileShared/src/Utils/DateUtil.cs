@@ -74,8 +74,8 @@ namespace FieldViewMobile.Shared.Utils
         /// </summary>
         public static DateTime? GetLocalDateTimeFromUtcExact(string utcDateTimeString)
         {
-            if (DateTime.TryParseExact(utcDateTimeString, DATETIME_FORMAT, CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal, out DateTime parsedDate) ||
-                DateTime.TryParseExact(utcDateTimeString, DATETIME_FORMAT_WITH_MILLISECONDS, CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal, out parsedDate))
+            if (DateTime.TryParseExact(utcDateTimeString, DATETIME_FORMAT, CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal, out DateTime parsedDate) ||
+                DateTime.TryParseExact(utcDateTimeString, DATETIME_FORMAT_WITH_MILLISECONDS, CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal, out parsedDate))
             {
                 return parsedDate.Date.ToLocalTime();
             }
