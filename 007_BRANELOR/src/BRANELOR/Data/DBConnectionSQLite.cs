@@ -172,14 +172,15 @@ namespace BRANELOR.Data
         /// </summary>
         public override string GetFileName()
         {
-            // Splitting on ':' takes the text between the first and second colon.
-            // "URI=file:/data/db.sdf" gives "/data/db.sdf", but any path containing a colon is cut
-            // short.
+            // Takes the text after "URI=file:" up to the next ';' or the end of the string.
+            // "URI=file:/data/db.sdf" gives "/data/db.sdf", and a path containing a colon is kept
+            // whole.
             Debug.Assert(_connectionString.Contains("URI=file:"));
 
-            string[] tokens = _connectionString.Split(':');
+            int start = _connectionString.IndexOf("URI=file:", StringComparison.Ordinal) + "URI=file:".Length;
+            int end = _connectionString.IndexOf(';', start);
 
-            string fileName = tokens[1];
+            string fileName = end < 0 ? _connectionString.Substring(start) : _connectionString.Substring(start, end - start);
 
             return fileName;
         }
