@@ -208,8 +208,8 @@ namespace BRANELOR.Framework
                 sb.Append(param.ParameterName);
                 sb.Append("=");
                 // Goes through Value.ToString(); DBNull gives its own string form, while a null
-                // Value throws.
-                string cleanedValueString = param.Value.ToString();
+                // Value gives an empty string.
+                string cleanedValueString = param.Value?.ToString() ?? string.Empty;
                 cleanedValueString = cleanedValueString.Substring(0, Math.Min(cleanedValueString.Length, maxValueLength));
                 sb.Append(cleanedValueString);
                 sb.Append(",");
@@ -282,6 +282,7 @@ namespace BRANELOR.Framework
         {
             int i = FindLogSubscriberIndex(subscriberName);
             _LogSubscribers[i]._logLevel = logLevel;
+            RecalculateLogLevel();
         }
 
 

@@ -213,6 +213,7 @@ namespace BRANELOR.Framework
         {
             int subscriberId = FindLogSubscriberIndex(subscriberName);
             _LogSubscribers.Value[subscriberId]._logLevel = logLevel;
+            RecalculateLogLevel();
         }
 
         public void DebuggerLogDelegate(LogEntryType logEntryType, FieldViewMobile.Shared.Enums.LogLevel logLevel, string message)
