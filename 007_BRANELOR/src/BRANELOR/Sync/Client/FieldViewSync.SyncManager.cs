@@ -183,6 +183,7 @@ namespace BRANELOR.Sync.Client
                 finally
                 {
                     BranelorFolderName = null;
+                    DiContainer.Resolve<IFolderStructure>().SetBranelorFolderName(PrimaryBranelorFolderName);
                     
                     if (isOvernightSync)
                     {
@@ -513,7 +514,6 @@ namespace BRANELOR.Sync.Client
             // Done is only a placeholder here, because StartSyncFromStep switches to the real
             // starting state immediately.
             _state = Definitions.SyncState.Done;
-            _stateDisplayDelegate = null;
             _cachedFolderStructure = null;
             _cachedProgressAccumulator = null;
         }
