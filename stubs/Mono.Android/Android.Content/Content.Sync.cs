@@ -63,5 +63,19 @@ namespace Android.OS
 	/// <summary>A thread's message queue; the host runs callbacks on its own threads, so none is kept.</summary>
 	public partial class Handler : Java.Lang.Object
 	{
+		public Handler (Looper looper) { }
+
+		public bool Post (System.Action action)
+		{
+			action ();
+			return true;
+		}
+	}
+
+	/// <summary>A thread's message loop; the one handle is the main thread's.</summary>
+	public sealed partial class Looper : Java.Lang.Object
+	{
+		Looper () { }
+		public static Looper MainLooper { get; } = new Looper ();
 	}
 }

@@ -111,8 +111,8 @@ namespace BRANELOR.Sync
             StartServiceInForeground();
         }
 
-		// Every start command creates a new wake lock, pending intent and worker thread, and
-		// registers the receiver again; the flag only tracks the latest registration.
+		// Every start command creates a new pending intent and worker thread, reuses the one wake
+		// lock, and registers the receiver again; the flag only tracks the latest registration.
 		public override StartCommandResult OnStartCommand(Intent intent, StartCommandFlags flags, int startId)
 		{
 			Log.Info("Service", "Service started");
@@ -134,7 +134,10 @@ namespace BRANELOR.Sync
 
                 // Full and OnAfterRelease keep the screen on during sync and keep it lit briefly
                 // after release.
-                this.wakeLock = PM.NewWakeLock(WakeLockFlags.Full | WakeLockFlags.OnAfterRelease, $@"P2D2SyncMono");
+                if (this.wakeLock == null)
+                {
+                    this.wakeLock = PM.NewWakeLock(WakeLockFlags.Full | WakeLockFlags.OnAfterRelease, $@"P2D2SyncMono");
+                }
 
                 var intent1 = new Intent(Intent.ActionMain);
                 intent1.AddCategory(Intent.CategoryHome);
@@ -210,7 +213,7 @@ namespace BRANELOR.Sync
             if (GetDatabaseVersionFromVersionNumber(manifestVersionName) != GetDatabaseVersionFromVersionNumber(commonCodeVersionNumber))
             {
                 errMsg = $"Manifest version number ({manifestVersionName}) does not match common code version number ({commonCodeVersionNumber})";
-                Toast.MakeText(context, errMsg, ToastLength.Long).Show();
+                new Handler(Looper.MainLooper).Post(() => Toast.MakeText(context, errMsg, ToastLength.Long).Show());
             }
             return errMsg;
         }
@@ -290,10 +293,13 @@ namespace BRANELOR.Sync
                         await DoSync();
                     }
                 }
+                catch (Exception ex)
+                {
+                    Logger.Log(LogLevel.Error, ex.ToString());
+                }
                 finally
                 {
-                    // Cleared even if DoSync throws; StopForeground and StopSelf are skipped in
-                    // that case.
+                    // Cleared even if DoSync throws.
                     IsSyncRunning = false;
                 }
                 StopForeground(true);
@@ -316,10 +322,10 @@ namespace BRANELOR.Sync
                 // disposed.
                 wakeLock.Acquire();
 
-                CheckBuildVersionsMatch();
-
                 try
                 {
+                    CheckBuildVersionsMatch();
+
                     try
                     {
 
