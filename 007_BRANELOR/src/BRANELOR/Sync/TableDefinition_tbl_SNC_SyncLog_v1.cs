@@ -27,11 +27,11 @@ namespace BRANELOR.Sync
       AddColumn("LogEntryTypeID", "int", ColumnNull.NotNull);
       AddColumn("LogDateTime", "datetime", ColumnNull.NotNull);
       AddColumn("SeverityID", "int", ColumnNull.NotNull);
-      // The type strings on these four lines end in a trailing comma, as passed to AddColumn.
-      AddColumn("SyncSessionID", "nvarchar(50),");
-      AddColumn("SyncTable", "nvarchar(250),");
-      AddColumn("SyncPrimaryKey", "nvarchar(50),");
-      AddColumn("Message", "nvarchar(250),");
+      // The type strings on these four lines are passed to AddColumn as is.
+      AddColumn("SyncSessionID", "nvarchar(50)");
+      AddColumn("SyncTable", "nvarchar(250)");
+      AddColumn("SyncPrimaryKey", "nvarchar(50)");
+      AddColumn("Message", "nvarchar(250)");
       AddColumn("AdditionalInfo", "nvarchar(3500)");
       AddColumn("DeviceFreeMBRam", "decimal(18,2)");
       AddColumn("SyncStateID", "int");

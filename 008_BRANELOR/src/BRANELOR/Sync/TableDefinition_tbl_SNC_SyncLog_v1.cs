@@ -28,12 +28,10 @@ namespace BRANELOR.Sync
 			AddColumn("LogEntryTypeID", "int", ColumnNull.NotNull);
 			AddColumn("LogDateTime", "datetime", ColumnNull.NotNull);
 			AddColumn("SeverityID", "int", ColumnNull.NotNull);
-			// These type strings end in a comma, unlike the other columns; whatever builds the DDL
-			// from them receives that comma as part of the type.
-			AddColumn("SyncSessionID", "nvarchar(50),");
-			AddColumn("SyncTable", "nvarchar(250),");
-			AddColumn("SyncPrimaryKey", "nvarchar(50),");
-			AddColumn("Message", "nvarchar(250),");
+			AddColumn("SyncSessionID", "nvarchar(50)");
+			AddColumn("SyncTable", "nvarchar(250)");
+			AddColumn("SyncPrimaryKey", "nvarchar(50)");
+			AddColumn("Message", "nvarchar(250)");
 			AddColumn("AdditionalInfo", "nvarchar(3500)");
 			AddColumn("DeviceFreeMBRam", "decimal(18,2)");
 			AddColumn("SyncStateID", "int");
