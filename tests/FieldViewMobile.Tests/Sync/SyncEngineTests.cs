@@ -93,6 +93,30 @@ public class SyncEngineTests : IDisposable
     }
 
     [Fact]
+    public void MergingTheSCurveOfTasksFirstFoundLate_KeepsEveryWeekOnTheTile()
+    {
+        using (var device = app.NewDeviceDatabase())
+        {
+            SyncTestHost.Execute(device, "WITH RECURSIVE t(n) AS (SELECT 1 UNION ALL SELECT n + 1 FROM t WHERE n < 60) INSERT INTO tbl_SYS_Tally (N) SELECT n FROM t");
+            SyncTestHost.Execute(device, "INSERT INTO tbl_SET_Setting (SettingID, SettingName, SettingValue) VALUES (1, 'ScurveDensity', '20')");
+        }
+        var wip = Folders.GetWipFolder(3);
+        System.IO.Directory.CreateDirectory(wip);
+        var deltaPath = System.IO.Path.Combine(wip, GetDownloadDeltaFileName(Session));
+        System.IO.File.WriteAllBytes(deltaPath, Array.Empty<byte>());
+        using (var delta = new DBEngineLite(FieldView.Data.SqliteConnectionString.ConnectionStringFromFile(deltaPath)))
+        {
+            delta.CreateDownloadTable(new TableDefinition_tbl_TSK_TaskSCurve_v1());
+            SyncTestHost.Execute(delta.GetConnection(), "INSERT INTO tbl_SND_tbl_TSK_TaskSCurve_v1 (SyncAction, LastModified, TaskID, FoundWeek, CompleteWeek) VALUES ('I', '2024-01-03', 'T1', 40, NULL), ('I', '2024-01-03', 'T2', 45, 50)");
+        }
+
+        Assert.Equal(SyncState.DownloadFormTemplateMedia, SyncStepFactory.Execute(SyncState.MergeingOnDevice));
+
+        using var merged = SyncTestHost.OpenDatabase(app.DatabasePath);
+        Assert.Equal("Found:11,Complete:1", SyncTestHost.Scalar(merged, "SELECT group_concat(Series || ':' || Weeks) FROM (SELECT Series, COUNT(*) AS Weeks FROM tbl_TSK_TileSCurve GROUP BY Series ORDER BY Series DESC)"));
+    }
+
+    [Fact]
     public void EachStateIsNumberedByItsStepInTheSync_WhateverNameSyncManagerTheFactoryOrAStepGivesIt()
     {
         foreach (var state in new[] { SyncState.Fact_Analysis, SyncState.Upload_Errors, SyncState.View_Engine_V2_Recreate_Database, SyncState.Recalculate, SyncState.DownloadingDrawings_23, SyncState.Uploading_Logs, SyncState.Completing })

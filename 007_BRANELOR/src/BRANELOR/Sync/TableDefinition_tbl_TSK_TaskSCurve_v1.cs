@@ -41,8 +41,9 @@ namespace BRANELOR.Sync
             // with found weeks 1, 1 and 3 and a top week of 3, found gives 1→2, 2→2, 3→3. A week
             // with no tasks yet has no row, because the join gives it nothing. Found rows are
             // thinned to about ScurveDensity points by keeping every (row count / density)th ID,
-            // unless the weeks stay below the density, in which case all are kept. Complete and
-            // closed then keep only the weeks found kept.
+            // or every ID when there are fewer rows than the density, unless the weeks stay below
+            // the density, in which case all are kept. Complete and closed then keep only the
+            // weeks found kept.
             var sql = @"
                 DROP TABLE IF EXISTS TMP_FoundScurve;
                 DROP TABLE IF EXISTS TMP_CompleteScurve;
@@ -107,7 +108,7 @@ namespace BRANELOR.Sync
                 CREATE TABLE tbl_TSK_TileSCurve AS  
                 Select Week,WeekTotal,'Found' AS Series from TMP_FoundScurve
                 WHERE ((Select MAX(Week) as MaxID FROM TMP_FoundScurve) < (SELECT SettingValue FROM tbl_SET_Setting tss WHERE tss.SettingName = 'ScurveDensity'))
-                OR (TMP_SCurveID % (Select (Select MAX(TMP_SCurveID) as MaxID FROM TMP_FoundScurve)/SettingValue from tbl_SET_Setting where SettingName = 'ScurveDensity' ) = 0);
+                OR (TMP_SCurveID % (Select MAX(1, (Select MAX(TMP_SCurveID) as MaxID FROM TMP_FoundScurve)/SettingValue) from tbl_SET_Setting where SettingName = 'ScurveDensity' ) = 0);
                 
                 Insert Into tbl_TSK_TileSCurve (Week,WeekTotal,Series)
                 Select Week,WeekTotal,'Complete' AS Series from TMP_CompleteScurve
