@@ -82,7 +82,7 @@ namespace FieldViewSync.Client
                 using (var strmIn = DiContainer.Resolve<IFileStream>().OpenRead(path))
                 using (var swIn = new StreamReader(strmIn, Encoding.UTF8))
                 {
-                    result = (KillSwitch)serializer.Deserialize(swIn, typeof(KillSwitch));
+                    result = (KillSwitch)serializer.Deserialize(swIn, typeof(KillSwitch)) ?? new KillSwitch();
                 }
             }
             
