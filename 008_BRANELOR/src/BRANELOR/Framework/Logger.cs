@@ -139,7 +139,7 @@ namespace BRANELOR.Framework
                 sb.Append(parm.ParameterName);
                 sb.Append("=");
                 // For "@id" = 42 this appends "@id=42,"; the trailing comma is kept.
-                string strVal = parm.Value.ToString();
+                string strVal = parm.Value?.ToString() ?? string.Empty;
                 strVal = strVal.Substring(0, Math.Min(strVal.Length, maxValueLength));
                 sb.Append(strVal);
                 sb.Append(",");
