@@ -184,9 +184,10 @@ namespace BRANELOR.Sync
             int deviceID;
             try
             {
-                // Reads any one login row; with no rows the null becomes 0 from Convert rather
-                // than an error, while a missing table throws and is wrapped.
+                // Reads any one login row; no rows or a missing table throws and is wrapped.
                 object oDeviceId = GetConnection().ExecuteScalar("select DeviceID from tbl_SNU_tbl_LOG_Logins_v1 LIMIT 1");
+                if (oDeviceId == null)
+                    throw new InvalidOperationException("No login records found.");
                 deviceID = Convert.ToInt32(oDeviceId , CultureInfo.InvariantCulture);
             }
             catch (Exception ex )

@@ -198,7 +198,12 @@ PRIMARY KEY (";
             {
                 // Takes any one login row; a missing table or no rows surfaces as the wrapped
                 // exception below.
-                return Convert.ToInt32(GetConnection().ExecuteScalar("select DeviceID from tbl_SNU_tbl_LOG_Logins_v1 LIMIT 1"), CultureInfo.InvariantCulture);
+                object deviceID = GetConnection().ExecuteScalar("select DeviceID from tbl_SNU_tbl_LOG_Logins_v1 LIMIT 1");
+                if (deviceID == null)
+                {
+                    throw new InvalidOperationException("No login records found.");
+                }
+                return Convert.ToInt32(deviceID, CultureInfo.InvariantCulture);
             }
             catch (Exception e)
             {
