@@ -203,9 +203,10 @@ namespace BRANELOR.Sync
 
         protected override void DisposeManagedResources()
 		{
-			// Clears the static instance, so static Log calls after disposal throw until a new log
-			// is built.
-			_syncLog = null;
+			// Clears the static instance when it is this log, so static Log calls after disposal throw
+			// until a new log is built; a newer log stays in place.
+			if (_syncLog == this)
+				_syncLog = null;
 			base.DisposeManagedResources();
 		}
 		#endregion

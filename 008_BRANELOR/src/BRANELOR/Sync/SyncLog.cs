@@ -153,7 +153,10 @@ namespace BRANELOR.Sync
         protected override void DisposeManagedResources()
         {
             // Clearing the shared instance stops static logging from reaching a disposed logger.
-            Instance = null;
+            if (ReferenceEquals(Instance, this))
+            {
+                Instance = null;
+            }
             base.DisposeManagedResources();
         }
 
