@@ -285,7 +285,11 @@ namespace P2D2SyncMono
                 // is picked.
                 var check = await FileUploadResult.FilePickingPreCheck(settings, host, FileUploadResult.BuildRecordPath(formAnswerID, formID, taskID));
                 if (check.Status == FileUploadResult.UploadFileStatus.GoAhead)
+                {
                     await filePicker.GetFileFromUser();
+                    if (!hasResult)
+                        Finish();
+                }
                 else
                     Finish(check);
             }

@@ -47,4 +47,18 @@ public class DocumentUploadTests(StartedApp app)
         Assert.Equal((Result.FirstUser, (int)FileUploadResult.UploadFileError.RecordNotExist), (form.Result!.Value.Code, form.Result.Value.Data.GetIntExtra("Reason", -1)));
         Assert.DoesNotContain(AndroidHost.Activities, a => a is DocumentPickerActivity);
     }
+
+    [Fact]
+    public void AnUploadStartedWithoutMimeTypesEndsCancelledWithoutPicking()
+    {
+        using var device = new MobileApiDevice(app);
+        device.Server.State.Records.Add("forms/F1");
+        var form = new StartedApp.CallingScreen();
+
+        form.StartActivityForResult(new Intent().SetClassName(form, "com.obratra.fieldview.UploadActivity").PutExtra("Host", device.Server.Address).PutExtra("FormID", "F1"), 1002);
+        StartedApp.WaitFor(() => form.Result != null);
+
+        Assert.Equal(Result.Canceled, form.Result!.Value.Code);
+        Assert.DoesNotContain(AndroidHost.Activities, a => a is DocumentPickerActivity);
+    }
 }
