@@ -3,6 +3,7 @@ using System.IO;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Globalization;
 using MetadataExtractor;
 using MetadataExtractor.Formats.Exif;
 using ExifLibrary;
@@ -202,9 +203,9 @@ namespace BRITETEC.PhotoMetadata
                 DateTaken = dateTaken;
 
                 //create EXIF tags for these
-                var tDateTime = new ExifAscii(ExifTag.DateTime, ((DateTimeOffset)DateTaken).ToString("yyyy:MM:dd HH:mm:ss"), Encoding.ASCII);
-                var tDateTimeDigitized = new ExifAscii(ExifTag.DateTimeDigitized, ((DateTimeOffset)DateTaken).ToString("yyyy:MM:dd HH:mm:ss"), Encoding.ASCII);
-                var tDateTimeOriginal = new ExifAscii(ExifTag.DateTimeOriginal, ((DateTimeOffset)DateTaken).ToString("yyyy:MM:dd HH:mm:ss"), Encoding.ASCII);
+                var tDateTime = new ExifAscii(ExifTag.DateTime, ((DateTimeOffset)DateTaken).ToString("yyyy:MM:dd HH:mm:ss", CultureInfo.InvariantCulture), Encoding.ASCII);
+                var tDateTimeDigitized = new ExifAscii(ExifTag.DateTimeDigitized, ((DateTimeOffset)DateTaken).ToString("yyyy:MM:dd HH:mm:ss", CultureInfo.InvariantCulture), Encoding.ASCII);
+                var tDateTimeOriginal = new ExifAscii(ExifTag.DateTimeOriginal, ((DateTimeOffset)DateTaken).ToString("yyyy:MM:dd HH:mm:ss", CultureInfo.InvariantCulture), Encoding.ASCII);
                 // All three date tags get the same value so that readers preferring any one of
                 // them see the same time.
                 ExifProperties.Add(tDateTime);
@@ -457,8 +458,17 @@ namespace BRITETEC.PhotoMetadata
                     metaImage.Properties.Add(exifProperty);
                 }
 
-                // For the single-stream overload, input and output are the same stream. The save
-                // goes to whatever position that stream has after the read.
+                // For the single-stream overload, input and output are the same stream. The tagged
+                // image then replaces the stream's whole content.
+                if (ReferenceEquals(inputStream, outputStream))
+                {
+                    var taggedStream = new MemoryStream();
+                    metaImage.Save(taggedStream);
+                    outputStream.Position = 0;
+                    outputStream.SetLength(0);
+                    taggedStream.WriteTo(outputStream);
+                    return true;
+                }
                 metaImage.Save(outputStream);
                 return true;
             }

@@ -1,3 +1,4 @@
+using System.Globalization;
 using AndroidX.Core.Content;
 using BRITETEC.PhotoMetadata;
 using Com.Obratra.Fieldview;
@@ -55,5 +56,26 @@ public class PhotoMetadataTests
             Assert.Equal(-0.1278, read.Longitude.Value, 4);
             Assert.Equal(taken, read.DateTaken.Value.DateTime);
         }
+    }
+
+    [Fact]
+    public void TheDateTakenIsWrittenInExifFormWhateverTheDevicesCulture()
+    {
+        var taken = new DateTime(2024, 5, 6, 7, 8, 9);
+        var culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("th-TH");
+        byte[] tagged;
+        try
+        {
+            var metadata = PhotoMetadataPreserver.GetMetadata(BlankJpeg());
+            metadata.AddDateTakenIfNeeded(taken);
+            tagged = PhotoMetadataPreserver.ApplyMetadata(metadata, BlankJpeg());
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
+
+        Assert.Equal(taken, PhotoMetadataPreserver.GetMetadata(tagged).DateTaken.Value.DateTime);
     }
 }
