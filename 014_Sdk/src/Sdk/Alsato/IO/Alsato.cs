@@ -111,6 +111,7 @@ public static class Alsato
         public class Builder
         {
             internal NativeAlsato.AlsatoOptions.Builder nativeBuilder;
+            private global::System.Collections.Generic.Dictionary<string, global::Java.Lang.Object> callerAdditionalOptions;
 
             public Builder()
             {
@@ -128,10 +129,11 @@ public static class Alsato
                 nativeBuilder.SetXamarinBridge(xamarin);
                 nativeBuilder.SetPlatformVersion(Environment.Version.ToString());
 
-                var additionalOptions = new global::System.Collections.Generic.Dictionary<string, global::Java.Lang.Object>();
-                // Always set here, so a later SetAdditionalOptions call replaces this entry on the
-                // native builder instead of adding to it.
-                additionalOptions.Add("isRespondToScrollChangeEventsForScreenId", true);
+                var additionalOptions = callerAdditionalOptions != null
+                    ? new global::System.Collections.Generic.Dictionary<string, global::Java.Lang.Object>(callerAdditionalOptions)
+                    : new global::System.Collections.Generic.Dictionary<string, global::Java.Lang.Object>();
+                // Always set here, merged with any options passed to SetAdditionalOptions before Build.
+                additionalOptions["isRespondToScrollChangeEventsForScreenId"] = true;
                 nativeBuilder.SetAdditionalOptions(additionalOptions);
                 return new AlsatoOptions(nativeBuilder.Build());
             }
@@ -150,6 +152,7 @@ public static class Alsato
 
             public AlsatoOptions.Builder SetAdditionalOptions(global::System.Collections.Generic.Dictionary<string, global::Java.Lang.Object> additionalOptions)
             {
+                callerAdditionalOptions = additionalOptions;
                 nativeBuilder.SetAdditionalOptions(additionalOptions);
                 return this;
             }
