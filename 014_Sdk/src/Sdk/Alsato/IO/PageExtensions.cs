@@ -140,8 +140,8 @@ static class PageExtensions
     
     private static ContentPage GetCurrentContentPage(this TabbedPage tabbed)
     {
-        // Only a ContentPage tab is returned; a tab that is a NavigationPage gives null.
-        return tabbed.CurrentPage as ContentPage;
+        // The selected tab is resolved through its own container, such as a NavigationPage.
+        return tabbed.CurrentPage?.GetCurrentContentPage() as ContentPage;
     }
 
     /// <summary>
