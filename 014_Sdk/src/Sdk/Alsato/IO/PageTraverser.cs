@@ -52,6 +52,10 @@ class PageTraverser
         else
         {
             AddAlsatoDelegateAndGestureListener(view);
+            if (view is ScrollView scrollView)
+                Traverse(scrollView.Content);
+            else if (view is ContentView contentView)
+                Traverse(contentView.Content);
         }
         
         // Telerik drawer and slide view contents are not layout children, so they are walked
