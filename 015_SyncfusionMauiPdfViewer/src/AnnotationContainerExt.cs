@@ -494,6 +494,9 @@ namespace Syncfusion.Maui.PdfViewer
                             int index = Children.IndexOf(annotationCanvas);
                             annotation.ZOrder = index;
                             base.AddAnnotationView(annotationView, uiBounds, index);
+
+                            if (annotation is StickyNoteAnnotation)
+                                annotationView.Scale = 1f / ZoomFactor;
                         }
                         else
                         {
@@ -1326,8 +1329,8 @@ namespace Syncfusion.Maui.PdfViewer
                             if (pageView != null)
                                 pageView.OnFormFieldTapped(formView.Widget);
 
-                            // Tap point relative to the field, in the raw tap units.
-                            var point = new Point(e.TapPoint.X - formView.Bounds.X, e.TapPoint.Y - formView.Bounds.Y);
+                            // Tap point relative to the field, in unzoomed units.
+                            var point = new Point(scaledPoint.X - formView.Bounds.X, scaledPoint.Y - formView.Bounds.Y);
                             formView.OnTap(point);
                             // The tapped combo box list is moved to the top so it draws over other
                             // fields.
