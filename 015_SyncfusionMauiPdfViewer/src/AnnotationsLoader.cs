@@ -374,13 +374,14 @@ namespace Syncfusion.Maui.PdfViewer
 
             if(isFlattenRequiredOnSave)
             {
+                RemoveDeletedAnnotationsFromDocument();
                 MemoryStream stream = new MemoryStream();
                 documentManager?.LoadedDocument?.Save(stream);
 
                 stream.Position = 0;
                 // From here on, SaveAnnotations and FlattenRelevantFormFieldsOnSave use this copy,
                 // because isFlattenRequiredOnSave is now set.
-                pdfLoadedDocument = new PdfLoadedDocument(stream);
+                pdfLoadedDocument = documentManager?.Password == null ? new PdfLoadedDocument(stream) : new PdfLoadedDocument(stream, documentManager.Password);
             }
 
 
@@ -432,9 +433,9 @@ namespace Syncfusion.Maui.PdfViewer
         private void SaveCustomBookmarks()
         {
             string customBookmarks = string.Empty;
-            // With no custom bookmarks nothing is written, so an entry that is already in the
-            // catalog is left as it is.
-            if (CustomBookmarks != null && CustomBookmarks.Count > 0)
+            // With no custom bookmarks nothing is written, unless the catalog already holds an
+            // entry, which is then replaced by an empty string.
+            if (CustomBookmarks != null && (CustomBookmarks.Count > 0 || documentManager?.LoadedDocument?.Catalog?.Names?.m_dictionary.ContainsKey("CustomBookmarks") == true))
             {
                 for (int i = 0; i < CustomBookmarks.Count; i++)
                 {
@@ -468,6 +469,7 @@ namespace Syncfusion.Maui.PdfViewer
             if (documentManager?.LoadedDocument != null)
             {
                 SaveForm();
+                RemoveDeletedAnnotationsFromDocument();
                 MemoryStream stream = new MemoryStream();
                 documentManager.LoadedDocument.Save(stream);
                 stream.Position = 0;
@@ -555,7 +557,7 @@ namespace Syncfusion.Maui.PdfViewer
             foreach (var annotation in this.Annotations)
             {
                 // If the save is cancelled partway, some annotations are already written and
-                // deleted ones are not removed.
+                // deleted ones may not be removed.
                 if (cancellationToken.IsCancellationRequested)
                     return;
                 // PageNumber counts from 1, while the page collection counts from 0.
@@ -578,7 +580,7 @@ namespace Syncfusion.Maui.PdfViewer
 
                 // The map holds annotation objects from the open document. When writing into the
                 // copy, the object at the same position on the copy's page is used instead.
-                if ((annotation.FlattenOnSave || isPrinting) && pdfAnnotation != null && loadedPage != null && documentManager != null && documentManager.LoadedDocument != null)
+                if ((isFlattenRequiredOnSave || isPrinting) && pdfAnnotation != null && loadedPage != null && documentManager != null && documentManager.LoadedDocument != null)
                 {
                     int index = -1;
                     var loadedDocumentPage = documentManager.LoadedDocument.Pages[pageNumber] as PdfLoadedPage;
@@ -595,9 +597,9 @@ namespace Syncfusion.Maui.PdfViewer
 
                 var newPdfAnnotation = annotation.SaveToPage(loadedPage, (pdfAnnotation as PdfLoadedAnnotation)!, isPrinting);
 
-                // The first save records the PDF object created for a new annotation. Later saves
-                // then update that object and do not add a second one.
-                if (!PdfAnnotationMap.ContainsKey(annotation))
+                // The first save into the open document records the PDF object created for a new
+                // annotation. Later saves then update that object and do not add a second one.
+                if (!isFlattenRequiredOnSave && !isPrinting && !PdfAnnotationMap.ContainsKey(annotation))
                     PdfAnnotationMap.Add(annotation, newPdfAnnotation);
             }
             RemoveDeletedAnnotationsFromDocument();
@@ -624,7 +626,7 @@ namespace Syncfusion.Maui.PdfViewer
                             {
                                 // If the same object is not found on the page, the annotation is
                                 // matched by its underlying dictionary instead.
-                                foreach (PdfLoadedAnnotation? pdfAnnotation in page.Annotations)
+                                foreach (PdfAnnotation? pdfAnnotation in page.Annotations)
                                 {
                                     if (pdfAnnotation.Dictionary == annotationToRemove.Dictionary)
                                     {
@@ -704,7 +706,7 @@ namespace Syncfusion.Maui.PdfViewer
                     stream.Position = 0;
                     // The export copy has all its annotations cleared first, so that only the
                     // given annotations end up in the exported data.
-                    using (var exportDocument = new PdfLoadedDocument(stream))
+                    using (var exportDocument = this.documentManager?.Password == null ? new PdfLoadedDocument(stream) : new PdfLoadedDocument(stream, this.documentManager.Password))
                     {
                         foreach (var page in exportDocument.Pages.OfType<PdfLoadedPage>())
                         {
@@ -734,7 +736,7 @@ namespace Syncfusion.Maui.PdfViewer
                 if (ms.Length > 0)
                 {
                     ms.Position = 0;
-                    using (var exportDocument = new PdfLoadedDocument(ms))
+                    using (var exportDocument = this.documentManager?.Password == null ? new PdfLoadedDocument(ms) : new PdfLoadedDocument(ms, this.documentManager.Password))
                     {
                         if (cancellationToken.IsCancellationRequested)
                             return;
