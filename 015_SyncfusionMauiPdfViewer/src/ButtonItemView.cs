@@ -43,10 +43,12 @@ namespace Syncfusion.Maui.PdfViewer
                     // The text is half the height, for example 20 for a 40 unit tall button, and
                     // is also set on the native view in dips so that it follows size changes.
                     label.FontSize = height * .5;
+#if ANDROID
                     if (label.Handler?.PlatformView is Android.Widget.TextView nativeTextView)
                     {
                         nativeTextView.SetTextSize(Android.Util.ComplexUnitType.Dip, (float)label.FontSize);
                     }
+#endif
                 }
             }
         }

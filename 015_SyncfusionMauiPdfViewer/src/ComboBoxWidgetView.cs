@@ -68,10 +68,12 @@ namespace Syncfusion.Maui.PdfViewer
                 // The text is half the height and is also set on the native view in dips, as on
                 // buttons.
                 label.FontSize = height * .5;
+#if ANDROID
                 if (label.Handler?.PlatformView is Android.Widget.TextView nativeTextView)
                 {
                     nativeTextView.SetTextSize(Android.Util.ComplexUnitType.Dip, (float)label.FontSize);
                 }
+#endif
             }
         }
         internal override void OnFieldPropertyChanged(string propertyName)

@@ -26,7 +26,9 @@ using RectangleF = Microsoft.Maui.Graphics.Rect;
 using PointF = Microsoft.Maui.Graphics.Point;
 using System.Threading;
 using Syncfusion.Maui.Core;
+#if ANDROID
 using Syncfusion.Maui.PdfViewer.Platforms.Android.Drawing;
+#endif
 using Syncfusion.Maui.Core.Annotations;
 using Syncfusion.Maui.Themes;
 
