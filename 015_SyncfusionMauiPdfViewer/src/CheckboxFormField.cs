@@ -153,14 +153,16 @@ namespace Syncfusion.Maui.PdfViewer
             {
                 if (IsMutuallyExclusive)
                 {
+                    int importedIndex = -1;
                     for (int i = 0; i < checkBoxField.Items.Count; i++)
                     {
                         if (checkBoxField.Items[i].Checked)
                         {
-                            CheckedIndex = i;
+                            importedIndex = i;
                             break;
                         }
                     }
+                    CheckedIndex = importedIndex;
                 }
                 else
                     IsChecked = checkBoxField.Checked;
