@@ -72,7 +72,7 @@ namespace Syncfusion.Maui.PdfViewer
         {
             base.OnSizeAllocated(width, height);
             // The list is rebuilt on each size allocation, so rows take the new Width; the old
-            // border stays in Children.
+            // border is removed from Children.
             Initialize();
         }
         #endregion
@@ -81,6 +81,10 @@ namespace Syncfusion.Maui.PdfViewer
 
         private void Initialize()
         {
+            if (listBorder != null)
+            {
+                this.Children.Remove(listBorder);
+            }
             stackLayout = new VerticalStackLayout();
             if (comboBoxField != null)
             {
@@ -131,8 +135,8 @@ namespace Syncfusion.Maui.PdfViewer
                     height = FormConstants.MaxComboBoxListViewHeight;
                 }
                 listBorder.HeightRequest = height;
-                // The list starts hidden; IsInEditMode shows it.
-                listBorder.IsVisible = false;
+                // The list follows IsInEditMode; it starts hidden.
+                listBorder.IsVisible = isInEditMode;
                 this.Children.Add(listBorder);
             }
         }
