@@ -63,6 +63,7 @@ namespace Syncfusion.Maui.PdfViewer
         protected override void OnSizeAllocated(double width, double height)
         {
             base.OnSizeAllocated(width, height);
+            this.trianglePath = null;
             if (this.label != null)
             {
                 // The text is half the height and is also set on the native view in dips, as on
@@ -91,8 +92,7 @@ namespace Syncfusion.Maui.PdfViewer
         protected override void OnDraw(Microsoft.Maui.Graphics.ICanvas canvas, RectF dirtyRect)
         {
             base.OnDraw(canvas, dirtyRect);
-            // The triangle path is built from the size at the first draw and then reused, so later
-            // size changes do not move it.
+            // The triangle path is built from the current size and reused until the size changes.
             if (this.trianglePath == null)
             {
                 // The units are scaled by the page multiplier; the triangle is 6 units wide and 4
