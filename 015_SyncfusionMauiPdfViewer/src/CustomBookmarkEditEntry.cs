@@ -10,6 +10,8 @@ namespace Syncfusion.Maui.PdfViewer
     /// </summary>
     internal class CustomBookmarkEditEntry : Entry
     {
+        private CustomBookmarkBindingContext? subscribedContext;
+
         #region Constructor
 
         /// <summary>
@@ -32,8 +34,14 @@ namespace Syncfusion.Maui.PdfViewer
         {
             // Only a CustomBookmarkBindingContext is observed. Any other binding context leaves
             // the entry without edit-mode handling.
+            if (subscribedContext != null)
+                subscribedContext.PropertyChanged -= CustomBookmarkEditEntry_PropertyChanged;
+            subscribedContext = null;
             if (this.BindingContext is CustomBookmarkBindingContext data)
+            {
                 data.PropertyChanged += CustomBookmarkEditEntry_PropertyChanged;
+                subscribedContext = data;
+            }
         }
 
         /// <summary>
