@@ -123,7 +123,7 @@ namespace Syncfusion.Maui.PdfViewer
         internal override void Reset()
         {
             base.Reset();
-            this.SelectedItems = new ObservableCollection<string>() { this.Items[0] };
+            this.SelectedItems = this.Items.Count > 0 ? new ObservableCollection<string>() { this.Items[0] } : new ObservableCollection<string>();
         }
 
         internal override void Save()
