@@ -167,8 +167,9 @@ namespace Syncfusion.Maui.PdfViewer
         protected override void OnSizeAllocated(double width, double height)
         {
             base.OnSizeAllocated(width, height);
-            // Each size allocation adds another scroll view and another CollectionChanged handler.
-            Initialize();
+            // The scroll view, labels and CollectionChanged handler are set up on the first size allocation only.
+            if (!this.Children.Contains(this.scrollView))
+                Initialize();
         }
 
         #endregion
