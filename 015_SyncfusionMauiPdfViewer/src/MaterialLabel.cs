@@ -430,12 +430,14 @@ namespace Syncfusion.Maui.PdfViewer
             // instead.
             if (e.Action == PointerActions.Exited)
             {
-                ApplyNormalStyle();
+                if (this.IsEnabled)
+                    ApplyNormalStyle();
                 IsMouseOver = false;
             }
             else if (e.Action == PointerActions.Entered)
             {
-                ApplyMouseOverStyle();
+                if (this.IsEnabled)
+                    ApplyMouseOverStyle();
                 IsMouseOver = true;
             }
         }
