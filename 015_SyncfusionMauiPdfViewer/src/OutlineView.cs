@@ -634,7 +634,7 @@ namespace Syncfusion.Maui.PdfViewer
             // A tap on the panel background commits a pending rename. currentRenameEntry is set
             // only when a rename entry loses focus.
             RemoveEditMenu();
-            if (currentRenameEntry != null)
+            if (currentRenameEntry != null && currentRenameEntry.BindingContext is CustomBookmarkBindingContext renameContext && renameContext.IsAllowEdit)
                 UpdateRenameText(currentRenameEntry.Text);
         }
 
@@ -929,11 +929,11 @@ namespace Syncfusion.Maui.PdfViewer
                 }
             }
             // Once the empty-state label has taken the bookmark tab, the list view is put back.
-            // Its ItemsSource is set first if it was never assigned, because
+            // Its ItemsSource is set first if it does not hold the current binding list, because
             // PopulateCustomBookmarks skips that when it starts with no bookmarks.
             if (tabItems != null && ((ContentView)tabItems[1]).Content != customBookmarkListView && customBookmarkListView != null)
             {
-                if (customBookmarkListView.ItemsSource == null)
+                if (customBookmarkListView.ItemsSource != currentCustomBookmarBindingList)
                     customBookmarkListView.ItemsSource = currentCustomBookmarBindingList;
                 // The content swap is queued on the dispatcher rather than done inside the current
                 // handler, which may be running during a collection change.
@@ -1076,8 +1076,8 @@ namespace Syncfusion.Maui.PdfViewer
                 if (customBookmarksElements != null)
                 {
                     currentCustomBookmarBindingList = new ObservableCollection<CustomBookmarkBindingContext>();
-                    // With no bookmarks, the list's ItemsSource stays unset until
-                    // CheckCustomBookmarkList assigns it.
+                    // With no bookmarks, the list's ItemsSource keeps its earlier value until
+                    // CheckCustomBookmarkList assigns this list.
                     if (customBookmarksElements.Count > 0)
                     {
                         for (int i = 0; i < customBookmarksElements.Count; i++)
