@@ -69,7 +69,7 @@ namespace Syncfusion.Maui.PdfViewer
             if (this.m_pageContentProvider == null)
                 return null;
 
-            // The synchronous calls hold the lock, but GetPageAsync does not take it.
+            // Every conversion call, including the one in GetPageAsync, holds the lock.
             Stream imageStream = null!;
             lock (this.m_pageSourceLock)
             {
@@ -95,7 +95,14 @@ namespace Syncfusion.Maui.PdfViewer
             if (this.m_pageContentProvider == null)
                 return null;
 
-            Stream imageStream = await this.m_pageContentProvider.ConvertAsync(pageIndex, size, (float)(zoomFactor * this.DeviceDensity), cancellationToken);
+            PdfToImageConverter provider = this.m_pageContentProvider;
+            Stream imageStream = await Task.Run(() =>
+            {
+                lock (this.m_pageSourceLock)
+                {
+                    return provider.Convert(pageIndex, size, (float)(zoomFactor * this.DeviceDensity));
+                }
+            });
 
             this.ValidateResult(imageStream, cancellationToken);
             return imageStream;
