@@ -561,8 +561,9 @@ namespace Syncfusion.Maui.PdfViewer
                 if (m_documentManager.TextInfoManager.EnableTextSelection)
                 {
                     m_documentManager.TextInfoManager.StoreTextAsync(PageNumber);
-                    // This subscription runs on every render. Each call adds another handler to
-                    // the same manager.
+                    // This subscription runs on every render. The handler is removed first, so the
+                    // manager holds it only once.
+                    m_documentManager.TextInfoManager.SelectionInfoChanged -= OnTextSelectionInfoChanged;
                     m_documentManager.TextInfoManager.SelectionInfoChanged += OnTextSelectionInfoChanged;
                 }
             }
@@ -882,23 +883,23 @@ namespace Syncfusion.Maui.PdfViewer
             m_currentViewportBounds = Rect.Zero;
             if (Children.Count > m_numberOfParts)
             {
+                int numberOfParts = m_numberOfParts;
                 DispatcherUtils.Dispatch(this, () =>
                 {
                     // This walks down from the last page image to index 1, so removing items does
                     // not shift the indexes that are still to be visited. Index 0, the busy
                     // indicator, is kept.
-                    for (int i = m_numberOfParts; i >= 1; i--)
+                    for (int i = numberOfParts; i >= 1; i--)
                     {
-                        if (Children[i] is PdfPageContentView image)
+                        if (i < Children.Count && Children[i] is PdfPageContentView image)
                         {
                             RemoveImage(image);
                         }
                     }
                     m_currentRenderedZoomfactor = -1;
                 });
-                // The count is reset outside the dispatched step. The loop above reads
-                // m_numberOfParts when it runs, so if dispatch is deferred, the loop can see 0 and
-                // skip its body.
+                // The count is reset outside the dispatched step. The loop above uses the count
+                // captured before dispatch, so a deferred dispatch still visits every page image.
                 m_numberOfParts = 0;
             }
             // Cancelling stops any asynchronous render still in flight. The source is recreated by
