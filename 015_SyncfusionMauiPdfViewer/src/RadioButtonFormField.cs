@@ -75,7 +75,7 @@ namespace Syncfusion.Maui.PdfViewer
         internal override void Reset()
         {
             base.Reset();
-            this.SelectedItem = this.Items[0];
+            this.SelectedItem = string.Empty;
         }
 
         internal override void Save()
