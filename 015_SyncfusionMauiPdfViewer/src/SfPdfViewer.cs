@@ -2594,7 +2594,7 @@ namespace Syncfusion.Maui.PdfViewer
                 EnableTextSelection = false;
                 this.DisableOrEnableSinglePagePanMode(false);
             }
-            else if(annotationMode != AnnotationMode.InkEraser && annotationsLoader!.AnnotationMode == AnnotationMode.InkEraser)
+            else if(annotationMode != AnnotationMode.InkEraser && annotationsLoader?.AnnotationMode == AnnotationMode.InkEraser)
             {
                 DispatcherUtils.Dispatch(this, () =>
                 {
@@ -4130,7 +4130,7 @@ namespace Syncfusion.Maui.PdfViewer
         public async Task<TextSearchResult> SearchTextAsync(string text, TextSearchOptions searchOption = TextSearchOptions.None, CancellationTokenSource? cancellationTokenSource = null)
         {
             m_textInfoManager?.ClearSelectionInfo();
-            DocumentView!.RemoveTextSelection();
+            DocumentView?.RemoveTextSelection();
             TextSearchResult results = null!;
             // Before a document is loaded no search runs and the result is null.
             if (m_isDocumentLoaded)
@@ -5704,6 +5704,12 @@ namespace Syncfusion.Maui.PdfViewer
                                 }
                             }
                         }
+                        break;
+
+                    case PointerActions.Released:
+                        EraserPressed = false;
+                        if (this.ScrollView != null)
+                            this.ScrollView.IsScrolling = false;
                         break;
                 }
             }
