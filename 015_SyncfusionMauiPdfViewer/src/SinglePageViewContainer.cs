@@ -414,7 +414,7 @@ namespace Syncfusion.Maui.PdfViewer
         /// </summary>
         private void ChangeCurrentPagesInLayout(int pageNumber)
         {
-            if (m_currentPagesInLayout != null && pageNumber > 2 && pageNumber - 1 < m_viewportManager?.PageCount)
+            if (m_currentPagesInLayout != null && pageNumber > 2 && pageNumber < m_viewportManager?.PageCount)
             {
                 m_currentPagesInLayout.Clear();
                 // The list holds zero-based page indexes centred on the new page, so page n keeps
@@ -483,7 +483,8 @@ namespace Syncfusion.Maui.PdfViewer
 
             this.TranslationX *= scaleFactor;
             // The first page is shown by shifting the strip one width positive, a middle page by
-            // leaving it at 0, and the last page by shifting it one width negative.
+            // leaving it at 0, and the last page by shifting it one width negative. The last of
+            // two pages is in the middle slot, so it is left at 0 too.
             if (CurrentPageNumber == 1)
             {
                 this.WidthRequest = Pages.Length * this.Children[0].Width;
@@ -494,7 +495,7 @@ namespace Syncfusion.Maui.PdfViewer
             {
                 this.TranslationX = 0;
             }
-            else if(CurrentPageNumber == m_viewportManager?.PageCount)
+            else if(CurrentPageNumber == m_viewportManager?.PageCount && m_viewportManager.PageCount > 2)
             {
                 this.TranslationX = -Pages[0].WidthRequest;
             }
@@ -1134,12 +1135,13 @@ namespace Syncfusion.Maui.PdfViewer
             else if (pageNumber == m_viewportManager?.PageCount)
             {
                 // On the last page the final three indexes are loaded, so the current page sits in
-                // the third slot. With 10 pages, page 10 loads 7, 8 and 9.
-                pageIndexes.Add(pageNumber - 3);
+                // the third slot. With 10 pages, page 10 loads 7, 8 and 9; with 2 pages, page 2
+                // loads 0 and 1.
+                if (m_viewportManager != null && m_viewportManager.PageCount > 2)
+                    pageIndexes.Add(pageNumber - 3);
                 if (m_viewportManager != null && m_viewportManager.PageCount > 1)
                     pageIndexes.Add(pageNumber - 2);
-                if (m_viewportManager != null && m_viewportManager.PageCount > 2)
-                    pageIndexes.Add(pageNumber - 1);
+                pageIndexes.Add(pageNumber - 1);
             }
             else
             {
