@@ -66,7 +66,8 @@ namespace Syncfusion.Maui.PdfViewer
         {
             // The view's own opacity is set to match the annotation, so the visual and the
             // captured image agree.
-            stampAnnotation.View.Opacity = (float)stampAnnotation.Opacity;
+            if (stampAnnotation.View != null)
+                stampAnnotation.View.Opacity = (float)stampAnnotation.Opacity;
             this.Annotation = stampAnnotation;
             this.annotationSettings = annotationSettings;
             this.SetAutomationId();
