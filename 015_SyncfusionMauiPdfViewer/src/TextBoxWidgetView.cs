@@ -28,9 +28,10 @@ namespace Syncfusion.Maui.PdfViewer
             base.OnSizeAllocated(width, height);
             // Padding equal to the scaled border width keeps the editor clear of the drawn border.
             this.Padding = (float)(this.Widget.BorderWidth * AnnotationConstants.PageSizeMultiplier);
-            // Runs on every size allocation, and each run adds a further TextInputView and event
-            // handlers.
-            Initialize();
+            // Runs on the first size allocation only, so a single TextInputView and its event
+            // handlers are added.
+            if (this.textInputView == null)
+                Initialize();
         }
 
         internal override void OnFieldPropertyChanged(string propertyName)
