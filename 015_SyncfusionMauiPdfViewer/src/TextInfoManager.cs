@@ -1,6 +1,7 @@
 namespace Syncfusion.Maui.PdfViewer
 {
     using System;
+    using System.Collections.Concurrent;
     using System.Collections.Generic;
     using System.Linq;
     using System.Text;
@@ -70,8 +71,8 @@ namespace Syncfusion.Maui.PdfViewer
         /// <summary>
         /// Represents the dictionary which holds the lines collection texts of PDF pages extracted using PDF processor library.
         /// </summary>
-        private Dictionary<int, Syncfusion.Pdf.TextLineCollection> pageText =
-            new Dictionary<int, Syncfusion.Pdf.TextLineCollection>();
+        private ConcurrentDictionary<int, Syncfusion.Pdf.TextLineCollection> pageText =
+            new ConcurrentDictionary<int, Syncfusion.Pdf.TextLineCollection>();
 
         #region Internal Properties
 
@@ -529,6 +530,8 @@ namespace Syncfusion.Maui.PdfViewer
                 {
                     // Pages are keyed by their 1-based number. Each page is extracted at most once
                     // until ClearTextInfo empties the dictionary.
+                    lock (this.pageText)
+                    {
                     if (documentManager != null && !pageText.Keys.Contains(pageNumber))
                     {
                         Syncfusion.Pdf.TextLineCollection textLineCollection = null;
@@ -537,11 +540,12 @@ namespace Syncfusion.Maui.PdfViewer
                         // for the same page finds the key and skips it. Until extraction finishes,
                         // readers that look up this page get null and return without doing
                         // anything.
-                        this.pageText.Add(pageNumber, textLineCollection);
+                        this.pageText.TryAdd(pageNumber, textLineCollection);
                         document?.Pages[pageNumber - 1].ExtractText(out textLineCollection);
                         // This replaces the placeholder with the extracted lines. If there is no
                         // loaded document, ExtractText is never called and the entry stays null.
                         this.pageText[pageNumber] = textLineCollection;
+                    }
                     }
                 });
         }
