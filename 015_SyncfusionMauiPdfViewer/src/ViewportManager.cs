@@ -157,7 +157,8 @@ namespace Syncfusion.Maui.PdfViewer
                 if (!pageBounds.Contains(pagePoint))
                     return Point.Zero;
 
-                // Only Y is made page-relative. X stays in document coordinates.
+                // Both X and Y are made page-relative.
+                pagePoint.X -= pageBounds.X;
                 pagePoint.Y -= pageBounds.Y;
 
                 return pagePoint;
