@@ -2,7 +2,7 @@ using static BRANELOR.Sync.Definitions;
 
 namespace FieldViewSync.Client
 {
-    // The file transfers with the sync server's Transfer.p1s (FiledViewSync.Client).
+    // The file transfers with the sync server's Transfer.p1s (FieldViewSync.Client).
 
     /// <summary>Uploads every file of the folder, archiving each the server has whole.</summary>
     public interface IUploadFileTransferHttp

@@ -7,7 +7,6 @@ using FieldViewSync.Io;
 using FieldViewSync.Net;
 using FieldViewSync.Security;
 using FieldViewSync.Utils;
-using FiledViewSync.Client;
 using FieldView;
 using BRANELOR.Data;
 using MvvmCross;

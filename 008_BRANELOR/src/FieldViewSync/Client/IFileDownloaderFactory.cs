@@ -1,7 +1,7 @@
 using System;
 using FieldViewSync.Client;
 
-namespace FiledViewSync.Client
+namespace FieldViewSync.Client
 {
     public interface IFileDownloaderFactory
     {

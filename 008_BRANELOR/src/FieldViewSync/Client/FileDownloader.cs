@@ -20,7 +20,7 @@ using File = FieldViewSync.Io.File;
 using Path = FieldViewSync.Io.Path;
 using Directory = FieldViewSync.Io.Directory;
 
-namespace FiledViewSync.Client
+namespace FieldViewSync.Client
 {
     /// <summary>
     /// Downloads one server file into a dated ".downloading" partial next to the destination, then

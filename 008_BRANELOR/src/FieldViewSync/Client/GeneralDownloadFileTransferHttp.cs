@@ -5,7 +5,7 @@ using static BRANELOR.Sync.Definitions;
 using BRANELOR.Framework;
 using FieldViewSync.Client;
 
-namespace FiledViewSync.Client
+namespace FieldViewSync.Client
 {
     public class GeneralDownloadFileTransferHttp : DownloadFileTransferHttp,
         IGeneralDownloadFileTransferHttp

@@ -1,6 +1,6 @@
 using System.IO;
 
-namespace FiledViewSync.Client
+namespace FieldViewSync.Client
 {
     public class DownloadedChunk
     {

@@ -8,7 +8,7 @@ using BRANELOR.Framework;
 using FieldView.Sync;
 using FieldViewSync.Client;
 
-namespace FiledViewSync.Client
+namespace FieldViewSync.Client
 {
     public class RefDbDownloadFileTransferHttp : DownloadFileTransferHttp, IRefDbDownloadFileTransferHttp
     {

@@ -1,4 +1,4 @@
-namespace FiledViewSync.Client
+namespace FieldViewSync.Client
 {
     public interface IFileDownloader
     {

@@ -11,7 +11,7 @@ using FieldViewMobile.Shared.Enums;
 using FieldViewSync.Client;
 using FieldViewSync.Net;
 
-namespace FiledViewSync.Client
+namespace FieldViewSync.Client
 {
     public class UploadFileTransferHttp : FileTransferHttp, IUploadFileTransferHttp
     {

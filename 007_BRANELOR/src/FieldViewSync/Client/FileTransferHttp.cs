@@ -17,7 +17,7 @@ using System.Diagnostics;
 using FieldViewMobile.Shared.Enums;
 using Io = FieldViewSync.Io;
 
-namespace FiledViewSync.Client
+namespace FieldViewSync.Client
 {
     public abstract class FileTransferHttp
     {

@@ -1,6 +1,6 @@
 using System;
 
-namespace FiledViewSync.Client
+namespace FieldViewSync.Client
 {
     internal class ChunkCorruptException : Exception
     {

@@ -13,7 +13,7 @@ using Britetec.FieldView.Sync.Exceptions;
 using FieldViewSync.Client;
 using FieldViewSync.Net;
 
-namespace FiledViewSync.Client
+namespace FieldViewSync.Client
 {
     public abstract class DownloadFileTransferHttp : FileTransferHttp
     {

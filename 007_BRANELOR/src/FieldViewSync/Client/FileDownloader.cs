@@ -15,7 +15,7 @@ using FieldViewSync.Net;
 using Britetec.FieldView.Sync.Exceptions;
 using Britetec.FieldView.Sync.Storage;
 
-namespace FiledViewSync.Client
+namespace FieldViewSync.Client
 {
     /// <summary>
     /// Downloads one server file into a timestamped ".downloading" file beside the destination,

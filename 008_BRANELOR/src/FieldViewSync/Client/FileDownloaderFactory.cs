@@ -1,7 +1,7 @@
 using FieldViewSync.Client;
 using System;
 
-namespace FiledViewSync.Client
+namespace FieldViewSync.Client
 {
     /// <summary>
     /// Lets callers obtain downloaders through the IFileDownloaderFactory interface rather than

@@ -1,7 +1,7 @@
 using System;
 using FieldViewSync.Client;
 
-namespace FiledViewSync.Client
+namespace FieldViewSync.Client
 {
     /// <summary>
     /// Lets callers get an IFileDownloader without knowing the concrete type; each call returns a

@@ -9,7 +9,7 @@ using Britetec.FieldView.Sync.Exceptions;
 using FieldViewSync.Client;
 using FieldViewSync.Net;
 
-namespace FiledViewSync.Client
+namespace FieldViewSync.Client
 {
     public abstract class FileTransferHttp
     {
