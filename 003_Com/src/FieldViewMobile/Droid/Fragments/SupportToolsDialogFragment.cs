@@ -71,8 +71,8 @@ namespace FieldViewMobile.Droid.Fragments
 		private async Task DeleteFile(SupportToolsFileInfo fileInfo)
 		{
 			string title = string.Format(Strings.support_tools_confirm_delete_title, System.IO.Path.GetFileName(fileInfo.DisplayName));
-			string text = string.Format(Strings.support_tools_confirm_delete_text, fileInfo.DisplayName);
-			if (await AskYesNo(title, text))
+			string message = string.Format(Strings.support_tools_confirm_delete_text, fileInfo.DisplayName);
+			if (await AskYesNo(title, message))
 			{
 				System.IO.File.Delete(fileInfo.FilePath);
 				this.adapter.Remove(fileInfo);
@@ -388,12 +388,12 @@ namespace FieldViewMobile.Droid.Fragments
 		private void SetConstantServer()
 		{
 			string serverDescription = Resources.GetString(Resource.String.api_host_unknown_host);
-			Dictionary<string, string> dictionary = this.GetApiHostNameDictionary();
+			Dictionary<string, string> map = this.GetApiHostNameDictionary();
 			// A host that is not in the table is shown as the unknown-host text rather than
 			// failing.
-			if (dictionary.ContainsKey(apiHost))
+			if (map.ContainsKey(apiHost))
 			{
-				serverDescription = dictionary[apiHost];
+				serverDescription = map[apiHost];
 			}
 			string[] arraySpinner = new string[]
 			{
@@ -411,13 +411,13 @@ namespace FieldViewMobile.Droid.Fragments
 		{
 			// Reverse lookup from address to description. Each address appears once, so no entries
 			// collide.
-			Dictionary<string, string> dictionary2 = new Dictionary<string, string>();
-			Dictionary<string, string> dictionary = GetApiHostAddressDictionary();
-			foreach (KeyValuePair<string, string> item in dictionary)
+			Dictionary<string, string> mapAddressToName = new Dictionary<string, string>();
+			Dictionary<string, string> addresses = GetApiHostAddressDictionary();
+			foreach (KeyValuePair<string, string> keyValue in addresses)
 			{
-				dictionary2[item.Value] = item.Key;
+				mapAddressToName[keyValue.Value] = keyValue.Key;
 			}
-			return dictionary2;
+			return mapAddressToName;
 		}
 
 		/// <summary>
