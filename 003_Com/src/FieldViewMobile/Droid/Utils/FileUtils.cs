@@ -136,8 +136,8 @@ namespace FieldViewMobile.Droid.Utils
 
         public override string GetFileContents(Context context, int contentResourceId)
         {
-            string text = null;
-            var StringBuilder = new Java.Lang.StringBuilder();
+            string contentsString = null;
+            var contents = new Java.Lang.StringBuilder();
             string separator = JavaSystem.GetProperty("line.separator");
             System.IO.Stream inputStream = null;
             BufferedReader buffer = null;
@@ -154,17 +154,17 @@ namespace FieldViewMobile.Droid.Utils
                     // text therefore ends with one, and null is returned if the resource cannot be
                     // read.
                     while ((readLine = buffer.ReadLine()) != null)
-                        StringBuilder.Append(readLine).Append(separator);
-                    text = StringBuilder.ToString();
+                        contents.Append(readLine).Append(separator);
+                    contentsString = contents.ToString();
                 }
                 else
                 {
                     throw new Java.IO.IOException("Error opening file");
                 }
             }
-            catch (Java.IO.IOException p1)
+            catch (Java.IO.IOException e)
             {
-                p1.PrintStackTrace();
+                e.PrintStackTrace();
             }
             finally
             {
@@ -191,7 +191,7 @@ namespace FieldViewMobile.Droid.Utils
                     }
                 }
             }
-            return text;
+            return contentsString;
         }
 
         public override Java.IO.File SyncSettingsFile
