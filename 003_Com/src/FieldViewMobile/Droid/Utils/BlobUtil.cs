@@ -37,19 +37,19 @@ namespace FieldViewMobile.Droid.Utils
         public override BlobFileInfo[] GetBlobFileInfoForFormTemplateOwner(long formTemplateId)
         {
             var cursor = P2D2.Context.ContentResolver.Query(Uris.FormTemplateBlobForOwner.BuildUpon().AppendQueryParameter("form_template_id", formTemplateId.ToString()).Build(), null, null, null, null);
-            List<BlobFileInfo> list = new List<BlobFileInfo>();
+            List<BlobFileInfo> blobFileInfos = new List<BlobFileInfo>();
             // No rows gives an empty array, never null. The first row is read here, then the loop
             // reads the rest.
             if (cursor.MoveToFirst())
             {
-                list.Add(new BlobFileInfo(cursor.GetString(0), cursor.GetString(1), cursor.GetString(2)));
+                blobFileInfos.Add(new BlobFileInfo(cursor.GetString(0), cursor.GetString(1), cursor.GetString(2)));
                 while (cursor.MoveToNext())
                 {
-                    list.Add(new BlobFileInfo(cursor.GetString(0), cursor.GetString(1), cursor.GetString(2)));
+                    blobFileInfos.Add(new BlobFileInfo(cursor.GetString(0), cursor.GetString(1), cursor.GetString(2)));
                 }
             }
             cursor.Close();
-            return list.ToArray();
+            return blobFileInfos.ToArray();
         }
 
         public override void OpenFormTemplateBlobForFileHash(string fileHash, string fileName, string contentType)
