@@ -41,14 +41,14 @@ namespace Britetec.FieldView.Sync.Exceptions
 				return null;
 			}
 
-			var text = Messages(exception.InnerException);
-			var text2 = exception.Message;
-			if (text != null)
+			var innerMessages = Messages(exception.InnerException);
+			var messages = exception.Message;
+			if (innerMessages != null)
 			{
-				text2 = text2 + " " + text;
+				messages = messages + " " + innerMessages;
 			}
 
-			return text2;
+			return messages;
 		}
 	}
 }
