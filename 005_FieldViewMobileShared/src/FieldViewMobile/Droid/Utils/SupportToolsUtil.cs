@@ -103,11 +103,11 @@ namespace FieldViewMobile.Droid.Utils
                         return;
                     }
 
-                    string text2 = "block " + (blockCount + 1) + " of " + file.ChunkCount;
+                    string blockProgress = "block " + (blockCount + 1) + " of " + file.ChunkCount;
                     // Progress counts skipped chunks too, so a resumed upload starts near its
                     // previous percentage. Example: 3 of 12 chunks done gives 25.
                     int percentage = (int)((100 * currentChunkForProgress) / totalChunks);
-                    callbacks.OnProgressCallback(percentage, fileProgress, text2);
+                    callbacks.OnProgressCallback(percentage, fileProgress, blockProgress);
                     currentChunkForProgress++;
                     // Chunk names must match the server's naming exactly or resumed uploads will
                     // resend everything; e.g. "/a.db.file.2.3" is the second of three chunks.
