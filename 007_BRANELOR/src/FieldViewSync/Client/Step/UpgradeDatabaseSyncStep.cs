@@ -194,20 +194,20 @@ result = true;
 
 			foreach (var table in tables)
 			{
-				TableDefinitionDevice table2 = (TableDefinitionDevice)Activator.CreateInstance(table._tableClass);
+				TableDefinitionDevice tableDefinition = (TableDefinitionDevice)Activator.CreateInstance(table._tableClass);
 
 				// Tables without the Upload sync option carry no dirty flags that matter and are
 				// skipped.
-				if (!table2.HasOption(TableDefinition.SyncOptions.Upload))
+				if (!tableDefinition.HasOption(TableDefinition.SyncOptions.Upload))
 					continue;
-				var count = CountStaleDirtyFlags(connection, table2);
+				var count = CountStaleDirtyFlags(connection, tableDefinition);
 
 				if (count > 0)
 				{
-					ClearStaleDirtyFlags(connection, table2);
+					ClearStaleDirtyFlags(connection, tableDefinition);
 
 					// Count again to check fixed
-					CountStaleDirtyFlags(connection, table2);
+					CountStaleDirtyFlags(connection, tableDefinition);
 				}
 			}
 		}
