@@ -139,13 +139,13 @@ namespace BRANELOR.Sync
                     this.wakeLock = PM.NewWakeLock(WakeLockFlags.Full | WakeLockFlags.OnAfterRelease, $@"P2D2SyncMono");
                 }
 
-                var intent1 = new Intent(Intent.ActionMain);
-                intent1.AddCategory(Intent.CategoryHome);
-                intent1.SetFlags(ActivityFlags.NewTask);
+                var homeIntent = new Intent(Intent.ActionMain);
+                homeIntent.AddCategory(Intent.CategoryHome);
+                homeIntent.SetFlags(ActivityFlags.NewTask);
 
                 // CancelCurrent replaces any earlier pending intent; it points to the home screen,
                 // not to this app.
-                pendingIntent = PendingIntent.GetActivity(this, 0, intent1, PendingIntentFlags.Immutable | PendingIntentFlags.CancelCurrent);
+                pendingIntent = PendingIntent.GetActivity(this, 0, homeIntent, PendingIntentFlags.Immutable | PendingIntentFlags.CancelCurrent);
 
                 // Returns at once; the sync runs on a worker thread started inside.
                 this.DoWork();
