@@ -244,8 +244,8 @@ namespace FiledViewSync.Client
         {
             if (exception is Britetec.FieldView.Sync.Exceptions.FieldViewSyncClientException)
             {
-                var exception1 = exception as Britetec.FieldView.Sync.Exceptions.FieldViewSyncClientException;
-                if (exception1.LogLevel == LogLevel.Error)
+                var clientException = exception as Britetec.FieldView.Sync.Exceptions.FieldViewSyncClientException;
+                if (clientException.LogLevel == LogLevel.Error)
                     return true;
             }
 
