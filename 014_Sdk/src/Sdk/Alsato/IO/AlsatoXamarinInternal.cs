@@ -36,11 +36,11 @@ public class AlsatoXamarinInternal
             {
                 // Reads a private Shell field by reflection; if the field is renamed or removed,
                 // GetField returns null, this throws, and the catch returns null.
-                var foo = typeof(Microsoft.Maui.Controls.Shell).GetField(FlyoutContentViewFieldName,
+                var flyoutContent = typeof(Microsoft.Maui.Controls.Shell).GetField(FlyoutContentViewFieldName,
                     global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic).GetValue(shell);
-                if (foo != null)
+                if (flyoutContent != null)
                 {
-                    if (foo as View is { } view && view is not null)
+                    if (flyoutContent as View is { } view && view is not null)
                     {
                         pageTraverser.Traverse(view);
                     }
