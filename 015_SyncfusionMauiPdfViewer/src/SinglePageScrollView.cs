@@ -106,9 +106,9 @@ namespace Syncfusion.Maui.PdfViewer
         /// <param name="e">An EventArgs object containing data about the touch event, such as location and status.</param>
         private void OnPanUpdated(object? sender, PanEventArgs e)
         {
-            // Gestures are handled only while the parent reports an annotation mode other than
-            // none. Without that parent they are always ignored.
-            if (IsAnnotationModeNotNone())
+            // Gestures are handled only while the parent reports the annotation mode none.
+            // Without that parent they are always ignored.
+            if (IsAnnotationModeNone())
             {
                 switch (e.Status)
                 {
@@ -391,14 +391,14 @@ namespace Syncfusion.Maui.PdfViewer
         }
 
         /// <summary>
-        /// Checks whether the parent container reports an annotation mode other than none.
+        /// Checks whether the parent container reports the annotation mode none.
         /// </summary>
         /// <returns>Returns the parent container's result, or <c>false</c> when there is no such parent.</returns>
-        internal bool IsAnnotationModeNotNone()
+        internal bool IsAnnotationModeNone()
         {
             if (Parent is SinglePageViewContainer parent)
             {
-                return parent.IsAnnotationModeNotNone();
+                return parent.IsAnnotationModeNone();
             }
             return false;
         }

@@ -1272,7 +1272,7 @@ namespace Syncfusion.Maui.PdfViewer
         #endregion
 
         #region Annotation
-        internal bool IsAnnotationModeNotNone()
+        internal bool IsAnnotationModeNone()
         {
             if (this.Parent is SfPdfViewer control)
                 return (control.AnnotationMode == Syncfusion.Maui.PdfViewer.AnnotationMode.None);
