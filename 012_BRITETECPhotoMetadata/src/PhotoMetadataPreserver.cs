@@ -372,7 +372,7 @@ namespace BRITETEC.PhotoMetadata
                                 // These GPS tags hold small unsigned values, so they are read as
                                 // 16-bit and widened to the uint that ExifUInt expects.
                                 ushort metaInt = directory.GetUInt16(tag.Type);
-                                ExifUInt metadataProperty = new ExifUInt(thisKind, (uint)metaInt);
+                                ExifUInt metadataProperty = new ExifUInt(thisKind, metaInt);
                                 photoMetadata.ExifProperties.Add(metadataProperty);
                             }
 

@@ -84,7 +84,7 @@ namespace FieldViewMobile.Droid.Utils
             LayoutInflater inflater = (LayoutInflater)Android.App.Application.Context.GetSystemService(Context.LayoutInflaterService);
             View view = inflater.Inflate(Resource.Layout.DelayedOvernightSyncLayout, null);
 
-            TimePicker timePicker = (TimePicker)view.FindViewById<TimePicker>(Resource.Id.timePicker);
+            TimePicker timePicker = view.FindViewById<TimePicker>(Resource.Id.timePicker);
             timePicker.SetIs24HourView(Java.Lang.Boolean.True);
             timePicker.Minute = 1;
 

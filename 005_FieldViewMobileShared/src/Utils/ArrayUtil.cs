@@ -13,7 +13,7 @@ namespace FieldViewMobile.Shared.Utils
                 return new TU[] { };
             }
 
-            var size = (int)input.Count();
+            var size = input.Count();
             var output = new TU[size];
             System.Array.Copy(input, output, size);
             return output;

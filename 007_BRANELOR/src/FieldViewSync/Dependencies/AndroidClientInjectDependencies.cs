@@ -69,7 +69,7 @@ namespace FieldViewSync.Dependencies
             SetupSyncStepDependencyInjection();
 
             // Register Mvvm CrossHttpClient
-            DiContainer.Register<IHttpClient>(o => (IHttpClient)Mvx.Resolve<IHttpClient>());
+            DiContainer.Register<IHttpClient>(o => Mvx.Resolve<IHttpClient>());
             DiContainer.Register<ITlsEnforcement>(new XamarinTlsEnforcement());
             DiContainer.Register<IHttpRequestMessageFactory>(new XamarinHttpRequestMessageFactory());
             DiContainer.Register<IFileDownloaderFactory>(new FileDownloaderFactory());

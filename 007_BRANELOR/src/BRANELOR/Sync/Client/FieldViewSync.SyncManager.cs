@@ -1019,7 +1019,7 @@ namespace BRANELOR.Sync.Client
             Logger.Log(LogLevel.Notice, "Settings:\r\n" + _cachedSettings.GetLogString());
             Logger.Log(LogLevel.Notice, "Build:DEBUG");  // Used for anonymous stats collection!
             Logger.Log(LogLevel.Notice, "BuildVariable:STORE:TRUE"); // Used for anonymous stats collection!                 
-            Logger.Log(LogLevel.Notice, String.Format("DeviceInfo:SYNCOSPLATFORM: {0}", (object) DiContainer.Resolve<IPlatform>().GetPlatform()));
+            Logger.Log(LogLevel.Notice, String.Format("DeviceInfo:SYNCOSPLATFORM: {0}", DiContainer.Resolve<IPlatform>().GetPlatform()));
             Logger.Log(LogLevel.Notice, deviceInfo.GetRuntimeVersionInfo());
             foreach (String info in deviceInfo.GetGeneralDeviceInfo())
                 Logger.Log(LogLevel.Notice, info);
