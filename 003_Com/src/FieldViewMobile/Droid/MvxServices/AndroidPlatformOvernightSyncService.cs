@@ -154,8 +154,7 @@ namespace FieldViewMobile.Droid.MvxServices
 
 			_telemetryTracker.Send("Start");
 
-			var message = new OvernightSyncStartingAllProjectsMessage(this);
-			_lazyMessenger.Value.Publish(message, false);
+			_lazyMessenger.Value.Publish(new OvernightSyncStartingAllProjectsMessage(this), false);
 		}
 		
 		public void OvernightSyncCompletedSyncingAllProjects()
@@ -168,8 +167,7 @@ namespace FieldViewMobile.Droid.MvxServices
 				{"SyncLogLevel", syncStatus._logLevel.ToString()}
 			});
 
-			var message = new OvernightSyncCompletedSyncingAllProjectsMessage(this);
-			_lazyMessenger.Value.Publish(message, false);
+			_lazyMessenger.Value.Publish(new OvernightSyncCompletedSyncingAllProjectsMessage(this), false);
 		}
 
 		public async Task OvernightSyncStartingProject()
@@ -180,8 +178,7 @@ namespace FieldViewMobile.Droid.MvxServices
 
 			if (DiContainer.Resolve<ISyncManager>().IsOvernightSyncingPrimaryBranelorFolder)
 			{
-				var message = new OvernightSyncStartingSelectedProjectMessage(this);
-				_lazyMessenger.Value.Publish(message, false);
+				_lazyMessenger.Value.Publish(new OvernightSyncStartingSelectedProjectMessage(this), false);
 				return;
 			}
 			else
@@ -203,8 +200,7 @@ namespace FieldViewMobile.Droid.MvxServices
 			// the message is sent.
 			if (CancelSync.IsCancelled() && CancelSync.CancelStatus.Equals(CancelSync.CancelStatuses.NewPrimaryBranelorFolder))
 			{
-				var message = new OvernightSyncSelectedProjectCompletedMessage(this);
-				_lazyMessenger.Value.Publish(message, false);
+				_lazyMessenger.Value.Publish(new OvernightSyncSelectedProjectCompletedMessage(this), false);
 				return;
 			}
 
@@ -242,8 +238,7 @@ namespace FieldViewMobile.Droid.MvxServices
 				}
 			}
 
-			var message2 = new OvernightSyncSelectedProjectCompletedMessage(this);
-			_lazyMessenger.Value.Publish(message2, false);
+			_lazyMessenger.Value.Publish(new OvernightSyncSelectedProjectCompletedMessage(this), false);
 		}
 	}
 }
