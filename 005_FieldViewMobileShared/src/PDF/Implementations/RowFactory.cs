@@ -157,7 +157,7 @@ public class RowFactory
             cellTable.Add(row);
         }
 
-		var tableylicious = new Table(
+		var table = new Table(
 			columnHeaders: null,
 			rowHeaders: null,
 			cells: cellTable,
@@ -165,6 +165,6 @@ public class RowFactory
 			largeColumns: null
 		);
 
-		return tableylicious;
+		return table;
 	}
 }
