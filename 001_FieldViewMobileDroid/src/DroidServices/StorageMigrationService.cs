@@ -107,7 +107,7 @@ namespace FieldViewMobile.Droid.DroidServices
 		private void SetChannelForManager()
 		{
 			notificationManager = (NotificationManager)GetSystemService(NotificationService);
-			if ((int)Build.VERSION.SdkInt >= 26)
+			if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
 			{
 				var notificationChannel = new NotificationChannel(
 				  DefaultNotificationChannel,
@@ -138,7 +138,7 @@ namespace FieldViewMobile.Droid.DroidServices
 			  .SetStyle(new Notification.BigTextStyle().BigText(ViewModel.ServiceMessage))
 			  .SetSmallIcon(Resource.Drawable.app_icon_nav_home);
 
-			if ((int)Build.VERSION.SdkInt >= 26)
+			if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
 			{
 				builder.SetChannelId(DefaultNotificationChannel);
 			}
@@ -149,7 +149,7 @@ namespace FieldViewMobile.Droid.DroidServices
 		private Notification.Builder CreateNotificationBuilder() {
 			// The channel constructor exists only from API 26; older versions use the constructor
 			// without a channel.
-			return (int)Build.VERSION.SdkInt >= 26
+			return Build.VERSION.SdkInt >= BuildVersionCodes.O
 			  ? new Notification.Builder(this, DefaultNotificationChannel)
 			  : new Notification.Builder(this);
 		}
