@@ -17,7 +17,7 @@ namespace FieldViewMobile.Droid.Utils
             var progressDialog = new AppCompatDialog(context);
 
             //remove the default title
-            progressDialog.SupportRequestWindowFeature(1);
+            progressDialog.SupportRequestWindowFeature((int)Android.Views.WindowFeatures.NoTitle);
 
             progressDialog.SetContentView(2131558591);
             progressDialog.SetCancelable(false);
