@@ -79,7 +79,7 @@ public class BaseService : IBaseService
 
     public async Task<string> GetNextRecordId(string tableName)
     {
-        //AQF-463 remote database devices use a shared database and need to access 
+        //remote database devices use a shared database and need to access 
         //the same nextid values synchronously
         //other devices could use the same DeviceNumber but can not interfere with the 
         //tbl_DVC_TableKey row that they are not using
@@ -143,7 +143,7 @@ public class BaseService : IBaseService
 
     public async Task<long> GetNextRecordIdNumeric(string tableName)
     {
-        //AQF-911 used for ally team member ids which must be int not deviceid.id because of .net core api constraint for int
+        //used for ally team member ids which must be int not deviceid.id because of .net core api constraint for int
         long nextRecordId = -1;
 
         using (await AsyncLock.LockAsync().ConfigureAwait(false))

@@ -202,7 +202,6 @@ namespace BRANELOR.Sync.Client
         {
             // We need to ensure that the document list is evicted, otherwise
             // orphaned documents will show up
-            // PF-1380
             var obretiaDbPath = DiContainer.Resolve<IFolderStructure>().GetObretiaDatabasePath();
             
             // On a first download the database file may not exist yet, and then there is nothing
