@@ -202,7 +202,6 @@ namespace BRANELOR.Sync.Client
         {
             // We need to ensure that the document list is evicted, otherwise
             // orphaned documents will show up
-            // PF-1380
             var obretiaDbPath = DiContainer.Resolve<IFolderStructure>().GetObretiaDatabasePath();
             
             // On a first download the database file may not exist yet, and then there is nothing
@@ -1019,7 +1018,7 @@ namespace BRANELOR.Sync.Client
             Logger.Log(LogLevel.Notice, "Settings:\r\n" + _cachedSettings.GetLogString());
             Logger.Log(LogLevel.Notice, "Build:DEBUG");  // Used for anonymous stats collection!
             Logger.Log(LogLevel.Notice, "BuildVariable:STORE:TRUE"); // Used for anonymous stats collection!                 
-            Logger.Log(LogLevel.Notice, String.Format("DeviceInfo:SYNCOSPLATFORM: {0}", (object) DiContainer.Resolve<IPlatform>().GetPlatform()));
+            Logger.Log(LogLevel.Notice, String.Format("DeviceInfo:SYNCOSPLATFORM: {0}", DiContainer.Resolve<IPlatform>().GetPlatform()));
             Logger.Log(LogLevel.Notice, deviceInfo.GetRuntimeVersionInfo());
             foreach (String info in deviceInfo.GetGeneralDeviceInfo())
                 Logger.Log(LogLevel.Notice, info);
