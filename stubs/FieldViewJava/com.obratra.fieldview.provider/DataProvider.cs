@@ -134,6 +134,18 @@ namespace FieldViewJava
             return cursor;
         }
 
+        /// <summary>The SettingValue of each row at content://AUTHORITY/path, through the content resolver, as the app's
+        /// DataProvider answers (none while the database is offline).</summary>
+        internal static List<string> SettingValues(string path)
+        {
+            var values = new List<string>();
+            var uri = Android.Net.Uri.Parse("content://" + UriFactory.Authority + "/" + path);
+            using var cursor = Android.App.Application.Context.ContentResolver.Query(uri, null, null, null, null);
+            while (cursor != null && cursor.MoveToNext())
+                values.Add(cursor.GetString(cursor.GetColumnIndex("SettingValue")));
+            return values;
+        }
+
         private static SqliteConnection Open(SqliteOpenMode mode)
         {
             var connection = new SqliteConnection(new SqliteConnectionStringBuilder

@@ -49,11 +49,6 @@ namespace FieldViewJava
             (Setting("DocumentUploadExtensions") ?? "").Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries);
 
         /// <summary>A setting's value (tbl_SET_Setting), null when there is none or the database is offline.</summary>
-        private static string Setting(string name)
-        {
-            var uri = Android.Net.Uri.Parse("content://" + UriFactory.Authority + "/settings?setting_name=" + Uri.EscapeDataString(name));
-            using var cursor = Application.Context.ContentResolver.Query(uri, null, null, null, null);
-            return cursor != null && cursor.MoveToFirst() ? cursor.GetString(cursor.GetColumnIndex("SettingValue")) : null;
-        }
+        private static string Setting(string name) => DataProvider.SettingValues("settings?setting_name=" + Uri.EscapeDataString(name)).FirstOrDefault();
     }
 }

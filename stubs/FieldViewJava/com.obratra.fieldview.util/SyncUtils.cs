@@ -28,20 +28,12 @@ namespace FieldViewJava
         private static bool CheckForSampleDatabase() =>
             File.Exists(P2D2.FileUtilsPath("getDatabaseFile")) && !File.Exists(P2D2.FileUtilsPath("getSyncSettingsFile"));
 
-        private static JavaObjectState OvernightSyncScheduleSettings()
-        {
-            var settings = new List<object>();
-            var uri = Android.Net.Uri.Parse("content://" + UriFactory.Authority + "/overnight_sync_schedule_settings");
-            using (var cursor = Android.App.Application.Context.ContentResolver.Query(uri, null, null, null, null))
+        private static JavaObjectState OvernightSyncScheduleSettings() =>
+            JavaHost.New("java/util/ArrayList", DataProvider.SettingValues("overnight_sync_schedule_settings").Select(value =>
             {
-                while (cursor != null && cursor.MoveToNext())
-                {
-                    var setting = JavaHost.New("com/obratra/fieldview/model/Setting");
-                    setting.Fields["value"] = cursor.GetString(cursor.GetColumnIndex("SettingValue"));
-                    settings.Add(setting);
-                }
-            }
-            return JavaHost.New("java/util/ArrayList", settings);
-        }
+                var setting = JavaHost.New("com/obratra/fieldview/model/Setting");
+                setting.Fields["value"] = value;
+                return (object)setting;
+            }).ToList());
     }
 }
