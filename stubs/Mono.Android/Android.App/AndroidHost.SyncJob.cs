@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
-using Android.Runtime;
 
 namespace Android.App
 {
@@ -13,15 +12,7 @@ namespace Android.App
 	{
 		static IEnumerable<(Type, Attribute, IntentFilter[])> ManifestReceivers ()
 		{
-			if (Manifest == null)
-				yield break;
-			foreach (var r in Manifest.Descendants ("receiver")) {
-				var name = (string) r.Attribute (AndroidNs + "name");
-				var type = Java.Interop.JavaHost.ManagedType (name.Replace ('.', '/'));
-				if (type == null || !typeof (BroadcastReceiver).IsAssignableFrom (type)) {
-					HostLog.Write ($"host: no receiver class {name}");
-					continue;
-				}
+			foreach (var (r, type) in ManifestClasses ("receiver", typeof (BroadcastReceiver))) {
 				var filters = r.Elements ("intent-filter").Select (f => {
 					var filter = new IntentFilter ();
 					foreach (var a in f.Elements ("action"))

@@ -74,19 +74,28 @@ namespace Android.App
 			return null;
 		}
 
+		/// <summary>The manifest's entries of a kind (such as "provider") whose android:name is a Java class the host
+		/// has a managed class of the given base for; the others are logged and left out.</summary>
+		static IEnumerable<(XElement entry, Type type)> ManifestClasses (string kind, Type baseType)
+		{
+			if (Manifest == null)
+				yield break;
+			foreach (var e in Manifest.Descendants (kind)) {
+				var name = (string) e.Attribute (AndroidNs + "name");
+				var type = name == null ? null : Java.Interop.JavaHost.ManagedType (name.Replace ('.', '/'));
+				if (type == null || !baseType.IsAssignableFrom (type)) {
+					HostLog.Write ($"host: no {kind} class {name}");
+					continue;
+				}
+				yield return (e, type);
+			}
+		}
+
 		/// <summary>The providers that the manifest's &lt;provider&gt; entries name by a bound Java class (such as
 		/// androidx.core.content.FileProvider), with their authorities and meta-data.</summary>
 		static IEnumerable<(Type, Android.Content.PM.ProviderInfo)> ManifestProviders ()
 		{
-			if (Manifest == null)
-				yield break;
-			foreach (var p in Manifest.Descendants ("provider")) {
-				var name = (string) p.Attribute (AndroidNs + "name");
-				var type = name == null ? null : Java.Interop.JavaHost.ManagedType (name.Replace ('.', '/'));
-				if (type == null || !typeof (ContentProvider).IsAssignableFrom (type)) {
-					HostLog.Write ($"host: no provider class {name}");
-					continue;
-				}
+			foreach (var (p, type) in ManifestClasses ("provider", typeof (ContentProvider))) {
 				var info = new Android.Content.PM.ProviderInfo { Authority = ((string) p.Attribute (AndroidNs + "authorities")).Replace ("${applicationId}", PackageName) };
 				foreach (var m in p.Elements ("meta-data"))
 					info.MetaData.PutString ((string) m.Attribute (AndroidNs + "name"), (string) (m.Attribute (AndroidNs + "resource") ?? m.Attribute (AndroidNs + "value")));
