@@ -184,12 +184,10 @@ namespace Java.Interop
 			JavaObjectState Statics => JavaHost.StaticState (m.JniPeerTypeName);
 
 			public JniObjectReference GetObjectValue (string encodedMember)
-			{
-				if (encodedMember.EndsWith (".L" + m.JniPeerTypeName + ";", StringComparison.Ordinal)
-						&& typeof (Java.Lang.Enum).IsAssignableFrom (m.ManagedPeerType))
-					JavaHost.EnumConstant (m.JniPeerTypeName, encodedMember.Substring (0, encodedMember.IndexOf ('.')));
-				return JavaHost.ObjectResult (JniInstanceFields.Get (Statics, encodedMember));
-			}
+				=> JavaHost.ObjectResult (encodedMember.EndsWith (".L" + m.JniPeerTypeName + ";", StringComparison.Ordinal)
+						&& typeof (Java.Lang.Enum).IsAssignableFrom (m.ManagedPeerType)
+					? JavaHost.EnumConstant (m.JniPeerTypeName, encodedMember.Substring (0, encodedMember.IndexOf ('.')))
+					: JniInstanceFields.Get (Statics, encodedMember));
 
 			public int GetInt32Value (string encodedMember) => JavaHost.Result<int> (JniInstanceFields.Get (Statics, encodedMember), 'I');
 			public void SetValue (string encodedMember, JniObjectReference value) => JniInstanceFields.Set (Statics, encodedMember, JavaHost.ValueOf (value.Handle));
