@@ -32,6 +32,18 @@ public class SyncEngineTests : IDisposable
 
     public void Dispose() => app.ClearDeviceData();
 
+    /// <summary>The session's downloaded delta in project 3's work folder: the download table of the given table, filled by the insert.</summary>
+    private static void DownloadedDelta(TableDefinition table, string insert)
+    {
+        var wip = Folders.GetWipFolder(3);
+        System.IO.Directory.CreateDirectory(wip);
+        var deltaPath = System.IO.Path.Combine(wip, GetDownloadDeltaFileName(Session));
+        System.IO.File.WriteAllBytes(deltaPath, Array.Empty<byte>());
+        using var delta = new DBEngineLite(FieldView.Data.SqliteConnectionString.ConnectionStringFromFile(deltaPath));
+        delta.CreateDownloadTable(table);
+        SyncTestHost.Execute(delta.GetConnection(), insert);
+    }
+
     [Fact]
     public void DeviceDatabaseOfTheRelease_HasEveryTableWithItsColumns_AndTheSchemaMarker()
     {
@@ -74,16 +86,7 @@ public class SyncEngineTests : IDisposable
         {
             SyncTestHost.Execute(device, "INSERT INTO tbl_CMT_Comment (CommentID, Comments, DirtyFlag) VALUES ('C1', 'old', 1), ('C2', 'gone', 0)");
         }
-        var wip = Folders.GetWipFolder(3);
-        System.IO.Directory.CreateDirectory(wip);
-        var deltaPath = System.IO.Path.Combine(wip, GetDownloadDeltaFileName(Session));
-        System.IO.File.WriteAllBytes(deltaPath, Array.Empty<byte>());
-        using (var delta = new DBEngineLite(FieldView.Data.SqliteConnectionString.ConnectionStringFromFile(deltaPath)))
-        {
-            var comments = new TableDefinition_tbl_CMT_Comment_v2();
-            delta.CreateDownloadTable(comments);
-            SyncTestHost.Execute(delta.GetConnection(), "INSERT INTO tbl_SND_tbl_CMT_Comment_v2 (SyncAction, SyncUTC, CommentID, Comments) VALUES ('U', '2024-01-03', 'C1', 'new'), ('D', '2024-01-03', 'C2', NULL), ('I', '2024-01-03', 'C3', 'added')");
-        }
+        DownloadedDelta(new TableDefinition_tbl_CMT_Comment_v2(), "INSERT INTO tbl_SND_tbl_CMT_Comment_v2 (SyncAction, SyncUTC, CommentID, Comments) VALUES ('U', '2024-01-03', 'C1', 'new'), ('D', '2024-01-03', 'C2', NULL), ('I', '2024-01-03', 'C3', 'added')");
 
         Assert.Equal(SyncState.DownloadFormTemplateMedia, SyncStepFactory.Execute(SyncState.MergeingOnDevice));
 
@@ -100,15 +103,7 @@ public class SyncEngineTests : IDisposable
             SyncTestHost.Execute(device, "WITH RECURSIVE t(n) AS (SELECT 1 UNION ALL SELECT n + 1 FROM t WHERE n < 60) INSERT INTO tbl_SYS_Tally (N) SELECT n FROM t");
             SyncTestHost.Execute(device, "INSERT INTO tbl_SET_Setting (SettingID, SettingName, SettingValue) VALUES (1, 'ScurveDensity', '20')");
         }
-        var wip = Folders.GetWipFolder(3);
-        System.IO.Directory.CreateDirectory(wip);
-        var deltaPath = System.IO.Path.Combine(wip, GetDownloadDeltaFileName(Session));
-        System.IO.File.WriteAllBytes(deltaPath, Array.Empty<byte>());
-        using (var delta = new DBEngineLite(FieldView.Data.SqliteConnectionString.ConnectionStringFromFile(deltaPath)))
-        {
-            delta.CreateDownloadTable(new TableDefinition_tbl_TSK_TaskSCurve_v1());
-            SyncTestHost.Execute(delta.GetConnection(), "INSERT INTO tbl_SND_tbl_TSK_TaskSCurve_v1 (SyncAction, LastModified, TaskID, FoundWeek, CompleteWeek) VALUES ('I', '2024-01-03', 'T1', 40, NULL), ('I', '2024-01-03', 'T2', 45, 50)");
-        }
+        DownloadedDelta(new TableDefinition_tbl_TSK_TaskSCurve_v1(), "INSERT INTO tbl_SND_tbl_TSK_TaskSCurve_v1 (SyncAction, LastModified, TaskID, FoundWeek, CompleteWeek) VALUES ('I', '2024-01-03', 'T1', 40, NULL), ('I', '2024-01-03', 'T2', 45, 50)");
 
         Assert.Equal(SyncState.DownloadFormTemplateMedia, SyncStepFactory.Execute(SyncState.MergeingOnDevice));
 
