@@ -116,7 +116,7 @@ public class ConnectionSettingsTests(StartedApp app) : IDisposable
         Assert.True(SyncUtils.CheckForSampleDatabase());
 
         // It holds what the app needs to open it: the device, its table keys, and a user whose password checks.
-        using (var db = new SQLite.SQLiteConnection(Path.Combine(DatabaseFolder, "Obretia.sdf")))
+        using (var db = new SQLite.SQLiteConnection(app.DatabasePath))
         {
             Assert.Equal(1, db.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_DVC_Device JOIN tbl_PRJ_Project USING (ProjectID)"));
             Assert.True(db.ExecuteScalar<int>("SELECT COUNT(*) FROM tbl_DVC_TableKey WHERE DeviceID = 1") > 0);
