@@ -441,9 +441,9 @@ namespace Syncfusion.Maui.PdfViewer
                 {
                     // Each bookmark is stored as "name/page" and followed by a comma. Two
                     // bookmarks A on page 3 and B on page 7 give "A/3,B/7,".
-                    // GetLoadedCustomBookmarks splits on the same separators, so a name that
-                    // contains "/" or "," is not read back as it was written.
-                    var value = string.Join("/", new object[] { CustomBookmarks[i].Name, CustomBookmarks[i].PageNumber });
+                    // GetLoadedCustomBookmarks splits on the same separators, so "%", "/" and ","
+                    // in a name are written as "%25", "%2F" and "%2C" and turned back on reading.
+                    var value = string.Join("/", new object[] { CustomBookmarks[i].Name?.Replace("%", "%25").Replace("/", "%2F").Replace(",", "%2C"), CustomBookmarks[i].PageNumber });
                     customBookmarks += (value + ",");
                 }
 
@@ -1006,7 +1006,7 @@ namespace Syncfusion.Maui.PdfViewer
                                     List<string> values = item.Split("/").ToList();
                                     if (values[0] != string.Empty)
                                     {
-                                        string name = values[0];
+                                        string name = values[0].Replace("%2C", ",").Replace("%2F", "/").Replace("%25", "%");
                                         string pageNumber = values[1];
                                         CustomBookmarks.Add(new Bookmark(name, int.Parse(pageNumber)));
                                     }
