@@ -53,7 +53,7 @@ namespace FieldViewMobile.Droid.Utils
 
         public override string DatabaseFolderPath => $"{BranelorFolder}{Java.IO.File.Separator}{DatabaseFolderName}";
 
-        public override string SyncStatusFilePath => $"{BranelorFolder}{Java.IO.File.Separator}{SyncStatusFileName}";
+        public override string SyncStatusFilePath => $"{DatabaseFolderPath}{Java.IO.File.Separator}{SyncStatusFileName}";
 
         /// <summary>
         /// Example: this gives &lt;FilesDir&gt;/BRANELOR/Database/Obretia.sdf.

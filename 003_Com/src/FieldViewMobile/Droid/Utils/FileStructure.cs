@@ -64,7 +64,7 @@ namespace FieldViewMobile.Droid.Utils
         /// </summary>
         public override string BranelorFolder { get { return BaseDir.AbsolutePath + Java.IO.File.Separator + BranelorFolderName; } }
         public override string DatabaseFolderPath { get { return BranelorFolder + Java.IO.File.Separator + DatabaseFolderName; } }
-        public override string SyncStatusFilePath { get { return BranelorFolder + Java.IO.File.Separator + SyncStatusFileName; } }
+        public override string SyncStatusFilePath { get { return DatabaseFolderPath + Java.IO.File.Separator + SyncStatusFileName; } }
         public override string DatabaseFilePath { get { return DatabaseFolderPath + Java.IO.File.Separator + DatabaseFileName; } }
         public override string FormTemplateBlobDatabaseFilePath { get { return DatabaseFolderPath + Java.IO.File.Separator + FormTemplateBlobDatabaseFileName; } }
         public override string SyncFolderPath { get { return BranelorFolder + Java.IO.File.Separator + SyncFolderName; } }
