@@ -79,7 +79,7 @@ namespace FieldViewMobile.Shared.PDF
                                 {
                                     // Rows shorter than the widest row stop at their own length,
                                     // so a subtable row can have fewer cells than its siblings.
-                                    if (i == x.Length)
+                                    if (i >= x.Length)
                                     {
                                         break;
                                     }
