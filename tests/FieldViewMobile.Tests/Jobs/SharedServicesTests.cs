@@ -90,6 +90,32 @@ public class SharedServicesTests(StartedApp app) : IDisposable
         Assert.Equal(106, db.ExecuteScalar<int>("SELECT NextID FROM tbl_DVC_TableKey WHERE TableKeyID = 5"));
     }
 
+    /// <summary>The creator is a member of the device's project and of another: each document is listed once, with the
+    /// creator's organisation in the device's project.</summary>
+    [Fact]
+    public async Task AFormsDocuments_AreListedOnce_WhenTheirCreatorIsInSeveralProjects()
+    {
+        using (var device = app.NewDeviceDatabase())
+        {
+            SyncTestHost.Execute(device, "INSERT INTO tbl_DVC_Device (DeviceID, ProjectID, Name, SyncTechnologyID) VALUES (7, 3, 'Tab01', 1)");
+            SyncTestHost.Execute(device, "INSERT INTO tbl_SEC_User (UserID, PersonID, PPCUser, Active) VALUES (2, 'P1', 1, 1)");
+            SyncTestHost.Execute(device, "INSERT INTO tbl_ORG_Person (PersonID, Forename, Surname, OrganisationID) VALUES ('P1', 'Ann', 'Lee', 5)");
+            SyncTestHost.Execute(device, "INSERT INTO tbl_ORG_Organisation (OrganisationID, NAME, ProjectOrganisationTreeID) VALUES (5, 'Acme', 30), (6, 'Acme Rail', 40)");
+            SyncTestHost.Execute(device, "INSERT INTO tbl_PRJ_ProjectPerson (DeviceProjectPersonID, PersonID, ProjectID, ProjectOrganisationTreeID) VALUES ('7.1', 'P1', 3, 30), ('7.2', 'P1', 4, 40)");
+            SyncTestHost.Execute(device, "INSERT INTO tbl_FRM_FormTemplate (FormTemplateID, ShortQuestion, ParentID, SortOrder, FormTemplateNodeTypeID, QuestionTypeID, FormTitle, AnswerReadOnly, UseThumbnailMediaOnDevice) VALUES " +
+                "(100, 'Site Check', 0, 0, 1, NULL, 0, 0, 0), (102, 'Scaffold tagged?', 100, 1, 4, 9, 0, 0, 0)");
+            SyncTestHost.Execute(device, "INSERT INTO tbl_FRM_FormAnswer (FormAnswerID, FormID, FormTemplateID, AnswerText, Deleted) VALUES ('7.20', 'F7.9', 102, 'Yes', 0)");
+        }
+        var documents = SharedContainer.Container.Resolve<IDocumentService>();
+        await documents.InsertDocument(new Document { DocumentID = 1, DocumentName = "permit.pdf", UserID = 2, ParentID = "F7.9", ParentTypeID = ParentType.Form });
+        await documents.InsertDocument(new Document { DocumentID = 2, DocumentName = "tag.jpg", UserID = 2, ParentID = "7.20", ParentTypeID = ParentType.FormAnswer });
+
+        var listed = await documents.GetDocuments("F7.9", ParentType.Form);
+
+        Assert.Equal(new[] { "permit.pdf Ann Lee Acme", "tag.jpg Ann Lee Acme" },
+            listed.Select(d => d.DocumentName + " " + d.CreatedByUser + " " + d.CreatedByOrganisation).OrderBy(d => d));
+    }
+
     [Fact]
     public async Task NoRecordIdIsHandedOut_WhileATableKeyIsStampedLaterThanNow()
     {
