@@ -33,8 +33,7 @@ namespace FieldViewMobile.Droid.MvxServices
 
         /// <summary>
         /// Returns null for null input. JPEG has no alpha channel, so the image is drawn over white
-        /// first so that transparent areas come out white. Quality 0 gives the smallest output at
-        /// the lowest quality.
+        /// first so that transparent areas come out white. Quality 100 keeps the image as drawn.
         /// </summary>
         public async Task<byte[]> ConvertToJpeg(byte[] imageBytes)
         {
@@ -50,7 +49,7 @@ namespace FieldViewMobile.Droid.MvxServices
                 var canvas = new Canvas(bitmap);
                 canvas.DrawColor(Color.White); 
                 canvas.DrawBitmap(source, 0, 0, null);
-                await bitmap.CompressAsync(Bitmap.CompressFormat.Jpeg, 0, stream);
+                await bitmap.CompressAsync(Bitmap.CompressFormat.Jpeg, 100, stream);
                 source.Recycle();
                 bitmap.Recycle();
                 var result = stream.ToArray();

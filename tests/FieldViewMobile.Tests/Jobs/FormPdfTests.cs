@@ -2,6 +2,7 @@ using Android.App;
 using Android.Content;
 using FieldViewMobile.Droid.Activities;
 using FieldViewMobile.Tests.Sync;
+using SkiaSharp;
 using UglyToad.PdfPig;
 using Xunit;
 
@@ -90,6 +91,48 @@ public class FormPdfTests(StartedApp app) : IDisposable
 
         using (var document = PdfDocument.Open(pdf))
             Assert.Contains("Rail missing", string.Join(" ", document.GetPages().SelectMany(p => p.GetWords()).Select(w => w.Text)));
+        File.Delete(pdf);
+    }
+
+    [Fact]
+    public async Task ASignatureIsPrintedAsSigned()
+    {
+        DatabaseWithAForm(app);
+        // A signature as the device keeps it: a black stroke on a transparent background.
+        using var signature = new SKBitmap(200, 80, SKColorType.Rgba8888, SKAlphaType.Premul);
+        using (var canvas = new SKCanvas(signature))
+        using (var pen = new SKPaint { Color = SKColors.Black, StrokeWidth = 4 })
+        {
+            canvas.Clear(SKColors.Transparent);
+            canvas.DrawLine(10, 20, 190, 60, pen);
+            canvas.DrawLine(60, 10, 60, 70, pen);
+        }
+        using (var db = SyncTestHost.OpenDatabase(app.DatabasePath))
+        {
+            SyncTestHost.Execute(db, "INSERT INTO tbl_FRM_FormTemplate (FormTemplateID, ShortQuestion, ParentID, SortOrder, FormTemplateNodeTypeID, QuestionTypeID, FormTitle, AnswerReadOnly, UseThumbnailMediaOnDevice) VALUES (106, 'Signed off', 101, 3, 4, 5, 0, 0, 0)");
+            SyncTestHost.Execute(db, "INSERT INTO tbl_FRM_FormTemplateTree (FormTemplateTreeID, FormTemplateID, ParentID) VALUES (106, 106, 100)");
+            SyncTestHost.Execute(db, "INSERT INTO tbl_FRM_FormAnswer (FormAnswerID, FormID, FormTemplateID, AnswerText, Date, Deleted) VALUES ('7.23', 'F7.9', 106, 'Ann Lee', '2024-03-01 08:34:00', 0)");
+            SyncTestHost.Execute(db, "INSERT INTO tbl_MDA_Media (MediaID, OwnerID, Media, MediaTypeID) VALUES ('7.24', '7.23', @0, 3)",
+                SKImage.FromBitmap(signature).Encode(SKEncodedImageFormat.Png, 100).ToArray());
+        }
+
+        Directory.CreateDirectory(Path.Combine(app.Root, "cache", "PDFViewTmp"));
+        var pdf = (await FieldViewMobile.Shared.PDF.PdfGeneration.GeneratePdfAsync(app.DatabasePath, "F7.9")).LocalPath;
+
+        // The signature is printed over white as it was drawn, not worn down by the JPEG it is turned into.
+        using (var document = PdfDocument.Open(pdf))
+        using (var printed = SKBitmap.Decode(document.GetPages().SelectMany(p => p.GetImages()).Single(i => i.WidthInSamples == 200).RawBytes.ToArray()))
+        {
+            var worst = 0;
+            for (var y = 0; y < 80; y++)
+                for (var x = 0; x < 200; x++)
+                {
+                    var expected = 255 - signature.GetPixel(x, y).Alpha;
+                    var pixel = printed.GetPixel(x, y);
+                    worst = Math.Max(worst, new[] { pixel.Red, pixel.Green, pixel.Blue }.Max(c => Math.Abs(c - expected)));
+                }
+            Assert.InRange(worst, 0, 96);
+        }
         File.Delete(pdf);
     }
 }

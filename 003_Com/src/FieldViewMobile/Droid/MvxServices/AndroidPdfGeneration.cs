@@ -41,8 +41,8 @@ namespace FieldViewMobile.Droid.MvxServices
 			canvas.DrawColor(Color.White);
 			canvas.DrawBitmap(bitmapImage, 0, 0, null);
 			
-			// Quality 0 is the lowest JPEG quality, giving the smallest output.
-			await bitmap.CompressAsync(Bitmap.CompressFormat.Jpeg, 0, stream);
+			// Quality 100 keeps the image as drawn.
+			await bitmap.CompressAsync(Bitmap.CompressFormat.Jpeg, 100, stream);
 			bitmapImage.Recycle();
 			bitmap.Recycle();
 			return stream.ToArray();
