@@ -182,7 +182,17 @@ namespace FieldViewMobile.Droid.Activities
                 ViewModel.DatabaseExists = DatabaseUtil.DatabaseExists();
                 ViewModel.IsSampleDB = SyncUtils.CheckForSampleDatabase();
 
-                syncSettings = new SyncSettingsParser().Parse();
+                try
+                {
+                    syncSettings = new SyncSettingsParser().Parse();
+                }
+                catch(Exception ex)
+                {
+                    // A settings file that can't be read is reported and then treated as an absent
+                    // one: the screen starts from empty settings, which a save or enrollment replaces.
+                    TelemetryWrapper.Report(ex, "CreateView");
+                    syncSettings = new SyncSettings();
+                }
                 ViewModel.LoadSettings(syncSettings);
 
                 SetContentView(Resource.Layout.Sync_Settings_Layout);

@@ -73,6 +73,21 @@ public class ConnectionSettingsTests(StartedApp app) : IDisposable
     }
 
     [Fact]
+    public void SaveReplacesASettingsFileThatCanNotBeRead()
+    {
+        // A file cut short, as a write that stopped halfway leaves it: the screen opens as on a device without one.
+        Directory.CreateDirectory(DatabaseFolder);
+        File.WriteAllText(SettingsFile, "<SyncSettings><ServerAddress>uk.sync.exa");
+        var screen = OpenScreen();
+        screen.ViewModel.ServerSelectedCommand.Execute(screen.ViewModel.ServerList[3]);
+        screen.ViewModel.DeviceName = "Tab01";
+        screen.ViewModel.DevicePassword = "secret";
+        Assert.True(AndroidHost.SelectMenuItem(screen, Resource.Id.menu_item_save));
+        Assert.True(screen.IsFinishing);
+        Assert.Equal("Tab01", (string)XDocument.Load(SettingsFile).Root!.Element("DeviceName"));
+    }
+
+    [Fact]
     public void AScannedEnrollmentCodeIsSavedAndStartsTheSyncUnlessItHasExpired()
     {
         var expired = OpenScreen();

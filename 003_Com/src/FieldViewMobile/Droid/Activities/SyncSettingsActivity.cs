@@ -178,7 +178,17 @@ namespace FieldViewMobile.Droid.Activities
                 ViewModel.IsSampleDB = SyncUtils.CheckForSampleDatabase();
 
                 SyncSettingsParser parser = new SyncSettingsParser();
-                syncSettings = parser.Parse();
+                try
+                {
+                    syncSettings = parser.Parse();
+                }
+                catch (System.Exception ex)
+                {
+                    // A settings file that can't be read is reported and then treated as an absent
+                    // one: the screen starts from empty settings, which a save or enrollment replaces.
+                    TelemetryWrapper.Report(ex);
+                    syncSettings = new SyncSettings();
+                }
                 ViewModel.LoadSettings(syncSettings);
 
                 SetContentView(Resource.Layout.activity_sync_settings);
@@ -188,7 +198,7 @@ namespace FieldViewMobile.Droid.Activities
             }
             catch (System.Exception ex)
             {
-                // Any failure is only reported, so the activity can stay open without content and
+                // Any other failure is only reported, so the activity can stay open without content and
                 // with syncSettings null.
                 TelemetryWrapper.Report(ex);
             }
