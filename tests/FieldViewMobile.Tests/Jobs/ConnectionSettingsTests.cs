@@ -36,15 +36,20 @@ public class ConnectionSettingsTests(StartedApp app) : IDisposable
         Environment.SetEnvironmentVariable(MobileBarcodeScanner.ImageSetting, path);
     }
 
-    [Fact]
-    public void SaveWritesTheSettingsThatTheScreenReadsBack()
+    /// <summary>Saves the "anz" region with device Tab01 and its password through the screen's menu; the screen closes.</summary>
+    private static void SaveTab01(SyncSettingsActivity screen)
     {
-        var screen = OpenScreen();
         screen.ViewModel.ServerSelectedCommand.Execute(screen.ViewModel.ServerList[3]);
         screen.ViewModel.DeviceName = "Tab01";
         screen.ViewModel.DevicePassword = "secret";
         Assert.True(AndroidHost.SelectMenuItem(screen, Resource.Id.menu_item_save));
         Assert.True(screen.IsFinishing);
+    }
+
+    [Fact]
+    public void SaveWritesTheSettingsThatTheScreenReadsBack()
+    {
+        SaveTab01(OpenScreen());
 
         // The file holds the server and the device; the password is kept in secure storage.
         var settings = XDocument.Load(SettingsFile).Root!;
@@ -78,12 +83,7 @@ public class ConnectionSettingsTests(StartedApp app) : IDisposable
         // A file cut short, as a write that stopped halfway leaves it: the screen opens as on a device without one.
         Directory.CreateDirectory(DatabaseFolder);
         File.WriteAllText(SettingsFile, "<SyncSettings><ServerAddress>uk.sync.exa");
-        var screen = OpenScreen();
-        screen.ViewModel.ServerSelectedCommand.Execute(screen.ViewModel.ServerList[3]);
-        screen.ViewModel.DeviceName = "Tab01";
-        screen.ViewModel.DevicePassword = "secret";
-        Assert.True(AndroidHost.SelectMenuItem(screen, Resource.Id.menu_item_save));
-        Assert.True(screen.IsFinishing);
+        SaveTab01(OpenScreen());
         Assert.Equal("Tab01", (string)XDocument.Load(SettingsFile).Root!.Element("DeviceName"));
     }
 
